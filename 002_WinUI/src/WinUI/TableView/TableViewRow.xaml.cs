@@ -1,0 +1,206 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Microsoft.UI;
+using Microsoft.UI.Text;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Documents;
+using Microsoft.UI.Xaml.Graphics;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Uno;
+using Uno.Disposables;
+using Uno.Foundation.Logging;
+using Uno.UI;
+using Uno.UI.Xaml.Data;
+using Uno.UI.Converters;
+using Uno.UI.DataBinding;
+using Uno.UI.Helpers.Xaml;
+using Uno.UI.Xaml;
+using Uno.UI.Xaml.Core;
+using _IsSetByRef = Uno.UI.Xaml.IsSetByRef;
+using Uno.UI.Xaml.Controls;
+using Windows.ApplicationModel;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.Storage.Streams;
+using Uno.Helpers;
+namespace WinUI.TableView
+{
+	namespace __Resources
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+		partial class __TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15
+		{
+			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
+			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+			public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
+			{
+				internal sealed partial class ContentBorderBuilder
+				{
+					internal void BuildContentBorder(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+					{
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+						__that._component_10 = __p1;
+						// Registering the name in the template scope is what lets the row find
+						// this grid as "ContentBorder". The next line also keeps a direct
+						// reference to it.
+						_templateScope.__nameScope.RegisterName("ContentBorder", __p1);
+						__that.ContentBorder = __p1;
+						// Focus visuals are drawn around this grid rather than around the row
+						// itself, which is why the row's FocusVisualMargin is forwarded here.
+						global::Microsoft.UI.Xaml.Controls.Control.SetIsTemplateFocusTarget(__p1, true);
+						// TemplatedParent bindings track the row's own properties, so later
+						// changes to the row reach the grid without rebuilding the template.
+						__p1.SetBinding(
+							global::Microsoft.UI.Xaml.FrameworkElement.FocusVisualMarginProperty,
+							new global::Microsoft.UI.Xaml.Data.Binding {
+								Path = "FocusVisualMargin",
+								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }
+							}
+						);
+						// This is applied as a theme resource, so the background follows theme
+						// changes instead of keeping the brush resolved at build time.
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+						__p1.SetBinding(
+							global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty,
+							new global::Microsoft.UI.Xaml.Data.Binding {
+								Path = "BorderBrush",
+								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }
+							}
+						);
+						__p1.SetBinding(
+							global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty,
+							new global::Microsoft.UI.Xaml.Data.Binding {
+								Path = "BorderThickness",
+								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }
+							}
+						);
+						__p1.SetBinding(
+							global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty,
+							new global::Microsoft.UI.Xaml.Data.Binding {
+								Path = "CornerRadius",
+								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }
+							}
+						);
+						// The row's Content, not its DataContext, becomes this grid's DataContext,
+						// so bindings inside the border resolve against the item the row shows.
+						__p1.SetBinding(
+							global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty,
+							new global::Microsoft.UI.Xaml.Data.Binding {
+								Path = "Content",
+								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }
+							}
+						);
+
+						global::Microsoft.UI.Xaml.VisualState State(TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler15 apply)
+							=> GlobalStaticResources.__PreserveProperties(
+								TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), apply));
+
+						global::Microsoft.UI.Xaml.VisualStateGroup Group(global::Microsoft.UI.Xaml.VisualStateGroup group, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler21 apply)
+							=> GlobalStaticResources.__PreserveProperties(
+								TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(group, apply));
+
+						// Each transition animates into its named state over 2,000,000 ticks,
+						// which is 200 ms at 100 ns per tick. The reorder-hint and dragging groups
+						// both use this duration when returning to their resting state.
+						global::Microsoft.UI.Xaml.VisualTransition Transition(string to, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler23 apply)
+							=> GlobalStaticResources.__PreserveProperties(
+								TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
+									new global::Microsoft.UI.Xaml.VisualTransition
+									{
+										To = to,
+										GeneratedDuration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000L)),
+									},
+									apply));
+
+						// There are six groups, in this order, holding 6, 2, 2, 2, 5 and 11
+						// states. A state is reachable by name only if its group is in this array.
+						var visualStateGroups = new global::Microsoft.UI.Xaml.VisualStateGroup[]
+						{
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								States = {
+									State(ApplyGroup0State0),
+									State(ApplyGroup0State1),
+									State(ApplyGroup0State2),
+									State(ApplyGroup0State3),
+									State(ApplyGroup0State4),
+									State(ApplyGroup0State5),
+								},
+							}, ApplyGroup0),
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								States = {
+									State(ApplyGroup1State0),
+									State(ApplyGroup1State1),
+								},
+							}, ApplyGroup1),
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								States = {
+									State(ApplyGroup2State0),
+									State(ApplyGroup2State1),
+								},
+							}, ApplyGroup2),
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								States = {
+									State(ApplyGroup3State0),
+									State(ApplyGroup3State1),
+								},
+							}, ApplyGroup3),
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								Transitions = {
+									Transition("NoReorderHint", ApplyGroup4Transition),
+								},
+								States = {
+									State(ApplyGroup4State0),
+									State(ApplyGroup4State1),
+									State(ApplyGroup4State2),
+									State(ApplyGroup4State3),
+									State(ApplyGroup4State4),
+								},
+							}, ApplyGroup4),
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								Transitions = {
+									Transition("NotDragging", ApplyGroup5Transition),
+								},
+								States = {
+									State(ApplyGroup5State0),
+									State(ApplyGroup5State1),
+									State(ApplyGroup5State2),
+									State(ApplyGroup5State3),
+									State(ApplyGroup5State4),
+									State(ApplyGroup5State5),
+									State(ApplyGroup5State6),
+									State(ApplyGroup5State7),
+									State(ApplyGroup5State8),
+									State(ApplyGroup5State9),
+									State(ApplyGroup5State10),
+								},
+							}, ApplyGroup5),
+						};
+						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, visualStateGroups);
+						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+						// This call comes last, after the bindings, visual state groups and base
+						// URI are all set on the grid.
+						__p1.CreationComplete();
+					}
+				}
+			}
+		}
+	}
+}
