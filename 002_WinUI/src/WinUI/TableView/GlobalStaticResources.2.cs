@@ -248,7 +248,7 @@ namespace WinUI.TableView
 				// built and does not follow later theme switches.
 				return GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.SolidColorBrush().Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply((__p1) =>
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "CardBackgroundFillColorSecondary", isThemeResourceExtension: false, isHotReloadSupported: false, parseContext: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "CardBackgroundFillColorSecondary", isThemeResourceExtension: false, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				));
 			}
@@ -262,7 +262,7 @@ namespace WinUI.TableView
 				// beneath. Like the brush above, the color is resolved once.
 				return GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.SolidColorBrush() { Opacity = 0.2, }.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply((__p1) =>
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemAccentColor", isThemeResourceExtension: false, isHotReloadSupported: false, parseContext: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemAccentColor", isThemeResourceExtension: false, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				));
 			}
@@ -275,7 +275,7 @@ namespace WinUI.TableView
 				// its own brush object.
 				return GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.SolidColorBrush().Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply((__p1) =>
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "CardBackgroundFillColorSecondary", isThemeResourceExtension: false, isHotReloadSupported: false, parseContext: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "CardBackgroundFillColorSecondary", isThemeResourceExtension: false, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				));
 			}
@@ -288,7 +288,7 @@ namespace WinUI.TableView
 				// resolved once.
 				return GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.SolidColorBrush() { Opacity = 0.2, }.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply((__p1) =>
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemAccentColor", isThemeResourceExtension: false, isHotReloadSupported: false, parseContext: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemAccentColor", isThemeResourceExtension: false, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				));
 			}
@@ -302,7 +302,7 @@ namespace WinUI.TableView
 					// With isThemeResourceExtension true, this brush tracks
 					// "SystemColorWindowTextColor" as a theme resource. Its color therefore
 					// updates when the theme changes, unlike the static brushes above.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				));
 			}
@@ -315,7 +315,7 @@ namespace WinUI.TableView
 				{
 					// This also tracks a theme resource, "SystemColorHighlightColor", so it
 					// follows theme changes in the same way.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHighlightColor", isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHighlightColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				));
 			}

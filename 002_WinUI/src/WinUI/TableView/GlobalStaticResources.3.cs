@@ -293,7 +293,7 @@ namespace WinUI.TableView
 			/// the same dictionary. The capacity of 2 matches the two keyed entries added below.
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.ResourceDictionary TableView_63d10036141af278d54bd8b376f98d7e_ResourceDictionary => _TableView_63d10036141af278d54bd8b376f98d7e_ResourceDictionary ?? (_TableView_63d10036141af278d54bd8b376f98d7e_ResourceDictionary = Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(2)
-			.Apply(__rd => 
+			.XamlApply(__rd => 
 			{
 				// Parsing mode stays on while merged dictionaries and keys are added.
 				// CreationComplete closes it, so keep every addition between these two calls.

@@ -38,7 +38,6 @@ using DataTemplate = Microsoft.UI.Xaml.DataTemplate;
 using DependencyProperty = Microsoft.UI.Xaml.DependencyProperty;
 using Thickness = Microsoft.UI.Xaml.Thickness;
 using GridLength = Microsoft.UI.Xaml.GridLength;
-using VisualTreeHelper = Microsoft.UI.Xaml.VisualTreeHelper;
 using FontWeight = global::Windows.UI.Text.FontWeight;
 using WinUI.TableView.Controls;
 namespace WinUI.TableView

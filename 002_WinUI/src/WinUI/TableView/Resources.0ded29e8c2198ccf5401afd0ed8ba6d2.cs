@@ -339,7 +339,7 @@ namespace WinUI.TableView
 		/// Lazily builds and caches the resource dictionary that holds the default
 		/// TableViewRowPresenter style.
 		/// </summary>
-		internal sealed class ResourceDictionarySingleton__TableViewRowPresenter_03404c142baf63e828cc222422701929 : global::Uno.UI.IXamlResourceDictionaryProvider
+		internal sealed partial class ResourceDictionarySingleton__TableViewRowPresenter_03404c142baf63e828cc222422701929 : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 			private readonly global::Uno.UI.Xaml.XamlParseContext __ParseContext_;
 			private static global::Uno.UI.IXamlResourceDictionaryProvider __that;

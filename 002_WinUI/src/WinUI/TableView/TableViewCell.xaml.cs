@@ -1,5 +1,3 @@
-using WinUI.TableView.__Resources.__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6;
-using WinUI.TableView.__Resources.__TableViewHeaderRow_abab94eab571528ede968a52079d643f;
 
 namespace WinUI.TableView
 {
@@ -164,7 +162,7 @@ namespace WinUI.TableView
 				// "TableViewHeaderForeground" through the parse context. The handler fills in the
 				// value that the key resolves to now, so the header text colour follows the active
 				// theme instead of a fixed colour.
-				__style_14.Setters.Add(__PreserveProperties(global::WinUI.TableView.__Resources.__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }, "TableViewHeaderForeground", __ParseContext_, true, false), new global::WinUI.TableView.__Resources.__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
+				__style_14.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }, "TableViewHeaderForeground", __ParseContext_, true, false), new global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TableViewHeaderForeground", typeof(object), __ParseContext_);
 				}
@@ -178,7 +176,7 @@ namespace WinUI.TableView
 					Value = new global::Microsoft.UI.Xaml.Thickness(12, 0),
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(global::WinUI.TableView.__Resources.__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty }, new global::WinUI.TableView.__Resources.__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
+				__style_14.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty }, new global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					// The value comes from the resource key "UseSystemFocusVisuals" and not from a
 					// literal, so whatever dictionary defines that key controls the header's focus
@@ -390,7 +388,7 @@ namespace WinUI.TableView
 				// The header row background is bound to the theme resource
 				// "TableViewHeaderRowBackground" through the same pattern as a theme-aware setter.
 				// The handler writes the currently resolved brush into the setter.
-				__style_2.Setters.Add(__PreserveProperties(global::WinUI.TableView.__Resources.__TableViewHeaderRow_abab94eab571528ede968a52079d643f.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.TableViewHeaderRow_abab94eab571528ede968a52079d643f_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "TableViewHeaderRowBackground", __ParseContext_, true, false), new global::WinUI.TableView.__Resources.__TableViewHeaderRow_abab94eab571528ede968a52079d643f.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
+				__style_2.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.TableViewHeaderRow_abab94eab571528ede968a52079d643f_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "TableViewHeaderRowBackground", __ParseContext_, true, false), new global::WinUI.TableView.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TableViewHeaderRowBackground", typeof(object), __ParseContext_);
 				}

@@ -10,7 +10,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Documents;
-using Microsoft.UI.Xaml.Graphics;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
@@ -18,13 +17,11 @@ using Uno;
 using Uno.Disposables;
 using Uno.Foundation.Logging;
 using Uno.UI;
-using Uno.UI.Xaml.Data;
 using Uno.UI.Converters;
 using Uno.UI.DataBinding;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Core;
-using _IsSetByRef = Uno.UI.Xaml.IsSetByRef;
 using Uno.UI.Xaml.Controls;
 using Windows.ApplicationModel;
 using Windows.ApplicationModel.DataTransfer;
@@ -71,7 +68,7 @@ namespace WinUI.TableView
 						);
 						// This is applied as a theme resource, so the background follows theme
 						// changes instead of keeping the brush resolved at build time.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty,
 							new global::Microsoft.UI.Xaml.Data.Binding {

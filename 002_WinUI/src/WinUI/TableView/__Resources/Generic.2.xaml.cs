@@ -43,7 +43,7 @@ namespace WinUI.TableView.__Resources
 							// once instead of fading in.
 							overlayTextAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
 							overlayTextAnimation.To = 1d;
-							overlayTextChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayTextAnimation,
+							overlayTextChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayTextAnimation,
 								axz ?? (axz = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -59,7 +59,7 @@ namespace WinUI.TableView.__Resources
 							var overlayBorderAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							overlayBorderAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
 							overlayBorderAnimation.To = 1d;
-							overlayBorderChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayBorderAnimation,
+							overlayBorderChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayBorderAnimation,
 								aya ?? (aya = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -73,7 +73,7 @@ namespace WinUI.TableView.__Resources
 							// The multi-select square and check are hidden at once, with zero
 							// duration, while several items are being reordered.
 							squareAnimation.To = 0d;
-							squareChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(squareAnimation,
+							squareChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(squareAnimation,
 								ayb ?? (ayb = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -85,7 +85,7 @@ namespace WinUI.TableView.__Resources
 							var checkAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							checkAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
 							checkAnimation.To = 0d;
-							checkChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(checkAnimation,
+							checkChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(checkAnimation,
 								ayc ?? (ayc = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -100,7 +100,7 @@ namespace WinUI.TableView.__Resources
 							contentAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)2400000));
 							// This animation has no literal To; its target opacity comes from the
 							// TableViewRowDragThemeOpacity resource applied in the callback below.
-							contentChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(contentAnimation,
+							contentChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(contentAnimation,
 								ayd ?? (ayd = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -115,7 +115,7 @@ namespace WinUI.TableView.__Resources
 									// The To value is applied as a theme resource, so changing
 									// TableViewRowDragThemeOpacity changes how far the row content
 									// fades during a multi-item reorder.
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "TableViewRowDragThemeOpacity", true, false, global::GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "TableViewRowDragThemeOpacity", true, false, global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 								}))));
 							var overlayTextFadeChildren = storyboard.Children;
 							// The theme fade-ins run together with the zero-duration opacity
@@ -123,7 +123,7 @@ namespace WinUI.TableView.__Resources
 							// targets through the name scope set in the callback.
 							var overlayTextFadeIn = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
 							overlayTextFadeIn.TargetName = "MultiArrangeOverlayText";
-							overlayTextFadeChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayTextFadeIn,
+							overlayTextFadeChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayTextFadeIn,
 								aye ?? (aye = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -135,7 +135,7 @@ namespace WinUI.TableView.__Resources
 							var overlayBorderFadeChildren = storyboard.Children;
 							var overlayBorderFadeIn = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
 							overlayBorderFadeIn.TargetName = "MultiArrangeOverlayTextBorder";
-							overlayBorderFadeChildren.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayBorderFadeIn,
+							overlayBorderFadeChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayBorderFadeIn,
 								ayf ?? (ayf = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -143,7 +143,7 @@ namespace WinUI.TableView.__Resources
 								}))));
 							// The storyboard is assigned only after every child has been added, so
 							// the state never holds a half-built storyboard.
-							state.Storyboard = global::GlobalStaticResources.__PreserveProperties(storyboard);
+							state.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(storyboard);
 						});
 					}
 					/// <summary>
@@ -165,7 +165,7 @@ namespace WinUI.TableView.__Resources
 							// ContentBorder is the same part that the multiple-reordering state
 							// dims; both states target it by name.
 							fadeOut.TargetName = "ContentBorder";
-							children.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(fadeOut,
+							children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(fadeOut,
 								ayh ?? (ayh = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -173,7 +173,7 @@ namespace WinUI.TableView.__Resources
 									// scope to find ContentBorder.
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
 								}))));
-							state.Storyboard = global::GlobalStaticResources.__PreserveProperties(storyboard);
+							state.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(storyboard);
 						});
 					}
 					/// <summary>
@@ -193,7 +193,7 @@ namespace WinUI.TableView.__Resources
 							var children = storyboard.Children;
 							var dropTarget = new global::Microsoft.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation();
 							dropTarget.TargetName = "ContentBorder";
-							children.Add(global::GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dropTarget,
+							children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dropTarget,
 								ayj ?? (ayj = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -201,7 +201,7 @@ namespace WinUI.TableView.__Resources
 									// ContentBorder through the template name scope set on it.
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
 								}))));
-							state.Storyboard = global::GlobalStaticResources.__PreserveProperties(storyboard);
+							state.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(storyboard);
 						});
 					}
 					/// <summary>

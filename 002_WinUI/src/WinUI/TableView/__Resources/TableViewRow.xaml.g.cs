@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Windows.Foundation;
 using Uno.UI.Xaml;
-using Uno.UI.Data;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Converters;
 using Uno.UI.DataBinding;
@@ -31,14 +30,10 @@ using Uno.UI.Extensions;
 
 namespace WinUI.TableView.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
 			internal void InitializeVisualState_MultiSelectEnabled(global::Microsoft.UI.Xaml.VisualState __p1)

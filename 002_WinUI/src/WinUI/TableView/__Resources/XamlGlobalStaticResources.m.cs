@@ -9,7 +9,7 @@ namespace WinUI.TableView.__Resources
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0090:Use 'new(...)'", Justification = "Generated code.")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0017:Simplify object initialization", Justification = "Generated code.")]
 	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-	internal class __TableView_07a58bc531424e2ffc5b2b41c3c254d0
+	internal class __TableView_63d10036141af278d54bd8b376f98d7e
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
@@ -18,21 +18,21 @@ namespace WinUI.TableView.__Resources
 		public class __ResDicΞ0_StyΞ20_Set_ValΞ0_ItePanTem
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_prefix_TableView_07a58bc531424e2ffc5b2b41c3c254d0 = "ms-appx:///WinUI.TableView/";
+			private const string __baseUri_prefix_TableView_63d10036141af278d54bd8b376f98d7e = "ms-appx:///WinUI.TableView/";
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0 = "ms-appx:///WinUI.TableView/Themes/TableView.xaml";
+			private const string __baseUri_TableView_63d10036141af278d54bd8b376f98d7e = "ms-appx:///WinUI.TableView/Themes/TableView.xaml";
 
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance = null;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				// IsParsing stays true while properties are applied. CreationComplete then ends
 				// the parsing phase for each element.
 				this.__rootInstance = new global::Microsoft.UI.Xaml.Controls.ItemsStackPanel{IsParsing = true, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Vertical}.XamlApply(__p1 => 
 				{
-					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 					__p1.CreationComplete();
 				});
 				// The name scope is attached only when the root has none yet, so a scope already
@@ -63,14 +63,14 @@ namespace WinUI.TableView.__Resources
 		public class __ResDicΞ0_StyΞ21_Set_ValΞ0_ConTem
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_prefix_TableView_07a58bc531424e2ffc5b2b41c3c254d0 = "ms-appx:///WinUI.TableView/";
+			private const string __baseUri_prefix_TableView_63d10036141af278d54bd8b376f98d7e = "ms-appx:///WinUI.TableView/";
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0 = "ms-appx:///WinUI.TableView/Themes/TableView.xaml";
+			private const string __baseUri_TableView_63d10036141af278d54bd8b376f98d7e = "ms-appx:///WinUI.TableView/Themes/TableView.xaml";
 
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance = null;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
@@ -106,7 +106,7 @@ namespace WinUI.TableView.__Resources
 								// A binding with no path yields the templated TableView itself,
 								// which gives the header row its owning table.
 								__p1.SetBinding(global::WinUI.TableView.TableViewHeaderRow.TableViewProperty, new global::Microsoft.UI.Xaml.Data.Binding { RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 							new global::Microsoft.UI.Xaml.Controls.ScrollViewer
@@ -118,7 +118,7 @@ namespace WinUI.TableView.__Resources
 									// The TableView's Padding is applied inside the scroller
 									// around the items.
 									__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsPresenter.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-									Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+									Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 									__p1.CreationComplete();
 								}),
 							}.XamlApply(__p1 => 
@@ -147,25 +147,25 @@ namespace WinUI.TableView.__Resources
 								Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 									__p1, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "TableViewScrollViewerTemplate"
 									, isThemeResourceExtension: false
-									
-									, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+									, isHotReloadSupported: false
+									, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 								);
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 						},
 					}.XamlApply(__p1 => 
 					{
-						Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+						Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 						__p1.CreationComplete();
 					}),
 				}.XamlApply(__p1 => 
 				{
-					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 					__p1.CreationComplete();
 				});
 
@@ -240,7 +240,7 @@ namespace WinUI.TableView.__Resources
 			/// <summary>
 			/// The holder owns the named component, and its getter casts back to the stored type.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			/// <summary>
 			/// Name subjects let bindings and storyboards refer to a named element before or after
 			/// it is assigned.
@@ -270,14 +270,14 @@ namespace WinUI.TableView.__Resources
 		public class __ResDicΞ1_ConTem
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_prefix_TableView_07a58bc531424e2ffc5b2b41c3c254d0 = "ms-appx:///WinUI.TableView/";
+			private const string __baseUri_prefix_TableView_63d10036141af278d54bd8b376f98d7e = "ms-appx:///WinUI.TableView/";
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0 = "ms-appx:///WinUI.TableView/Themes/TableView.xaml";
+			private const string __baseUri_TableView_63d10036141af278d54bd8b376f98d7e = "ms-appx:///WinUI.TableView/Themes/TableView.xaml";
 
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance = null;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
@@ -313,7 +313,7 @@ namespace WinUI.TableView.__Resources
 								// Padding becomes the presenter's margin, so the scrolling content
 								// is inset while the bars stay at the edges.
 								__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 							new global::Microsoft.UI.Xaml.Controls.Grid { IsParsing = true }.XamlApply(__p1 => 
@@ -322,7 +322,7 @@ namespace WinUI.TableView.__Resources
 								// below the scroll bars.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 2);
 								global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 							new global::Microsoft.UI.Xaml.Controls.Grid
@@ -341,7 +341,7 @@ namespace WinUI.TableView.__Resources
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.MaximumProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ScrollableHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "VerticalOffset", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar.ViewportSizeProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ViewportHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 										__p1.CreationComplete();
 									}),
 								},
@@ -352,7 +352,7 @@ namespace WinUI.TableView.__Resources
 								// collapses the column when no vertical bar is shown.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 								__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ComputedVerticalScrollBarVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 							new global::Microsoft.UI.Xaml.Controls.Grid
@@ -373,7 +373,7 @@ namespace WinUI.TableView.__Resources
 										// Example: a value of 48 leaves a 48 px gap before the
 										// bar.
 										__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "(WinUI.TableView.Helpers:AttachedPropertiesHelper.FrozenColumnScrollBarSpace)", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 										__p1.CreationComplete();
 									}),
 									new global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar { IsParsing = true, Name = "HorizontalScrollBar2", IsTabStop = false, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal }.XamlApply(__p1 => 
@@ -386,7 +386,7 @@ namespace WinUI.TableView.__Resources
 										// as the vertical bar.
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.MaximumProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ScrollableWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar.ViewportSizeProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ViewportWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 										__p1.CreationComplete();
 									}),
 								},
@@ -396,7 +396,7 @@ namespace WinUI.TableView.__Resources
 								// Visibility follows ComputedHorizontalScrollBarVisibility.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 								__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ComputedHorizontalScrollBarVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 							new global::Microsoft.UI.Xaml.Controls.Border { IsParsing = true, Name = "ScrollBarSeparator", Opacity = 0 }.XamlApply(__p1 => 
@@ -408,14 +408,14 @@ namespace WinUI.TableView.__Resources
 								// ScrollBarSeparatorStates animations.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
-								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+								Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 								__p1.CreationComplete();
 							}),
 						},
 					}.XamlApply(__p1 => 
 					{
-						__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-						Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+						__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+						Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 						__p1.CreationComplete();
 					}),
 				}.XamlApply(__p1 => 
@@ -429,7 +429,7 @@ namespace WinUI.TableView.__Resources
 						__p1
 						, new global::Microsoft.UI.Xaml.VisualStateGroup[]
 						{
-							new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "ScrollingIndicatorStates" } .XamlApply(__p2 => 
+							new global::Microsoft.UI.Xaml.VisualStateGroup().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ScrollingIndicatorStates")) .XamlApply(__p2 => 
 							{
 								// Leaving MouseIndicator for NoIndicator does not hide the bars at
 								// once. Both bars hold IndicatorMode None until the
@@ -457,8 +457,8 @@ namespace WinUI.TableView.__Resources
 												Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 													__p4, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollViewerSeparatorContractDelay"
 													, isThemeResourceExtension: true
-													
-													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+													, isHotReloadSupported: false
+													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 												);
 											}));
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
@@ -482,8 +482,8 @@ namespace WinUI.TableView.__Resources
 												Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 													__p4, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollViewerSeparatorContractDelay"
 													, isThemeResourceExtension: true
-													
-													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+													, isHotReloadSupported: false
+													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 												);
 											}));
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar2");
@@ -514,8 +514,8 @@ namespace WinUI.TableView.__Resources
 												Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 													__p4, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollViewerSeparatorContractDelay"
 													, isThemeResourceExtension: true
-													
-													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+													, isHotReloadSupported: false
+													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 												);
 											}));
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
@@ -534,8 +534,8 @@ namespace WinUI.TableView.__Resources
 												Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 													__p4, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollViewerSeparatorContractDelay"
 													, isThemeResourceExtension: true
-													
-													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+													, isHotReloadSupported: false
+													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 												);
 											}));
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar2");
@@ -569,8 +569,8 @@ namespace WinUI.TableView.__Resources
 												Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 													__p4, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollViewerSeparatorContractDelay"
 													, isThemeResourceExtension: true
-													
-													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+													, isHotReloadSupported: false
+													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 												);
 											}));
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
@@ -589,8 +589,8 @@ namespace WinUI.TableView.__Resources
 												Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 													__p4, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollViewerSeparatorContractDelay"
 													, isThemeResourceExtension: true
-													
-													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+													, isHotReloadSupported: false
+													, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 												);
 											}));
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar2");
@@ -642,13 +642,13 @@ namespace WinUI.TableView.__Resources
 								// NoIndicator has no storyboard. Entering it stops the other
 								// states' animations, so IndicatorMode returns to the bars' own
 								// value.
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "NoIndicator" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "NoIndicator")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("NoIndicator", __p3);
 									__that.NoIndicator = __p3;
 								}));
 
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "TouchIndicator" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "TouchIndicator")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("TouchIndicator", __p3);
 									__that.TouchIndicator = __p3;
@@ -661,7 +661,7 @@ namespace WinUI.TableView.__Resources
 										// The state's name is set again when the storyboard is
 										// built lazily, so it matches the name the state was
 										// registered under.
-										setter.Name = "TouchIndicator";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(setter, "TouchIndicator");
 										timelines.Add(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames().XamlApply(animation => 
 										{
 											var kf = animation.KeyFrames;
@@ -688,7 +688,7 @@ namespace WinUI.TableView.__Resources
 									});
 								}));
 
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "MouseIndicator" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "MouseIndicator")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("MouseIndicator", __p3);
 									__that.MouseIndicator = __p3;
@@ -698,7 +698,7 @@ namespace WinUI.TableView.__Resources
 										var sb = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 										var timelines = sb.Children;
 
-										setter.Name = "MouseIndicator";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(setter, "MouseIndicator");
 										timelines.Add(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames().XamlApply(animation => 
 										{
 											var kf = animation.KeyFrames;
@@ -723,7 +723,7 @@ namespace WinUI.TableView.__Resources
 									});
 								}));
 
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "MouseIndicatorFull" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "MouseIndicatorFull")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("MouseIndicatorFull", __p3);
 									__that.MouseIndicatorFull = __p3;
@@ -733,7 +733,7 @@ namespace WinUI.TableView.__Resources
 										var sb = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 										var timelines = sb.Children;
 
-										setter.Name = "MouseIndicatorFull";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(setter, "MouseIndicatorFull");
 										timelines.Add(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames().XamlApply(animation => 
 										{
 											var kf = animation.KeyFrames;
@@ -766,7 +766,7 @@ namespace WinUI.TableView.__Resources
 								__that.__nameScope.RegisterName("ScrollingIndicatorStates", __p2);
 								this.ScrollingIndicatorStates = __p2;
 							}),
-							new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "ScrollBarSeparatorStates" } .XamlApply(__p2 => 
+							new global::Microsoft.UI.Xaml.VisualStateGroup().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ScrollBarSeparatorStates")) .XamlApply(__p2 => 
 							{
 								// Collapsing after an expansion fades the separator to 0. The fade
 								// waits for ScrollViewerSeparatorContractBeginTime and lasts
@@ -786,14 +786,14 @@ namespace WinUI.TableView.__Resources
 											Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 												animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollViewerSeparatorContractDuration"
 												, isThemeResourceExtension: true
-												
-												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+												, isHotReloadSupported: false
+												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 											);
 											Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 												animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollViewerSeparatorContractBeginTime"
 												, isThemeResourceExtension: true
-												
-												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+												, isHotReloadSupported: false
+												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 											);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ScrollBarSeparator");
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __that._ScrollBarSeparatorSubject);
@@ -806,13 +806,13 @@ namespace WinUI.TableView.__Resources
 
 								// Collapsed has no storyboard, so the separator falls back to its
 								// local Opacity of 0.
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "ScrollBarSeparatorCollapsed" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ScrollBarSeparatorCollapsed")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("ScrollBarSeparatorCollapsed", __p3);
 									__that.ScrollBarSeparatorCollapsed = __p3;
 								}));
 
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "ScrollBarSeparatorExpanded" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ScrollBarSeparatorExpanded")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("ScrollBarSeparatorExpanded", __p3);
 									__that.ScrollBarSeparatorExpanded = __p3;
@@ -822,7 +822,7 @@ namespace WinUI.TableView.__Resources
 										var sb = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 										var timelines = sb.Children;
 
-										setter.Name = "ScrollBarSeparatorExpanded";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(setter, "ScrollBarSeparatorExpanded");
 										// Expanding fades the separator to 1 using the expand
 										// duration and begin-time theme resources.
 										timelines.Add(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1 }.XamlApply(animation => 
@@ -832,14 +832,14 @@ namespace WinUI.TableView.__Resources
 											Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 												animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollViewerSeparatorExpandDuration"
 												, isThemeResourceExtension: true
-												
-												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+												, isHotReloadSupported: false
+												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 											);
 											Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 												animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollViewerSeparatorExpandBeginTime"
 												, isThemeResourceExtension: true
-												
-												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+												, isHotReloadSupported: false
+												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 											);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ScrollBarSeparator");
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __that._ScrollBarSeparatorSubject);
@@ -850,7 +850,7 @@ namespace WinUI.TableView.__Resources
 									});
 								}));
 
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "ScrollBarSeparatorExpandedWithoutAnimation" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ScrollBarSeparatorExpandedWithoutAnimation")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("ScrollBarSeparatorExpandedWithoutAnimation", __p3);
 									__that.ScrollBarSeparatorExpandedWithoutAnimation = __p3;
@@ -860,7 +860,7 @@ namespace WinUI.TableView.__Resources
 										var sb = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 										var timelines = sb.Children;
 
-										setter.Name = "ScrollBarSeparatorExpandedWithoutAnimation";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(setter, "ScrollBarSeparatorExpandedWithoutAnimation");
 										// A zero duration makes the separator jump to full
 										// opacity, but only after the expand begin time.
 										timelines.Add(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)), To = 1 }.XamlApply(animation => 
@@ -870,8 +870,8 @@ namespace WinUI.TableView.__Resources
 											Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 												animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollViewerSeparatorExpandBeginTime"
 												, isThemeResourceExtension: true
-												
-												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+												, isHotReloadSupported: false
+												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 											);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ScrollBarSeparator");
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __that._ScrollBarSeparatorSubject);
@@ -882,7 +882,7 @@ namespace WinUI.TableView.__Resources
 									});
 								}));
 
-								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState { Name = "ScrollBarSeparatorCollapsedWithoutAnimation" } .XamlApply(__p3 => 
+								__p2.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ScrollBarSeparatorCollapsedWithoutAnimation")) .XamlApply(__p3 => 
 								{
 									__that.__nameScope.RegisterName("ScrollBarSeparatorCollapsedWithoutAnimation", __p3);
 									__that.ScrollBarSeparatorCollapsedWithoutAnimation = __p3;
@@ -892,7 +892,7 @@ namespace WinUI.TableView.__Resources
 										var sb = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 										var timelines = sb.Children;
 
-										setter.Name = "ScrollBarSeparatorCollapsedWithoutAnimation";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(setter, "ScrollBarSeparatorCollapsedWithoutAnimation");
 										// A zero duration makes the separator drop straight to 0,
 										// but only after the contract begin time.
 										timelines.Add(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)), To = 0 }.XamlApply(animation => 
@@ -902,8 +902,8 @@ namespace WinUI.TableView.__Resources
 											Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 												animation, global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollViewerSeparatorContractBeginTime"
 												, isThemeResourceExtension: true
-												
-												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_07a58bc531424e2ffc5b2b41c3c254d0.GetParseContext()
+												, isHotReloadSupported: false
+												, context: GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.GetParseContext()
 											);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ScrollBarSeparator");
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __that._ScrollBarSeparatorSubject);
@@ -919,7 +919,7 @@ namespace WinUI.TableView.__Resources
 							}),
 						}
 					);
-					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_07a58bc531424e2ffc5b2b41c3c254d0);
+					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 					__p1.CreationComplete();
 				});
 
@@ -1231,17 +1231,17 @@ namespace WinUI.TableView.__Resources
 			}
 
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HorizontalScrollBar2Subject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorFullSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();

@@ -21,7 +21,6 @@ namespace WinUI.TableView.__Resources{
 	using global::Windows.UI;
 	using Uno.Disposables;
 	using Uno.Helpers.Theming;
-	using Uno.Logging;
 
 	internal partial class __TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15
 	{

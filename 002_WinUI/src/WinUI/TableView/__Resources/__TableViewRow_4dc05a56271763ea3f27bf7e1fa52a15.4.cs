@@ -16,7 +16,6 @@ using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Resources;
-using Microsoft.UI.Xaml.Controls.Xaml;
 using Microsoft.UI.Xaml.Navigation;
 using Uno.Disposables;
 using Uno;
@@ -42,17 +41,6 @@ namespace WinUI.TableView.__Resources
 		{
 			internal sealed partial class ee
 			{
-				public global::Uno.UI.TemplateMaterializationSettings __settings;
-				public global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem ati;
-				public global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem __that;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler16 atk;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler17 atl;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler18 atm;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler16 ato;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler17 atp;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler18 atq;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler17 atr;
-				public global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler18 ats;
 				/// <summary>
 				/// Registers the Normal state. It sets no storyboard, so entering it undoes the
 				/// PointerOver or Pressed animations and the selection background returns to its
@@ -97,7 +85,7 @@ namespace WinUI.TableView.__Resources
 						__child_1.To = 1;
 						// The handler is created on first use and cached in atk, so later builds
 						// reuse the same delegate rather than allocating a new one.
-						__children.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, atk ?? (atk = (p) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, atk ?? (atk = (p) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, @"SelectionBackground");
@@ -112,7 +100,7 @@ namespace WinUI.TableView.__Resources
 						// KeyTime zero swaps the brush at the same instant the opacity reaches 1,
 						// so the old brush never shows at full opacity.
 						__keyFrame_3.KeyTime = global::System.TimeSpan.FromTicks(0);
-						__child_2.KeyFrames.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atl ?? (atl = (r) =>
+						__child_2.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atl ?? (atl = (r) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 							// Keeping the key frame on __that holds a reference to it after the
@@ -124,9 +112,9 @@ namespace WinUI.TableView.__Resources
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, ati.__nameScope);
 							// Applied as a theme resource, so the brush follows theme changes
 							// instead of being fixed when the key frame is built.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPointerOver", isThemeResourceExtension: true, isDictionaryLoading: false, context: global::WinUI.TableView.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
-						__children.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atm ?? (atm = (cc) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atm ?? (atm = (cc) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cc, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(cc, @"SelectionBackground");
@@ -135,7 +123,7 @@ namespace WinUI.TableView.__Resources
 						}))));
 						// The storyboard is attached only after all children are added, so the
 						// state never holds a partly built storyboard.
-						__owner.Storyboard = global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(__localStoryboard);
+						__owner.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(__localStoryboard);
 					});
 				}
 
@@ -162,7 +150,7 @@ namespace WinUI.TableView.__Resources
 						__child_1.To = 1;
 						// Pressed caches its handlers in its own fields (ato through ats), apart
 						// from those of PointerOver, although some targets are the same.
-						__children.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, ato ?? (ato = (p) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, ato ?? (ato = (p) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, @"SelectionBackground");
@@ -172,14 +160,14 @@ namespace WinUI.TableView.__Resources
 						var __child_2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var __keyFrame_3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						__keyFrame_3.KeyTime = global::System.TimeSpan.FromTicks(0);
-						__child_2.KeyFrames.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atp ?? (atp = (r) =>
+						__child_2.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atp ?? (atp = (r) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 							__that._component_12 = r;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, ati.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPressed", isThemeResourceExtension: true, isDictionaryLoading: false, context: global::WinUI.TableView.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
-						__children.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atq ?? (atq = (cc) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atq ?? (atq = (cc) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cc, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(cc, @"SelectionBackground");
@@ -191,14 +179,14 @@ namespace WinUI.TableView.__Resources
 						__keyFrame_4.KeyTime = global::System.TimeSpan.FromTicks(0);
 						// This third child is only in Pressed, so the checkbox border keeps its
 						// own brush while the row is hovered and changes only when it is pressed.
-						__child_3.KeyFrames.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_4, atr ?? (atr = (r) =>
+						__child_3.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_4, atr ?? (atr = (r) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 							__that._component_13 = r;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, ati.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowCheckBoxBorderBrush", isThemeResourceExtension: true, isDictionaryLoading: false, context: global::WinUI.TableView.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowCheckBoxBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
-						__children.Add(global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_3, ats ?? (ats = (fd) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_3, ats ?? (ats = (fd) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(fd, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(fd, @"MultiSelectSquare");
@@ -208,7 +196,7 @@ namespace WinUI.TableView.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(fd, ati._MultiSelectSquareSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(fd, @"BorderBrush");
 						}))));
-						__owner.Storyboard = global::WinUI.TableView.__Resources.GlobalStaticResources.__PreserveProperties(__localStoryboard);
+						__owner.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(__localStoryboard);
 					});
 				}
 			}

@@ -11,7 +11,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Shapes;
 using Uno.Disposables;
 using Uno.Extensions;
-using Uno.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Microsoft.UI.Xaml.Resources;

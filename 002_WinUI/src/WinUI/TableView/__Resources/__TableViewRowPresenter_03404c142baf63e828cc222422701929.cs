@@ -14,7 +14,7 @@ namespace WinUI.TableView.__Resources
 	/// </remarks>
 	[CreateNewOnMetadataUpdate]
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	class __TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166
+	class __TableViewRowPresenter_03404c142baf63e828cc222422701929
 	{
 		/// <summary>
 		/// Builds the visual tree of one row presenter. Named parts register in a private name
@@ -28,9 +28,9 @@ namespace WinUI.TableView.__Resources
 		public class __ResDicΞ0_StyΞ0_Set_ValΞ0_ConTem
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			private const string __baseUri_prefix_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166 = "ms-appx:///WinUI.TableView/";
+			private const string __baseUri_prefix_TableViewRowPresenter_03404c142baf63e828cc222422701929 = "ms-appx:///WinUI.TableView/";
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			private const string __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166 = "ms-appx:///WinUI.TableView/Themes/TableViewRowPresenter.xaml";
+			private const string __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929 = "ms-appx:///WinUI.TableView/Themes/TableViewRowPresenter.xaml";
 
 			private object __ResourceOwner_1;
 
@@ -42,7 +42,7 @@ namespace WinUI.TableView.__Resources
 			/// Returns the root grid. __ResourceOwner_1 is stored before any element is built, so
 			/// resource lookups made while building can reach it.
 			/// </summary>
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -50,37 +50,37 @@ namespace WinUI.TableView.__Resources
 				// HorizontalGridLine. RootPanel's margin follows the templated parent's Padding,
 				// but the line is outside RootPanel, so it always spans the full width regardless
 				// of padding.
-				var __rootInstance = __that.__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,Name="RootGrid",RowDefinitions={new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)},new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}},Children={new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,Name="RootPanel",RowDefinitions={new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)},new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}},ColumnDefinitions={new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
+				var __rootInstance = __that.__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,Name="RootGrid",RowDefinitions={new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)},new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}},Children={new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,Name="RootPanel",RowDefinitions={new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)},new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}},ColumnDefinitions={new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
 					// RootPanel's column order is fixed, and the Grid.SetColumn calls below depend
 					// on it: 0 is the header, 1 is the vertical grid line, 2 is the frozen cells
 					// and 3 is the scrollable cells. Inserting or reordering a column shifts all
 					// of those indices.
 					__that.__nameScope.RegisterName(@"HeaderColumn", __p1);
 					__that.HeaderColumn = __p1;
-				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
 					__that.__nameScope.RegisterName(@"VerticalGridLineColumn", __p1);
 					__that.VerticalGridLineColumn = __p1;
-				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
 					__that.__nameScope.RegisterName(@"FrozenCellsPanelColumn", __p1);
 					__that.FrozenCellsPanelColumn = __p1;
-				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
 					__that.__nameScope.RegisterName(@"ScrollableCellsPanelColumn", __p1);
 					__that.ScrollableCellsPanelColumn = __p1;
-				})},Children={new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,ColumnDefinitions={new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
+				})},Children={new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,ColumnDefinitions={new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
 					__that.__nameScope.RegisterName(@"RowHeaderColumn", __p1);
 					__that.RowHeaderColumn = __p1;
-				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1) => {
 					__that.__nameScope.RegisterName(@"DetailsExpandChevronColumn", __p1);
 					__that.DetailsExpandChevronColumn = __p1;
-				})},Children={new global::WinUI.TableView.TableViewRowHeader{IsParsing=true,Name="RowHeader"}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::WinUI.TableView.TableViewRowHeader __p1) => {
+				})},Children={new global::WinUI.TableView.TableViewRowHeader{IsParsing=true,Name="RowHeader"}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::WinUI.TableView.TableViewRowHeader __p1) => {
 					__that.__nameScope.RegisterName(@"RowHeader", __p1);
 					__that.RowHeader = __p1;
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				}),new global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton{IsParsing=true,Name="DetailsToggleButton",VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,Visibility=global::Microsoft.UI.Xaml.Visibility.Collapsed}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton{IsParsing=true,Name="DetailsToggleButton",VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,Visibility=global::Microsoft.UI.Xaml.Visibility.Collapsed}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1) => {
 					// Stored through a component holder because its Margin comes from a theme
 					// resource. __UpdateBindingsAndResources re-applies it on Loading.
 					__that._component_0 = __p1;
@@ -89,67 +89,67 @@ __p1.CreationComplete();
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1,1);
 // A theme-resource lookup, re-evaluated when resource bindings are updated. The Style lookup below
 // is not marked as a theme resource.
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "TableViewDetailsToggleButtonMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166.GetParseContext());
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "DetailsExpanderToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166.GetParseContext());
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "TableViewDetailsToggleButtonMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_03404c142baf63e828cc222422701929.GetParseContext());
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "DetailsExpanderToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_03404c142baf63e828cc222422701929.GetParseContext());
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) =>
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) =>
 				{
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
-				}),new global::Microsoft.UI.Xaml.Shapes.Rectangle{IsParsing=true,Name="VerticalGridLine",Width=1,VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,IsHitTestVisible=false}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) => {
+				}),new global::Microsoft.UI.Xaml.Shapes.Rectangle{IsParsing=true,Name="VerticalGridLine",Width=1,VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,IsHitTestVisible=false}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) => {
 					__that.__nameScope.RegisterName(@"VerticalGridLine", __p1);
 					__that.VerticalGridLine = __p1;
 // Spans both RootPanel rows, so the separator continues down beside the details panel when that
 // panel is visible.
 global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1,2);
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1,1);
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				}),new global::Microsoft.UI.Xaml.Controls.StackPanel{IsParsing=true,Name="FrozenCellsPanel",Orientation=global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.StackPanel{IsParsing=true,Name="FrozenCellsPanel",Orientation=global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) => {
 					__that.__nameScope.RegisterName(@"FrozenCellsPanel", __p1);
 					__that.FrozenCellsPanel = __p1;
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1,2);
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				}),new global::Microsoft.UI.Xaml.Controls.StackPanel{IsParsing=true,Name="ScrollableCellsPanel",Orientation=global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal,Children={new global::Microsoft.UI.Xaml.Controls.TextBlock{IsParsing=true,Margin=new global::Microsoft.UI.Xaml.Thickness(16,0,16,0),VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.TextBlock __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.StackPanel{IsParsing=true,Name="ScrollableCellsPanel",Orientation=global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal,Children={new global::Microsoft.UI.Xaml.Controls.TextBlock{IsParsing=true,Margin=new global::Microsoft.UI.Xaml.Thickness(16,0,16,0),VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.TextBlock __p1) => {
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding{});
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) => {
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.StackPanel __p1) => {
 					__that.__nameScope.RegisterName(@"ScrollableCellsPanel", __p1);
 					__that.ScrollableCellsPanel = __p1;
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1,3);
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				}),new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,Name="DetailsPanel",Visibility=global::Microsoft.UI.Xaml.Visibility.Collapsed,RowDefinitions={new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)},new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}},Children={new global::Microsoft.UI.Xaml.Shapes.Rectangle{IsParsing=true,HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,IsHitTestVisible=false}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.Grid{IsParsing=true,Name="DetailsPanel",Visibility=global::Microsoft.UI.Xaml.Visibility.Collapsed,RowDefinitions={new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)},new global::Microsoft.UI.Xaml.Controls.RowDefinition{Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}},Children={new global::Microsoft.UI.Xaml.Shapes.Rectangle{IsParsing=true,HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,IsHitTestVisible=false}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) => {
 					// Held in a component holder so its resource bindings are refreshed on Loading
 					// along with the other three components.
 					__that._component_1 = __p1;
 // These bind by ElementName through the HorizontalGridLine subject. That element is created later
 // in this expression, and the subject resolves the binding once it is assigned. The effect is that
 // the line above the details copies the row's horizontal grid line, including when it is hidden.
-__p1.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Fill",ElementName=__that._HorizontalGridLineSubject});
-__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Height",ElementName=__that._HorizontalGridLineSubject});
-__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Visibility",ElementName=__that._HorizontalGridLineSubject});
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+__p1.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Fill",ElementName="HorizontalGridLine",ElementNameSubject=__that._HorizontalGridLineSubject});
+__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Height",ElementName="HorizontalGridLine",ElementNameSubject=__that._HorizontalGridLineSubject});
+__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Visibility",ElementName="HorizontalGridLine",ElementNameSubject=__that._HorizontalGridLineSubject});
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				}),new global::Microsoft.UI.Xaml.Controls.ContentPresenter{IsParsing=true,Name="DetailsPresenter"}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) => {
+				}),new global::Microsoft.UI.Xaml.Controls.ContentPresenter{IsParsing=true,Name="DetailsPresenter"}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1) => {
 					// Also refreshed on Loading because its Padding is a theme resource.
 					__that._component_2 = __p1;
 					__that.__nameScope.RegisterName(@"DetailsPresenter", __p1);
@@ -157,13 +157,13 @@ __p1.CreationComplete();
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1,1);
 // No Path, so the details template receives the same DataContext as the row.
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding{});
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.PaddingProperty, "TableViewDetailsPadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166.GetParseContext());
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.PaddingProperty, "TableViewDetailsPadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_03404c142baf63e828cc222422701929.GetParseContext());
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
 					// Refreshed on Loading because its Background is a theme resource.
 					__that._component_3 = __p1;
 					__that.__nameScope.RegisterName(@"DetailsPanel", __p1);
@@ -171,58 +171,58 @@ __p1.CreationComplete();
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1,1);
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1,2);
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1,2);
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "TableViewRowDetailsBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166.GetParseContext());
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "TableViewRowDetailsBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRowPresenter_03404c142baf63e828cc222422701929.GetParseContext());
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
 					__that.__nameScope.RegisterName(@"RootPanel", __p1);
 					__that.RootPanel = __p1;
 // Only the inner panel takes the parent's Padding as its margin. The root grid keeps the parent's
 // background and border, so padding insets the cells but not the row's border or the horizontal
 // line.
 __p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Padding",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				}),new global::Microsoft.UI.Xaml.Shapes.Rectangle{IsParsing=true,Name="HorizontalGridLine",HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,IsHitTestVisible=false}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) => {
+				}),new global::Microsoft.UI.Xaml.Shapes.Rectangle{IsParsing=true,Name="HorizontalGridLine",HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,IsHitTestVisible=false}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) => {
 					__that.__nameScope.RegisterName(@"HorizontalGridLine", __p1);
 					__that.HorizontalGridLine = __p1;
 // Row 1 of the root is auto-sized, so the line's own Height decides how much space it takes. When
 // the line is collapsed, that row shrinks to zero.
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1,1);
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 
 
 
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
 					__that.__nameScope.RegisterName(@"RootGrid", __p1);
 					__that.RootGrid = __p1;
 // Background, BorderBrush and BorderThickness come from the templated parent. Changing them on the
 // presenter restyles the whole row, including the area behind the grid line.
-__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Background",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Background",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="BorderBrush",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="BorderThickness",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 global::Microsoft.UI.Xaml.Controls.Grid __visualState = __p1;
 // There are two independent groups. DetailsStates shows or hides the details panel, and
 // DetailsButtonStates shows or hides the expand button. The control must set each group
 // separately, so a row can have its details visible while the button is hidden, or the reverse.
-global::Microsoft.UI.Xaml.VisualStateGroup[] __visualStateGroups = new global::Microsoft.UI.Xaml.VisualStateGroup[]{new global::Microsoft.UI.Xaml.VisualStateGroup{Name="DetailsStates",States={new global::Microsoft.UI.Xaml.VisualState{Name="DetailsVisible"}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
+global::Microsoft.UI.Xaml.VisualStateGroup[] __visualStateGroups = new global::Microsoft.UI.Xaml.VisualStateGroup[]{new global::Microsoft.UI.Xaml.VisualStateGroup{States={new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "DetailsVisible")).TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
 					__that.__nameScope.RegisterName(@"DetailsVisible", __p1);
 					__that.DetailsVisible = __p1;
 // The storyboard is built lazily the first time the state is used, so the registration above is
 // all that runs at load.
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 		{
-__p1.Name="DetailsVisible";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsVisible");
 global::Microsoft.UI.Xaml.VisualState visualState = __p1;
 // A single discrete key frame at time 0 makes the visibility change immediate, with no animation.
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{Children={new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames{KeyFrames={new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime=global::System.TimeSpan.FromTicks(0),Value="Visible"}}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s) =>
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{Children={new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames{KeyFrames={new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime=global::System.TimeSpan.FromTicks(0),Value="Visible"}}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s) =>
 				{
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "DetailsPanel");
 // The target is set both by name and through the DetailsPanel subject. If DetailsPanel is renamed,
@@ -234,14 +234,14 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Visib
 				visualState.Storyboard = storyboard;
 			});
 
-				}),new global::Microsoft.UI.Xaml.VisualState{Name="DetailsCollapsed"}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
+				}),new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "DetailsCollapsed")).TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
 					__that.__nameScope.RegisterName(@"DetailsCollapsed", __p1);
 					__that.DetailsCollapsed = __p1;
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 		{
-__p1.Name="DetailsCollapsed";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsCollapsed");
 global::Microsoft.UI.Xaml.VisualState visualState = __p1;
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{Children={new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames{KeyFrames={new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime=global::System.TimeSpan.FromTicks(0),Value="Collapsed"}}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s) =>
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{Children={new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames{KeyFrames={new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime=global::System.TimeSpan.FromTicks(0),Value="Collapsed"}}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s) =>
 				{
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "DetailsPanel");
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, __that._DetailsPanelSubject);
@@ -251,36 +251,38 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Visib
 				visualState.Storyboard = storyboard;
 			});
 
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.VisualStateGroup __p1) => {
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualStateGroup __p1) => {
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsStates");
 					__that.__nameScope.RegisterName(@"DetailsStates", __p1);
 					__that.DetailsStates = __p1;
-				}),new global::Microsoft.UI.Xaml.VisualStateGroup{Name="DetailsButtonStates",States={new global::Microsoft.UI.Xaml.VisualState{Name="DetailsButtonVisible"}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
+				}),new global::Microsoft.UI.Xaml.VisualStateGroup{States={new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "DetailsButtonVisible")).TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
 					__that.__nameScope.RegisterName(@"DetailsButtonVisible", __p1);
 					__that.DetailsButtonVisible = __p1;
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 		{
-__p1.Name="DetailsButtonVisible";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsButtonVisible");
 // This state uses a Setter instead of a storyboard, and targets the toggle button through its
 // subject. "Visible" is a string that is converted to the Visibility enum when the setter is
 // applied.
 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._DetailsToggleButtonSubject,new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),Value="Visible"});
 			});
 
-				}),new global::Microsoft.UI.Xaml.VisualState{Name="DetailsButtonCollapsed"}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
+				}),new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "DetailsButtonCollapsed")).TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
 					__that.__nameScope.RegisterName(@"DetailsButtonCollapsed", __p1);
 					__that.DetailsButtonCollapsed = __p1;
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 		{
-__p1.Name="DetailsButtonCollapsed";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsButtonCollapsed");
 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._DetailsToggleButtonSubject,new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),Value="Collapsed"});
 			});
 
-				})}}.TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166_XamlApply((global::Microsoft.UI.Xaml.VisualStateGroup __p1) => {
+				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualStateGroup __p1) => {
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsButtonStates");
 					__that.__nameScope.RegisterName(@"DetailsButtonStates", __p1);
 					__that.DetailsButtonStates = __p1;
 				})};
 global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__visualState, __visualStateGroups);
-global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_c5835eaaeb6981d000a93499eb141166);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 			});
 
@@ -506,10 +508,10 @@ global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3);
 			/// There is one holder for each _component_N property. The getters cast Instance back
 			/// to the element type, so the type stored in a holder must match its property.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWorkaround: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWorkaround: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWorkaround: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWorkaround: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			/// <summary>
 			/// Each subject is readonly and created with this object, before Build runs. This
 			/// ensures that lambdas in Build that capture a subject before its element is assigned

@@ -2,18 +2,18 @@ namespace WinUI.TableView.__Resources
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-    internal class __TableViewColumnHeader_871482faee60b8afdfae959a149a404c
+    internal class __TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
         [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-        public class __ResDicΞ1_StyΞ13_Set_ValΞ0_ConTem
+        public class __ResDicΞ0_StyΞ13_Set_ValΞ0_ConTem
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_prefix_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/";
+            private const string __baseUri_prefix_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/";
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
+            private const string __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
             private object __ResourceOwner_1;
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
@@ -22,7 +22,7 @@ namespace WinUI.TableView.__Resources
             /// inside their apply handlers. Property changes made in between count as part of the
             /// initial parse. Moving setup code after CreationComplete changes when it runs.
             /// </summary>
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 // Lambdas capture __that rather than this, so the named-part setters inside the
                 // handlers assign to this builder instance.
@@ -57,7 +57,7 @@ namespace WinUI.TableView.__Resources
                     {
                         IsParsing = true,
                         Name = @"ContentPresenter"
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler4(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler4(__p1 =>
                     {
                         __nameScope.RegisterName("ContentPresenter", __p1);
                         __that.ContentPresenter = __p1;
@@ -88,7 +88,7 @@ namespace WinUI.TableView.__Resources
                                 Path = @"HorizontalContentAlignment",
                                 RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                             });
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
 
@@ -114,7 +114,7 @@ namespace WinUI.TableView.__Resources
                         Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
                         VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top,
                         HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler5(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler5(__p1 =>
                     {
                         // Kept in _component_0 so __UpdateBindingsAndResources can refresh its
                         // resource-bound glyph on Loading, for example after a theme change.
@@ -124,8 +124,8 @@ namespace WinUI.TableView.__Resources
                         // The glyph is resolved from the SortIconAscending resource key rather
                         // than set as a literal. The resource must exist in the dictionary reached
                         // by this parse context.
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "SortIconAscending", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "SortIconAscending", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
 
@@ -161,12 +161,12 @@ namespace WinUI.TableView.__Resources
                                     {
                                         IsParsing = true,
                                         Glyph = "\uF0AD"
-                                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler5(__p1 =>
+                                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler5(__p1 =>
                                     {
-                                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                         __p1.CreationComplete();
                                     }))
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler6(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler6(__p1 =>
                             {
                                 // The binding has a path only, so it needs a DataContext that
                                 // exposes SortAscendingCommand. Without one the item has no
@@ -176,7 +176,7 @@ namespace WinUI.TableView.__Resources
                                     {
                                         Path = @"SortAscendingCommand",
                                     });
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
@@ -188,26 +188,26 @@ namespace WinUI.TableView.__Resources
                                     {
                                         IsParsing = true,
                                         Glyph = "\uF0AE"
-                                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler5(__p1 =>
+                                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler5(__p1 =>
                                     {
-                                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                         __p1.CreationComplete();
                                     }))
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler6(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler6(__p1 =>
                             {
                                 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem.CommandProperty,
                                     new global::Microsoft.UI.Xaml.Data.Binding()
                                     {
                                         Path = @"SortDescendingCommand",
                                     });
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
                             new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
                             {
                                 IsParsing = true,
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler6(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler6(__p1 =>
                             {
                                 // Clear sorting has no icon, unlike the two sort items above it.
                                 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem.CommandProperty,
@@ -215,30 +215,30 @@ namespace WinUI.TableView.__Resources
                                     {
                                         Path = @"ClearSortingCommand",
                                     });
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
                             new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
                             {
                                 IsParsing = true,
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler7(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler7(__p1 =>
                             {
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
                             new global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem()
                             {
                                 IsParsing = true,
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler6(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler6(__p1 =>
                             {
                                 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.MenuFlyoutItem.CommandProperty,
                                     new global::Microsoft.UI.Xaml.Data.Binding()
                                     {
                                         Path = @"ClearFilterCommand",
                                     });
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
@@ -249,21 +249,21 @@ namespace WinUI.TableView.__Resources
                                 // registered by name so code can find it in the template.
                                 IsParsing = true,
                                 Name = @"ItemsCheckFlyoutItem",
-                                Template = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem)
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler6(__p1 =>
+                                Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem)
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler6(__p1 =>
                             {
                                 __nameScope.RegisterName("ItemsCheckFlyoutItem", __p1);
                                 __that.ItemsCheckFlyoutItem = __p1;
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
                             new global::Microsoft.UI.Xaml.Controls.MenuFlyoutSeparator()
                             {
                                 IsParsing = true,
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler7(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler7(__p1 =>
                             {
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
@@ -272,14 +272,14 @@ namespace WinUI.TableView.__Resources
                                 // The OK/Cancel row is also a menu item with a replaced template.
                                 // Its commands come from the DataContext this item inherits.
                                 IsParsing = true,
-                                Template = new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_1, Build_ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem)
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler6(__p1 =>
+                                Template = global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem)
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler6(__p1 =>
                             {
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             }))
                         }
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler8(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler8(__p1 =>
                     {
                         // The flyout has no SetBaseUri or CreationComplete step. Only its name is
                         // registered, as OptionsFlyout.
@@ -302,15 +302,15 @@ namespace WinUI.TableView.__Resources
                                 FontSize = 11,
                                 VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                                 HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Right
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler5(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler5(__p1 =>
                             {
                                 // Kept in _component_1 so its OptionsButtonIcon glyph is refreshed
                                 // on Loading.
                                 __that._component_1 = __p1;
                                 __nameScope.RegisterName("OptionsIcon", __p1);
                                 __that.OptionsIcon = __p1;
-                                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "OptionsButtonIcon", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "OptionsButtonIcon", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
 
@@ -324,35 +324,35 @@ namespace WinUI.TableView.__Resources
                                 Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
                                 VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                                 HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Right
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler5(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler5(__p1 =>
                             {
                                 // Kept in _component_2 so its FilterIcon glyph resource is
                                 // refreshed on Loading.
                                 __that._component_2 = __p1;
                                 __nameScope.RegisterName("FilterIcon", __p1);
                                 __that.FilterIcon = __p1;
-                                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "FilterIcon", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "FilterIcon", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             }))
                         }
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                     {
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     }));
                 iconsGrid.Children.Add(
-                    optionsButton.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler10(__p1 =>
+                    optionsButton.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler10(__p1 =>
                     {
                         __nameScope.RegisterName("OptionsButton", __p1);
                         __that.OptionsButton = __p1;
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 contentGrid.Children.Add(
-                    iconsGrid.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                    iconsGrid.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                     {
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 // This is a 1-pixel rectangle in the auto column. The template gives it no fill,
@@ -365,21 +365,21 @@ namespace WinUI.TableView.__Resources
                         Width = 1,
                         HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Right,
                         VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler11(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler11(__p1 =>
                     {
                         __nameScope.RegisterName("VerticalGridLine", __p1);
                         __that.VerticalGridLine = __p1;
                         global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 instance_1.Children.Add(
-                    contentGrid.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                    contentGrid.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                     {
                         // The content grid, not the root, carries the header's Background,
                         // BorderBrush, BorderThickness and BackgroundSizing. Borders and
                         // background therefore wrap both the content and the grid line.
-                        __p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+                        __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
                             new global::Microsoft.UI.Xaml.Data.Binding()
                             {
                                 Path = @"Background",
@@ -417,31 +417,31 @@ namespace WinUI.TableView.__Resources
                                 Path = @"HorizontalAlignment",
                                 RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                             });
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 // rootGrid is the template root and owns the visual state groups. State names must
                 // match what the control requests through VisualStateManager, or the request has
                 // no effect.
-                __rootInstance = instance_1.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                 {
                     __nameScope.RegisterName("rootGrid", __p1);
                     __that.rootGrid = __p1;
 
                     // The Normal, PointerOver and Pressed states have no setters, so hover and
                     // press change nothing in this template.
-                    var commonStates = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "CommonStates" };
-                    commonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Normal" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    var commonStates = new global::Microsoft.UI.Xaml.VisualStateGroup().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "CommonStates"));
+                    commonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Normal")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Normal", __p2);
                         __that.Normal = __p2;
                     })));
-                    commonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "PointerOver" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    commonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "PointerOver")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("PointerOver", __p2);
                         __that.PointerOver = __p2;
                     })));
-                    commonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Pressed" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    commonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Pressed")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Pressed", __p2);
                         __that.Pressed = __p2;
@@ -449,13 +449,13 @@ namespace WinUI.TableView.__Resources
 
                     // The focus states have no setters either. They exist so state transitions
                     // find the names.
-                    var focusStates = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "FocusStates" };
-                    focusStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Unfocused" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    var focusStates = new global::Microsoft.UI.Xaml.VisualStateGroup().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "FocusStates"));
+                    focusStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Unfocused")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Unfocused", __p2);
                         __that.Unfocused = __p2;
                     })));
-                    focusStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Focused" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    focusStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Focused")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Focused", __p2);
                         __that.Focused = __p2;
@@ -464,13 +464,13 @@ namespace WinUI.TableView.__Resources
                     // Unsorted has no setters, which leaves the sort icon collapsed. SortAscending
                     // only makes it visible and keeps the ascending glyph. SortDescending makes it
                     // visible and also swaps the glyph.
-                    var sortStates = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "SortStates" };
-                    sortStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Unsorted" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    var sortStates = new global::Microsoft.UI.Xaml.VisualStateGroup().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "SortStates"));
+                    sortStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Unsorted")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Unsorted", __p2);
                         __that.Unsorted = __p2;
                     })));
-                    sortStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "SortAscending" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    sortStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "SortAscending")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("SortAscending", __p2);
                         __that.SortAscending = __p2;
@@ -479,7 +479,7 @@ namespace WinUI.TableView.__Resources
                         // during Build.
                         global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () =>
                         {
-                            __p2.Name = "SortAscending";
+                            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p2, "SortAscending");
                             __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
                             {
                                 Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SortIconSubject, "Visibility"),
@@ -487,13 +487,13 @@ namespace WinUI.TableView.__Resources
                             });
                         });
                     })));
-                    sortStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "SortDescending" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    sortStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "SortDescending")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("SortDescending", __p2);
                         __that.SortDescending = __p2;
                         global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () =>
                         {
-                            __p2.Name = "SortDescending";
+                            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p2, "SortDescending");
                             __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
                             {
                                 Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SortIconSubject, "Visibility"),
@@ -507,36 +507,36 @@ namespace WinUI.TableView.__Resources
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SortIconSubject, "Glyph")
                                 },
                                 "SortIconDescending",
-                                GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext(),
+                                GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext(),
                                 true,
                                 false)
-                                .TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler0(__p3 =>
+                                .TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0(__p3 =>
                                 {
                                     // Kept in _component_3 so the setter takes part in the Loading
                                     // refresh. It gets this template's name scope so its target
                                     // can be resolved.
                                     __that._component_3 = __p3;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScope);
-                                    __p3.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SortIconDescending", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
+                                    __p3.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SortIconDescending", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
                                 })));
                         });
                     })));
 
                     // Unfiltered has no setters, so leaving Filtered returns both icons to their
                     // template defaults: options icon visible, filter icon collapsed.
-                    var filterStates = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "FilterStates" };
-                    filterStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Unfiltered" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    var filterStates = new global::Microsoft.UI.Xaml.VisualStateGroup().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "FilterStates"));
+                    filterStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Unfiltered")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Unfiltered", __p2);
                         __that.Unfiltered = __p2;
                     })));
-                    filterStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = "Filtered" }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler12(__p2 =>
+                    filterStates.States.Add(new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "Filtered")).TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler12(__p2 =>
                     {
                         __nameScope.RegisterName("Filtered", __p2);
                         __that.Filtered = __p2;
                         global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p2, () =>
                         {
-                            __p2.Name = "Filtered";
+                            global::Uno.UI.Helpers.MarkupHelper.SetXName(__p2, "Filtered");
                             __p2.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
                             {
                                 Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_OptionsIconSubject, "Visibility"),
@@ -554,28 +554,28 @@ namespace WinUI.TableView.__Resources
                     // each other and with the pointer and focus states.
                     global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
                     {
-                        commonStates.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler13(__p2 =>
+                        commonStates.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler13(__p2 =>
                         {
                             __nameScope.RegisterName("CommonStates", __p2);
                             __that.CommonStates = __p2;
                         })),
-                        focusStates.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler13(__p2 =>
+                        focusStates.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler13(__p2 =>
                         {
                             __nameScope.RegisterName("FocusStates", __p2);
                             __that.FocusStates = __p2;
                         })),
-                        sortStates.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler13(__p2 =>
+                        sortStates.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler13(__p2 =>
                         {
                             __nameScope.RegisterName("SortStates", __p2);
                             __that.SortStates = __p2;
                         })),
-                        filterStates.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler13(__p2 =>
+                        filterStates.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler13(__p2 =>
                         {
                             __nameScope.RegisterName("FilterStates", __p2);
                             __that.FilterStates = __p2;
                         })),
                     });
-                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                     __p1.CreationComplete();
                 }));
                 // The builder's name scope is attached only if the root has none yet, and the root
@@ -606,15 +606,15 @@ namespace WinUI.TableView.__Resources
             /// Factory for the filter panel template. Each call to it builds a new builder with its
             /// own name scope.
             /// </summary>
-            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem(
+            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem(
                 object __owner,
-                global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings
-            ) => new __TableViewColumnHeader_871482faee60b8afdfae959a149a404c.__ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem().Build(__owner, __settings);
+                global::Uno.UI.TemplateMaterializationSettings __settings
+            ) => new __TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.__ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem().Build(__owner, __settings);
 
-            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem(
+            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem(
                 object __owner,
-                global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings
-            ) => new __TableViewColumnHeader_871482faee60b8afdfae959a149a404c.__ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem().Build(__owner, __settings);
+                global::Uno.UI.TemplateMaterializationSettings __settings
+            ) => new __TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.__ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem().Build(__owner, __settings);
 
             /// <summary>
             /// Re-applies theme resource bindings on the four kept components: the sort icon, the
@@ -709,16 +709,16 @@ namespace WinUI.TableView.__Resources
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
         [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-        public class __ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem
+        public class __ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTem
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_prefix_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/";
+            private const string __baseUri_prefix_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/";
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
+            private const string __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
             private object __ResourceOwner_1;
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -755,11 +755,11 @@ namespace WinUI.TableView.__Resources
                     {
                         IsParsing = true,
                         Name = @"SearchBox"
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler15(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler15(__p1 =>
                     {
                         __nameScope.RegisterName("SearchBox", __p1);
                         __that.SearchBox = __p1;
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 // The select-all checkbox sits on a border with only a bottom line, which
@@ -776,20 +776,20 @@ namespace WinUI.TableView.__Resources
                                 IsParsing = true,
                                 Name = @"SelectAllCheckBox",
                                 Margin = new global::Microsoft.UI.Xaml.Thickness(12, 8, 12, 1)
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler16(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler16(__p1 =>
                             {
                                 __nameScope.RegisterName("SelectAllCheckBox", __p1);
                                 __that.SelectAllCheckBox = __p1;
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             }))
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler17(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler17(__p1 =>
                     {
                         // Kept so the separator brush resource is refreshed on Loading.
                         __that._component_0 = __p1;
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "MenuFlyoutSeparatorBackground", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "MenuFlyoutSeparatorBackground", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 instance_1.Children.Add(
@@ -846,17 +846,17 @@ namespace WinUI.TableView.__Resources
                                         Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
                                     },
                                 }
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler2(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler2(__p1 =>
                             {
                                 __that._component_1 = __p1;
                                 global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, __nameScope);
                                 // The container style is based on DefaultListViewItemStyle and
                                 // changes only padding, margin, height and alignment. The resource
                                 // must resolve, or BasedOn is null.
-                                __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DefaultListViewItemStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
+                                __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DefaultListViewItemStyle", typeof(global::Microsoft.UI.Xaml.Style), GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
                             })),
-                        ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem)
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler18(__p1 =>
+                        ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem)
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler18(__p1 =>
                     {
                         __nameScope.RegisterName("FilterItemsList", __p1);
                         __that.FilterItemsList = __p1;
@@ -869,12 +869,12 @@ namespace WinUI.TableView.__Resources
                             {
                                 Path = @"FilterItems",
                             });
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                __rootInstance = instance_1.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                 {
-                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                     __p1.CreationComplete();
                 }));
                 var dependencyObject = __rootInstance as global::Microsoft.UI.Xaml.DependencyObject;
@@ -896,10 +896,10 @@ namespace WinUI.TableView.__Resources
                 return __rootInstance;
             }
 
-            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem(
+            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem(
                 object __owner,
-                global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings
-            ) => new __TableViewColumnHeader_871482faee60b8afdfae959a149a404c.__ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem().Build(__owner, __settings);
+                global::Uno.UI.TemplateMaterializationSettings __settings
+            ) => new __TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.__ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem().Build(__owner, __settings);
 
             /// <summary>
             /// Refreshes the separator brush and the container style's resources on Loading.
@@ -935,16 +935,16 @@ namespace WinUI.TableView.__Resources
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
         [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-        public class __ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem
+        public class __ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ5_MenFlyIte_TemΞ0_ConTemΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_prefix_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/";
+            private const string __baseUri_prefix_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/";
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
+            private const string __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
             private object __ResourceOwner_1;
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -977,11 +977,11 @@ namespace WinUI.TableView.__Resources
                     {
                         IsParsing = true,
                         TextWrapping = global::Microsoft.UI.Xaml.TextWrapping.NoWrap
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler19(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler19(__p1 =>
                     {
                         // An empty Binding shows the data item itself, using its string form.
                         __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 // Shows "(Count)", for example "(12)" when Count is 12. The parentheses are
@@ -997,23 +997,23 @@ namespace WinUI.TableView.__Resources
                             {
                                 IsParsing = true,
                                 Text = @"(",
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler19(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler19(__p1 =>
                             {
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
                             
                             new global::Microsoft.UI.Xaml.Controls.TextBlock()
                             {
                                 IsParsing = true,
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler19(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler19(__p1 =>
                             {
                                 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty,
                                     new global::Microsoft.UI.Xaml.Data.Binding()
                                     {
                                         Path = @"Count",
                                     });
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             })),
                             
@@ -1021,13 +1021,13 @@ namespace WinUI.TableView.__Resources
                             {
                                 IsParsing = true,
                                 Text = @")",
-                            }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler19(__p1 =>
+                            }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler19(__p1 =>
                             {
-                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                                global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                                 __p1.CreationComplete();
                             }))
                         }
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler20(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler20(__p1 =>
                     {
                         __that._component_0 = __p1;
                         global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -1039,19 +1039,19 @@ namespace WinUI.TableView.__Resources
                             new global::Microsoft.UI.Xaml.Data.Binding()
                             {
                                 Path = @"DataContext.TableView.ShowFilterItemsCount",
-                                ElementName = _FilterItemsListSubject,
-                                Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BoolToVisibility", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext()),
+                                ElementName = "FilterItemsList", ElementNameSubject = _FilterItemsListSubject,
+                                Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BoolToVisibility", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext()),
                             });
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 instance_1.Content =
-                    contentGrid.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                    contentGrid.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                     {
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     }));
-                __rootInstance = instance_1.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler16(__p1 =>
+                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler16(__p1 =>
                 {
                     // The tick is bound TwoWay to IsSelected, so ticking a row writes straight
                     // back into the item.
@@ -1061,7 +1061,7 @@ namespace WinUI.TableView.__Resources
                             Path = @"IsSelected",
                             Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
                         });
-                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                     __p1.CreationComplete();
                 }));
                 var dependencyObject = __rootInstance as global::Microsoft.UI.Xaml.DependencyObject;
@@ -1110,16 +1110,16 @@ namespace WinUI.TableView.__Resources
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
         [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-        public class __ResDicΞ1_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem
+        public class __ResDicΞ0_StyΞ13_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ1_GriΞ1_But_FlyΞ0_MenFlyΞ7_MenFlyIte_TemΞ0_ConTem
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_prefix_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/";
+            private const string __baseUri_prefix_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/";
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private const string __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
+            private const string __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6 = "ms-appx:///WinUI.TableView/Themes/TableViewColumnHeader.xaml";
             private object __ResourceOwner_1;
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -1147,7 +1147,7 @@ namespace WinUI.TableView.__Resources
                     {
                         IsParsing = true,
                         HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler10(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler10(__p1 =>
                     {
                         // Kept so the AccentButtonStyle resource on the OK button is refreshed on
                         // Loading.
@@ -1159,8 +1159,8 @@ namespace WinUI.TableView.__Resources
                             });
                         // OK uses AccentButtonStyle to mark it as the main action. Cancel keeps
                         // the default button style.
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "AccentButtonStyle", false, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_871482faee60b8afdfae959a149a404c.GetParseContext());
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "AccentButtonStyle", false, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6.GetParseContext());
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
                 instance_1.Children.Add(
@@ -1168,7 +1168,7 @@ namespace WinUI.TableView.__Resources
                     {
                         IsParsing = true,
                         HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch
-                    }.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler10(__p1 =>
+                    }.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler10(__p1 =>
                     {
                         // Cancel is bound to CancelCommand from the inherited DataContext. What
                         // cancelling undoes is decided by that command.
@@ -1178,12 +1178,12 @@ namespace WinUI.TableView.__Resources
                                 Path = @"CancelCommand",
                             });
                         global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
-                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                        global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                __rootInstance = instance_1.TableViewColumnHeader_871482faee60b8afdfae959a149a404c_XamlApply(new TableViewColumnHeader_871482faee60b8afdfae959a149a404cXamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                 {
-                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_871482faee60b8afdfae959a149a404c);
+                    global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                     __p1.CreationComplete();
                 }));
                 var dependencyObject = __rootInstance as global::Microsoft.UI.Xaml.DependencyObject;
