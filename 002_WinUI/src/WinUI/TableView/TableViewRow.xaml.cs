@@ -45,6 +45,10 @@ namespace WinUI.TableView
 			{
 				internal sealed partial class ContentBorderBuilder
 				{
+					internal global::Uno.UI.TemplateMaterializationSettings __settings;
+					internal global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem __that;
+					internal global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem _templateScope;
+					internal ee settings;
 					internal void BuildContentBorder(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
@@ -128,67 +132,67 @@ namespace WinUI.TableView
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								States = {
-									State(ApplyGroup0State0),
-									State(ApplyGroup0State1),
-									State(ApplyGroup0State2),
-									State(ApplyGroup0State3),
-									State(ApplyGroup0State4),
-									State(ApplyGroup0State5),
+									State(settings.azo),
+									State(settings.azp),
+									State(settings.azt),
+									State(s => __that.BuildSelectedState(s, __settings)),
+									State(__that.Instance17),
+									State(__that.OnPressedSelectedCreated),
 								},
-							}, ApplyGroup0),
+							}, __that.OnCommonStatesCreated),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								States = {
-									State(ApplyGroup1State0),
-									State(ApplyGroup1State1),
+									State(__that.OnEnabledCreated),
+									State(s => __that.ApplyDisabledState(s, __settings)),
 								},
-							}, ApplyGroup1),
+							}, g => __that.ApplyDisabledStatesGroup(g, __settings)),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								States = {
-									State(ApplyGroup2State0),
-									State(ApplyGroup2State1),
+									State(s => __that.ApplyMultiSelectDisabledState(s, __settings)),
+									State(__that.InitializeVisualState_MultiSelectEnabled),
 								},
-							}, ApplyGroup2),
+							}, __that.InitializeVisualStateGroup_MultiSelectStates),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								States = {
-									State(ApplyGroup3State0),
-									State(ApplyGroup3State1),
+									State(__that.InitializeVisualState_DataAvailable),
+									State(settings.bcs),
 								},
-							}, ApplyGroup3),
-							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
-							{
-								Transitions = {
-									Transition("NoReorderHint", ApplyGroup4Transition),
-								},
-								States = {
-									State(ApplyGroup4State0),
-									State(ApplyGroup4State1),
-									State(ApplyGroup4State2),
-									State(ApplyGroup4State3),
-									State(ApplyGroup4State4),
-								},
-							}, ApplyGroup4),
+							}, settings.bcv),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								Transitions = {
-									Transition("NotDragging", ApplyGroup5Transition),
+									Transition("NoReorderHint", settings.bcw),
 								},
 								States = {
-									State(ApplyGroup5State0),
-									State(ApplyGroup5State1),
-									State(ApplyGroup5State2),
-									State(ApplyGroup5State3),
-									State(ApplyGroup5State4),
-									State(ApplyGroup5State5),
-									State(ApplyGroup5State6),
-									State(ApplyGroup5State7),
-									State(ApplyGroup5State8),
-									State(ApplyGroup5State9),
-									State(ApplyGroup5State10),
+									State(settings.bcx),
+									State(settings.bcy),
+									State(settings.bda),
+									State(settings.bdc),
+									State(settings.bde),
 								},
-							}, ApplyGroup5),
+							}, settings.bdg),
+							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
+							{
+								Transitions = {
+									Transition("NotDragging", settings.bdh),
+								},
+								States = {
+									State(settings.bdi),
+									State(settings.bdj),
+									State(settings.bdm),
+									State(__that.__Load149),
+									State(__that.__Load151),
+									State(__that.__Load153),
+									State(__that.__Load159),
+									State(__that.__Load161),
+									State(settings.bee),
+									State(settings.bem),
+									State(settings.beo),
+								},
+							}, settings.beq),
 						};
 						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, visualStateGroups);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);

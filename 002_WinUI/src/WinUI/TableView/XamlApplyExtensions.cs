@@ -33,6 +33,97 @@ namespace WinUI.TableView
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Media.ScaleTransform TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Media.ScaleTransform instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.RowDefinition TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Border TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ColumnDefinition TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Media.TranslateTransform TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler6 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Media.RectangleGeometry TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Media.RectangleGeometry instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler7 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.FontIconSource TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.FontIconSource instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler8 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.AnimatedIcon TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.AnimatedIcon instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler9 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Grid TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler10 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.TextBlock TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler11 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::WinUI.TableView.TableViewRowPresenter TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::WinUI.TableView.TableViewRowPresenter instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler12 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Shapes.Rectangle TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler13 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler14 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.VisualState TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler15 handler)
 		{
 			handler(instance);
@@ -132,6 +223,19 @@ namespace WinUI.TableView
 
 		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Setter instance);
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
+		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Media.ScaleTransform instance);
+		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
+		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.Controls.Border instance);
+		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
+		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Media.TranslateTransform instance);
+		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Media.RectangleGeometry instance);
+		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.FontIconSource instance);
+		public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.AnimatedIcon instance);
+		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.Grid instance);
+		public delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
+		public delegate void XamlApplyHandler12(global::WinUI.TableView.TableViewRowPresenter instance);
+		public delegate void XamlApplyHandler13(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
+		public delegate void XamlApplyHandler14(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 		public delegate void XamlApplyHandler15(global::Microsoft.UI.Xaml.VisualState instance);
 		public delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
 		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);

@@ -36,7 +36,7 @@ namespace WinUI.TableView.__Resources{
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 _component_5 = __p1;
 __nameScope.RegisterName("MultiSelectSquare", __p1);
 MultiSelectSquare = __p1;
@@ -59,7 +59,7 @@ __p1.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 __nameScope.RegisterName("HeaderGrid", __p2);
 HeaderGrid = __p2;
 // The path starts at the row's TableView property. While that property is null, these bindings
@@ -80,7 +80,7 @@ __p2.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 __nameScope.RegisterName("PlaceholderTextBlock", __p3);
 PlaceholderTextBlock = __p3;
 // A span of 3 assumes the header grid has three columns. Fewer columns clamp the span to what
@@ -105,7 +105,7 @@ __p3.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p4, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p4, __settings);
 __nameScope.RegisterName("RowPresenter", __p4);
 RowPresenter = __p4;
 global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p4, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
@@ -124,7 +124,7 @@ __p4.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p5, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p5, __settings);
 _component_6 = __p5;
 __nameScope.RegisterName("MultiArrangeOverlayText", __p5);
 MultiArrangeOverlayText = __p5;
@@ -148,7 +148,7 @@ __p5.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p6, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p6, __settings);
 _component_7 = __p6;
 __nameScope.RegisterName("MultiArrangeOverlayTextBorder", __p6);
 MultiArrangeOverlayTextBorder = __p6;
@@ -168,14 +168,14 @@ __p6.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p7, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p7, __settings);
 }
 			private
 				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_283_9_Inner8(global::Microsoft.UI.Xaml.Controls.RowDefinition __p8)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p8, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p8, __settings);
 }
 			/// <summary>
 			/// Initializes the line under the details area. Fill and Height are bound by element
@@ -186,7 +186,7 @@ Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p8, ___settings);
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p9, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p9, __settings);
 _component_8 = __p9;
 // The element-name subject lets the binding resolve even if HorizontalGridLine is registered after
 // this rectangle is created. Renaming that element breaks both bindings without any error.
@@ -209,7 +209,7 @@ __p9.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p10, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p10, __settings);
 _component_9 = __p10;
 __nameScope.RegisterName("RowDetailsPresenter", __p10);
 RowDetailsPresenter = __p10;
@@ -228,7 +228,7 @@ __p10.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p11, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p11, __settings);
 __nameScope.RegisterName("DetailsBorder", __p11);
 DetailsBorder = __p11;
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p11, (int)(1));
@@ -246,7 +246,7 @@ __p11.CreationComplete();
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p12, ___settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p12, __settings);
 // Registering this name is what the element-name bindings of the details line resolve against. The
 // name must stay unique in this name scope.
 __nameScope.RegisterName("HorizontalGridLine", __p12);
