@@ -14,7 +14,7 @@ public class UnoExtensionsTests
 		var json = JsonSerializer.Serialize(value, KeyValueStorageContext.Default.String);
 		var back = JsonSerializer.Deserialize(json, KeyValueStorageContext.Default.String);
 
-		Assert.StartsWith("\"", json);
+		Assert.Equal(2, json.Count(c => c == '"'));
 		Assert.Equal(value, back);
 	}
 
@@ -23,5 +23,7 @@ public class UnoExtensionsTests
 	{
 		Uno.Extensions.Storage.WinUI.WindowExtensions.SetWindowIcon(new Window());
 		Uno.Extensions.Storage.WinUI.WindowExtensions.SetWindowIcon(null);
+		WinUI.TableView.WindowExtensions.SetWindowIcon(new Window());
+		WinUI.TableView.WindowExtensions.SetWindowIcon(null);
 	}
 }

@@ -12,9 +12,5 @@ namespace WinUI.TableView.Helpers
 		/// under the frozen row headers.
 		/// </summary>
 		public static readonly DependencyProperty FrozenColumnScrollBarSpaceProperty = DependencyProperty.RegisterAttached("FrozenColumnScrollBarSpace", typeof(double), typeof(AttachedPropertiesHelper), new PropertyMetadata(0d));
-
-		public static double GetFrozenColumnScrollBarSpace(DependencyObject obj) => (double)obj.GetValue(FrozenColumnScrollBarSpaceProperty);
-
-		public static void SetFrozenColumnScrollBarSpace(DependencyObject obj, double value) => obj.SetValue(FrozenColumnScrollBarSpaceProperty, value);
 	}
 }

@@ -1,0 +1,749 @@
+// Stand-in for Uno Platform's runtime (not served here): scroll viewers and items controls. An
+// ItemsPresenter in an ItemsControl's template builds the items panel when it is loaded; each item
+// then gets a container through GetContainerForItemOverride and PrepareContainerForItemOverride.
+// Selection follows SelectionMode; a tap on a container selects it.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Input;
+using Windows.Foundation.Collections;
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	public enum ScrollBarVisibility
+	{
+		Disabled = 0,
+		Auto = 1,
+		Hidden = 2,
+		Visible = 3,
+	}
+
+	public enum ScrollMode
+	{
+		Disabled = 0,
+		Enabled = 1,
+		Auto = 2,
+	}
+
+	public enum ZoomMode
+	{
+		Disabled = 0,
+		Enabled = 1,
+	}
+
+	public enum ListViewSelectionMode
+	{
+		None = 0,
+		Single = 1,
+		Multiple = 2,
+		Extended = 3,
+	}
+
+	public class ScrollViewer : ContentControl
+	{
+		public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = DependencyProperty.RegisterAttached("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Disabled));
+		public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = DependencyProperty.RegisterAttached("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Visible));
+		public static readonly DependencyProperty HorizontalScrollModeProperty = DependencyProperty.RegisterAttached("HorizontalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
+		public static readonly DependencyProperty VerticalScrollModeProperty = DependencyProperty.RegisterAttached("VerticalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
+		public static readonly DependencyProperty ZoomModeProperty = DependencyProperty.RegisterAttached("ZoomMode", typeof(ZoomMode), typeof(ScrollViewer), new PropertyMetadata(ZoomMode.Disabled));
+		public static readonly DependencyProperty BringIntoViewOnFocusChangeProperty = DependencyProperty.RegisterAttached("BringIntoViewOnFocusChange", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static readonly DependencyProperty IsHorizontalRailEnabledProperty = DependencyProperty.RegisterAttached("IsHorizontalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static readonly DependencyProperty IsVerticalRailEnabledProperty = DependencyProperty.RegisterAttached("IsVerticalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = DependencyProperty.Register(nameof(ComputedHorizontalScrollBarVisibility), typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
+		public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = DependencyProperty.Register(nameof(ComputedVerticalScrollBarVisibility), typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
+		public static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.Register(nameof(HorizontalOffset), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register(nameof(VerticalOffset), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ScrollableWidthProperty = DependencyProperty.Register(nameof(ScrollableWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ScrollableHeightProperty = DependencyProperty.Register(nameof(ScrollableHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ViewportWidthProperty = DependencyProperty.Register(nameof(ViewportWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ViewportHeightProperty = DependencyProperty.Register(nameof(ViewportHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ExtentWidthProperty = DependencyProperty.Register(nameof(ExtentWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ExtentHeightProperty = DependencyProperty.Register(nameof(ExtentHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+
+		public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
+		public ScrollBarVisibility VerticalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
+		public ScrollMode HorizontalScrollMode { get => (ScrollMode)GetValue(HorizontalScrollModeProperty); set => SetValue(HorizontalScrollModeProperty, value); }
+		public ScrollMode VerticalScrollMode { get => (ScrollMode)GetValue(VerticalScrollModeProperty); set => SetValue(VerticalScrollModeProperty, value); }
+		public ZoomMode ZoomMode { get => (ZoomMode)GetValue(ZoomModeProperty); set => SetValue(ZoomModeProperty, value); }
+		public bool BringIntoViewOnFocusChange { get => (bool)GetValue(BringIntoViewOnFocusChangeProperty); set => SetValue(BringIntoViewOnFocusChangeProperty, value); }
+		public Visibility ComputedHorizontalScrollBarVisibility => (Visibility)GetValue(ComputedHorizontalScrollBarVisibilityProperty);
+		public Visibility ComputedVerticalScrollBarVisibility => (Visibility)GetValue(ComputedVerticalScrollBarVisibilityProperty);
+		public double HorizontalOffset => (double)GetValue(HorizontalOffsetProperty);
+		public double VerticalOffset => (double)GetValue(VerticalOffsetProperty);
+		public double ScrollableWidth => (double)GetValue(ScrollableWidthProperty);
+		public double ScrollableHeight => (double)GetValue(ScrollableHeightProperty);
+		public double ViewportWidth => (double)GetValue(ViewportWidthProperty);
+		public double ViewportHeight => (double)GetValue(ViewportHeightProperty);
+		public double ExtentWidth => (double)GetValue(ExtentWidthProperty);
+		public double ExtentHeight => (double)GetValue(ExtentHeightProperty);
+
+		public static ScrollBarVisibility GetHorizontalScrollBarVisibility(DependencyObject element) => (ScrollBarVisibility)element.GetValue(HorizontalScrollBarVisibilityProperty);
+		public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(HorizontalScrollBarVisibilityProperty, value);
+		public static ScrollBarVisibility GetVerticalScrollBarVisibility(DependencyObject element) => (ScrollBarVisibility)element.GetValue(VerticalScrollBarVisibilityProperty);
+		public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(VerticalScrollBarVisibilityProperty, value);
+		public static ScrollMode GetHorizontalScrollMode(DependencyObject element) => (ScrollMode)element.GetValue(HorizontalScrollModeProperty);
+		public static ScrollMode GetVerticalScrollMode(DependencyObject element) => (ScrollMode)element.GetValue(VerticalScrollModeProperty);
+		public static bool GetBringIntoViewOnFocusChange(DependencyObject element) => (bool)element.GetValue(BringIntoViewOnFocusChangeProperty);
+
+		public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
+		{
+			if (horizontalOffset.HasValue)
+			{
+				SetLayer(HorizontalOffsetProperty, horizontalOffset.Value, ValueLayer.Local);
+			}
+			if (verticalOffset.HasValue)
+			{
+				SetLayer(VerticalOffsetProperty, verticalOffset.Value, ValueLayer.Local);
+			}
+			return true;
+		}
+	}
+
+	public class ScrollContentPresenter : ContentPresenter
+	{
+		public bool CanHorizontallyScroll { get; set; }
+		public bool CanVerticallyScroll { get; set; }
+	}
+
+	public class ItemsStackPanel : Panel
+	{
+		public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(ItemsStackPanel), new PropertyMetadata(Orientation.Vertical));
+
+		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
+	}
+
+	/// <summary>In an ItemsControl's template: hosts the items panel and, in it, the item containers.</summary>
+	public class ItemsPresenter : FrameworkElement
+	{
+		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(ItemsPresenter), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(nameof(Header), typeof(object), typeof(ItemsPresenter), new PropertyMetadata(null));
+		public static readonly DependencyProperty FooterProperty = DependencyProperty.Register(nameof(Footer), typeof(object), typeof(ItemsPresenter), new PropertyMetadata(null));
+
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
+		public object Footer { get => GetValue(FooterProperty); set => SetValue(FooterProperty, value); }
+
+		internal override void OnLoading()
+		{
+			base.OnLoading();
+			if (TemplatedParentInternal is ItemsControl owner && owner.ItemsPanelRoot == null)
+			{
+				var panel = owner.ItemsPanel?.Materialize(owner) as Panel ?? new StackPanel();
+				AddVisualChild(panel);
+				owner.AttachPanel(panel);
+			}
+		}
+	}
+
+	public sealed class ItemCollection : IList<object>, IObservableVector<object>
+	{
+		private readonly List<object> _items = new();
+		private readonly Action _changed;
+
+		internal ItemCollection(Action changed) => _changed = changed;
+
+		public event VectorChangedEventHandler<object> VectorChanged;
+
+		public object this[int index]
+		{
+			get => _items[index];
+			set
+			{
+				_items[index] = value;
+				Changed();
+			}
+		}
+
+		public int Count => _items.Count;
+		public uint Size => (uint)_items.Count;
+		public bool IsReadOnly => false;
+
+		public void Add(object item)
+		{
+			_items.Add(item);
+			Changed();
+		}
+
+		public void Insert(int index, object item)
+		{
+			_items.Insert(index, item);
+			Changed();
+		}
+
+		public void Clear()
+		{
+			_items.Clear();
+			Changed();
+		}
+
+		public bool Remove(object item)
+		{
+			var removed = _items.Remove(item);
+			Changed();
+			return removed;
+		}
+
+		public void RemoveAt(int index)
+		{
+			_items.RemoveAt(index);
+			Changed();
+		}
+
+		public bool Contains(object item) => _items.Contains(item);
+		public int IndexOf(object item) => _items.IndexOf(item);
+		public void CopyTo(object[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
+		public IEnumerator<object> GetEnumerator() => _items.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+
+		internal void Reset(IEnumerable items)
+		{
+			_items.Clear();
+			_items.AddRange(items?.Cast<object>() ?? Enumerable.Empty<object>());
+			Changed();
+		}
+
+		private void Changed()
+		{
+			_changed();
+			VectorChanged?.Invoke(this, null);
+		}
+	}
+
+	public class ItemsControl : Control
+	{
+		public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(ItemsControl), new PropertyMetadata(null));
+		public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register(nameof(ItemTemplate), typeof(DataTemplate), typeof(ItemsControl), new PropertyMetadata(null));
+		public static readonly DependencyProperty ItemsPanelProperty = DependencyProperty.Register(nameof(ItemsPanel), typeof(ItemsPanelTemplate), typeof(ItemsControl), new PropertyMetadata(null));
+		public static readonly DependencyProperty ItemContainerStyleProperty = DependencyProperty.Register(nameof(ItemContainerStyle), typeof(Style), typeof(ItemsControl), new PropertyMetadata(null));
+		public static readonly DependencyProperty DisplayMemberPathProperty = DependencyProperty.Register(nameof(DisplayMemberPath), typeof(string), typeof(ItemsControl), new PropertyMetadata(""));
+
+		private readonly List<DependencyObject> _containers = new();
+		private INotifyCollectionChanged _observed;
+
+		public ItemsControl() => Items = new ItemCollection(OnItemsChangedInternal);
+
+		public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
+		public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
+		public ItemsPanelTemplate ItemsPanel { get => (ItemsPanelTemplate)GetValue(ItemsPanelProperty); set => SetValue(ItemsPanelProperty, value); }
+		public Style ItemContainerStyle { get => (Style)GetValue(ItemContainerStyleProperty); set => SetValue(ItemContainerStyleProperty, value); }
+		public string DisplayMemberPath { get => (string)GetValue(DisplayMemberPathProperty); set => SetValue(DisplayMemberPathProperty, value); }
+		public ItemCollection Items { get; }
+		public Panel ItemsPanelRoot { get; private set; }
+
+		public static ItemsControl ItemsControlFromItemContainer(DependencyObject container)
+		{
+			for (var o = (container as UIElement)?.VisualParent; o != null; o = o.VisualParent)
+			{
+				if (o is Panel panel && panel.TemplatedParentInternal is ItemsControl owner && owner.ItemsPanelRoot == panel)
+				{
+					return owner;
+				}
+			}
+			return null;
+		}
+
+		public virtual DependencyObject ContainerFromIndex(int index) => index >= 0 && index < _containers.Count ? _containers[index] : null;
+
+		public virtual DependencyObject ContainerFromItem(object item) => ContainerFromIndex(Items.IndexOf(item));
+
+		public virtual int IndexFromContainer(DependencyObject container) => _containers.IndexOf(container);
+
+		public virtual object ItemFromContainer(DependencyObject container)
+		{
+			var index = IndexFromContainer(container);
+			return index >= 0 ? Items[index] : null;
+		}
+
+		protected virtual DependencyObject GetContainerForItemOverride() => new ContentPresenter();
+
+		protected virtual bool IsItemItsOwnContainerOverride(object item) => item is UIElement;
+
+		protected virtual void PrepareContainerForItemOverride(DependencyObject element, object item)
+		{
+			if (element == item)
+			{
+				return;
+			}
+			if (element is FrameworkElement fe)
+			{
+				fe.DataContext = item;
+			}
+			switch (element)
+			{
+				case ContentControl control:
+					if (ItemContainerStyle != null && control.ReadLocalValue(StyleProperty) == DependencyProperty.UnsetValue)
+					{
+						control.Style = ItemContainerStyle;
+					}
+					control.ContentTemplate = ItemTemplate;
+					control.Content = item;
+					break;
+				case ContentPresenter presenter:
+					presenter.ContentTemplate = ItemTemplate;
+					presenter.Content = item;
+					break;
+			}
+		}
+
+		protected virtual void ClearContainerForItemOverride(DependencyObject element, object item)
+		{
+		}
+
+		protected virtual void OnItemsChanged(object e)
+		{
+		}
+
+		internal IReadOnlyList<DependencyObject> Containers => _containers;
+
+		internal void AttachPanel(Panel panel)
+		{
+			ItemsPanelRoot = panel;
+			Regenerate();
+		}
+
+		private void OnItemsChangedInternal()
+		{
+			OnItemsChanged(null);
+			Regenerate();
+		}
+
+		internal virtual void Regenerate()
+		{
+			if (ItemsPanelRoot == null)
+			{
+				return;
+			}
+			var items = Items.ToList();
+			for (var i = 0; i < _containers.Count; i++)
+			{
+				ClearContainerForItemOverride(_containers[i], i < items.Count ? items[i] : null);
+			}
+			ItemsPanelRoot.Children.Clear();
+			_containers.Clear();
+			foreach (var item in items)
+			{
+				var container = IsItemItsOwnContainerOverride(item) ? (DependencyObject)item : GetContainerForItemOverride();
+				_containers.Add(container);
+				PrepareContainerForItemOverride(container, item);
+				ItemsPanelRoot.Children.Add((UIElement)container);
+			}
+		}
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == ItemsSourceProperty)
+			{
+				if (_observed != null)
+				{
+					_observed.CollectionChanged -= OnSourceCollectionChanged;
+				}
+				_observed = args.NewValue as INotifyCollectionChanged;
+				if (_observed != null)
+				{
+					_observed.CollectionChanged += OnSourceCollectionChanged;
+				}
+				Items.Reset(args.NewValue as IEnumerable);
+			}
+		}
+
+		private void OnSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) => Items.Reset(ItemsSource as IEnumerable);
+	}
+
+	public class SelectionChangedEventArgs : RoutedEventArgs
+	{
+		public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems)
+		{
+			RemovedItems = removedItems;
+			AddedItems = addedItems;
+		}
+
+		public IList<object> AddedItems { get; }
+		public IList<object> RemovedItems { get; }
+	}
+
+	public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+
+	public sealed class ItemIndexRange
+	{
+		public ItemIndexRange(int firstIndex, uint length)
+		{
+			FirstIndex = firstIndex;
+			Length = length;
+		}
+
+		public int FirstIndex { get; }
+		public uint Length { get; }
+		public int LastIndex => FirstIndex + (int)Length - 1;
+	}
+
+	public class ListViewBase : Selector
+	{
+		public static readonly DependencyProperty SelectionModeProperty = DependencyProperty.Register(nameof(SelectionMode), typeof(ListViewSelectionMode), typeof(ListViewBase), new PropertyMetadata(ListViewSelectionMode.Single));
+		public static readonly DependencyProperty SingleSelectionFollowsFocusProperty = DependencyProperty.Register(nameof(SingleSelectionFollowsFocus), typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
+		public static readonly DependencyProperty IsItemClickEnabledProperty = DependencyProperty.Register(nameof(IsItemClickEnabled), typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
+		public static readonly DependencyProperty CanDragItemsProperty = DependencyProperty.Register(nameof(CanDragItems), typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
+		public static readonly DependencyProperty CanReorderItemsProperty = DependencyProperty.Register(nameof(CanReorderItems), typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
+		public static readonly DependencyProperty IsMultiSelectCheckBoxEnabledProperty = DependencyProperty.Register(nameof(IsMultiSelectCheckBoxEnabled), typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
+
+		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
+		public bool SingleSelectionFollowsFocus { get => (bool)GetValue(SingleSelectionFollowsFocusProperty); set => SetValue(SingleSelectionFollowsFocusProperty, value); }
+		public bool IsItemClickEnabled { get => (bool)GetValue(IsItemClickEnabledProperty); set => SetValue(IsItemClickEnabledProperty, value); }
+		public bool CanDragItems { get => (bool)GetValue(CanDragItemsProperty); set => SetValue(CanDragItemsProperty, value); }
+		public bool CanReorderItems { get => (bool)GetValue(CanReorderItemsProperty); set => SetValue(CanReorderItemsProperty, value); }
+		public bool IsMultiSelectCheckBoxEnabled { get => (bool)GetValue(IsMultiSelectCheckBoxEnabledProperty); set => SetValue(IsMultiSelectCheckBoxEnabledProperty, value); }
+		public IList<object> SelectedItems => Selected;
+
+		public void SelectAll()
+		{
+			if (SelectionMode is ListViewSelectionMode.Multiple or ListViewSelectionMode.Extended)
+			{
+				ChangeSelection(Items.ToList());
+			}
+		}
+
+		public void SelectRange(ItemIndexRange itemIndexRange)
+			=> ChangeSelection(Selected.Concat(Items.Skip(itemIndexRange.FirstIndex).Take((int)itemIndexRange.Length)).Distinct().ToList());
+
+		public void DeselectRange(ItemIndexRange itemIndexRange)
+		{
+			var range = Items.Skip(itemIndexRange.FirstIndex).Take((int)itemIndexRange.Length).ToList();
+			ChangeSelection(Selected.Where(i => !range.Contains(i)).ToList());
+		}
+
+		public void ScrollIntoView(object item)
+		{
+		}
+
+		protected virtual void OnSelectionModeChanged(ListViewSelectionMode oldSelectionMode, ListViewSelectionMode newSelectionMode)
+		{
+		}
+
+		internal override bool AllowsMany => SelectionMode is ListViewSelectionMode.Multiple or ListViewSelectionMode.Extended;
+
+		internal override bool AllowsAny => SelectionMode != ListViewSelectionMode.None;
+
+		internal override void OnContainerTapped(SelectorItem container, VirtualKeyModifiersHolder modifiers)
+		{
+			var item = ItemFromContainer(container);
+			switch (SelectionMode)
+			{
+				case ListViewSelectionMode.None:
+					return;
+				case ListViewSelectionMode.Multiple:
+					container.IsSelected = !container.IsSelected;
+					return;
+				case ListViewSelectionMode.Extended when modifiers.Control:
+					container.IsSelected = !container.IsSelected;
+					return;
+				default:
+					ChangeSelection(new List<object> { item });
+					return;
+			}
+		}
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == SelectionModeProperty)
+			{
+				var mode = (ListViewSelectionMode)args.NewValue;
+				if (mode == ListViewSelectionMode.None)
+				{
+					ChangeSelection(new List<object>());
+				}
+				else if (!AllowsMany && Selected.Count > 1)
+				{
+					ChangeSelection(Selected.Take(1).ToList());
+				}
+				OnSelectionModeChanged((ListViewSelectionMode)args.OldValue, mode);
+			}
+		}
+	}
+
+	public class ListView : ListViewBase
+	{
+		protected override DependencyObject GetContainerForItemOverride() => new ListViewItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is ListViewItem;
+	}
+
+	public sealed class ListViewItemTemplateSettings : DependencyObject
+	{
+		public int DragItemsCount { get; internal set; }
+	}
+
+	public class ListViewItem : SelectorItem
+	{
+		public ListViewItemTemplateSettings TemplateSettings { get; } = new ListViewItemTemplateSettings();
+	}
+}
+
+namespace Microsoft.UI.Xaml.Controls.Primitives
+{
+	public enum ScrollingIndicatorMode
+	{
+		None = 0,
+		TouchIndicator = 1,
+		MouseIndicator = 2,
+	}
+
+	public enum AnimationDirection
+	{
+		Left = 0,
+		Top = 1,
+		Right = 2,
+		Bottom = 3,
+	}
+
+	public enum ListViewItemPresenterCheckMode
+	{
+		Inline = 0,
+		Overlay = 1,
+	}
+
+	/// <summary>The modifier keys of the tap that selects a container.</summary>
+	internal readonly struct VirtualKeyModifiersHolder
+	{
+		public VirtualKeyModifiersHolder(bool control) => Control = control;
+
+		public bool Control { get; }
+	}
+
+	public class Selector : ItemsControl
+	{
+		public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(Selector), new PropertyMetadata(null));
+		public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register(nameof(SelectedIndex), typeof(int), typeof(Selector), new PropertyMetadata(-1));
+
+		private bool _changing;
+
+		internal readonly List<object> Selected = new();
+
+		public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
+		public int SelectedIndex { get => (int)GetValue(SelectedIndexProperty); set => SetValue(SelectedIndexProperty, value); }
+
+		public event SelectionChangedEventHandler SelectionChanged;
+
+		internal virtual bool AllowsMany => false;
+
+		internal virtual bool AllowsAny => true;
+
+		internal virtual void OnContainerTapped(SelectorItem container, VirtualKeyModifiersHolder modifiers)
+			=> ChangeSelection(new List<object> { ItemFromContainer(container) });
+
+		/// <summary>Makes <paramref name="selection"/> the selection, updating containers, SelectedItem and SelectedIndex.</summary>
+		internal void ChangeSelection(List<object> selection)
+		{
+			if (_changing)
+			{
+				return;
+			}
+			selection = selection.Where(Items.Contains).Distinct().ToList();
+			if (!AllowsAny)
+			{
+				selection.Clear();
+			}
+			else if (!AllowsMany && selection.Count > 1)
+			{
+				selection = selection.Take(1).ToList();
+			}
+			var removed = Selected.Except(selection).ToList();
+			var added = selection.Except(Selected).ToList();
+			_changing = true;
+			try
+			{
+				Selected.Clear();
+				Selected.AddRange(selection);
+				var first = Selected.FirstOrDefault();
+				SetValue(SelectedItemProperty, first);
+				SetValue(SelectedIndexProperty, first == null ? -1 : Items.IndexOf(first));
+				for (var i = 0; i < Containers.Count; i++)
+				{
+					if (Containers[i] is SelectorItem container)
+					{
+						container.IsSelected = Selected.Contains(Items[i]);
+					}
+				}
+			}
+			finally
+			{
+				_changing = false;
+			}
+			if (removed.Count > 0 || added.Count > 0)
+			{
+				SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removed, added) { OriginalSource = this });
+			}
+		}
+
+		internal void OnContainerSelectionChanged(SelectorItem container, bool selected)
+		{
+			if (_changing)
+			{
+				return;
+			}
+			var item = ItemFromContainer(container);
+			var selection = Selected.Where(i => i != item).ToList();
+			if (selected)
+			{
+				if (!AllowsMany)
+				{
+					selection.Clear();
+				}
+				selection.Add(item);
+			}
+			ChangeSelection(selection);
+		}
+
+		protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
+		{
+			base.PrepareContainerForItemOverride(element, item);
+			if (element is SelectorItem container)
+			{
+				_changing = true;
+				try
+				{
+					container.IsSelected = Selected.Contains(item);
+				}
+				finally
+				{
+					_changing = false;
+				}
+			}
+		}
+
+		internal override void Regenerate()
+		{
+			var kept = Selected.Where(Items.Contains).ToList();
+			base.Regenerate();
+			if (kept.Count != Selected.Count)
+			{
+				ChangeSelection(kept);
+			}
+		}
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (_changing)
+			{
+				return;
+			}
+			if (args.Property == SelectedItemProperty)
+			{
+				ChangeSelection(args.NewValue == null ? new List<object>() : new List<object> { args.NewValue });
+			}
+			else if (args.Property == SelectedIndexProperty)
+			{
+				var index = (int)args.NewValue;
+				ChangeSelection(index >= 0 && index < Items.Count ? new List<object> { Items[index] } : new List<object>());
+			}
+		}
+	}
+
+	/// <summary>A selectable container: shows its selection and the pointer through CommonStates.</summary>
+	public class SelectorItem : ContentControl
+	{
+		public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(SelectorItem), new PropertyMetadata(false));
+
+		private bool _pointerOver;
+		private bool _pressed;
+
+		public bool IsSelected { get => (bool)GetValue(IsSelectedProperty); set => SetValue(IsSelectedProperty, value); }
+
+		internal Selector Owner => ItemsControl.ItemsControlFromItemContainer(this) as Selector;
+
+		protected virtual void OnIsSelectedChanged(bool oldIsSelected, bool newIsSelected)
+		{
+		}
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == IsSelectedProperty)
+			{
+				OnIsSelectedChanged((bool)args.OldValue, (bool)args.NewValue);
+				Owner?.OnContainerSelectionChanged(this, (bool)args.NewValue);
+				UpdateCommonStates();
+			}
+		}
+
+		protected override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			UpdateCommonStates();
+		}
+
+		internal override void OnPointer(PointerKind kind, PointerRoutedEventArgs args)
+		{
+			switch (kind)
+			{
+				case PointerKind.Entered:
+					_pointerOver = true;
+					break;
+				case PointerKind.Exited:
+					_pointerOver = _pressed = false;
+					break;
+				case PointerKind.Pressed:
+					_pressed = true;
+					break;
+				case PointerKind.Released:
+					_pressed = false;
+					break;
+			}
+			base.OnPointer(kind, args);
+			UpdateCommonStates();
+		}
+
+		internal override void OnTappedInternal(TappedRoutedEventArgs args)
+		{
+			base.OnTappedInternal(args);
+			if (!args.Handled && IsEnabled)
+			{
+				Owner?.OnContainerTapped(this, new VirtualKeyModifiersHolder(false));
+				args.Handled = true;
+			}
+		}
+
+		private void UpdateCommonStates()
+		{
+			var state = _pressed ? "Pressed" : _pointerOver ? "PointerOver" : "Normal";
+			if (IsSelected)
+			{
+				state = state == "Normal" ? "Selected" : state + "Selected";
+			}
+			VisualStateManager.GoToState(this, state, true);
+		}
+	}
+}
+
+namespace Microsoft.UI.Xaml.Controls.Primitives
+{
+	public class RangeBase : Control
+	{
+		public static readonly DependencyProperty MinimumProperty = DependencyProperty.Register(nameof(Minimum), typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
+		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register(nameof(Maximum), typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
+		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(nameof(Value), typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
+		public static readonly DependencyProperty SmallChangeProperty = DependencyProperty.Register(nameof(SmallChange), typeof(double), typeof(RangeBase), new PropertyMetadata(0.1d));
+		public static readonly DependencyProperty LargeChangeProperty = DependencyProperty.Register(nameof(LargeChange), typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
+
+		public double Minimum { get => (double)GetValue(MinimumProperty); set => SetValue(MinimumProperty, value); }
+		public double Maximum { get => (double)GetValue(MaximumProperty); set => SetValue(MaximumProperty, value); }
+		public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
+		public double SmallChange { get => (double)GetValue(SmallChangeProperty); set => SetValue(SmallChangeProperty, value); }
+		public double LargeChange { get => (double)GetValue(LargeChangeProperty); set => SetValue(LargeChangeProperty, value); }
+	}
+
+	public class ScrollBar : RangeBase
+	{
+		public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(ScrollBar), new PropertyMetadata(Orientation.Horizontal));
+		public static readonly DependencyProperty ViewportSizeProperty = DependencyProperty.Register(nameof(ViewportSize), typeof(double), typeof(ScrollBar), new PropertyMetadata(0d));
+		public static readonly DependencyProperty IndicatorModeProperty = DependencyProperty.Register(nameof(IndicatorMode), typeof(ScrollingIndicatorMode), typeof(ScrollBar), new PropertyMetadata(ScrollingIndicatorMode.None));
+
+		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
+		public double ViewportSize { get => (double)GetValue(ViewportSizeProperty); set => SetValue(ViewportSizeProperty, value); }
+		public ScrollingIndicatorMode IndicatorMode { get => (ScrollingIndicatorMode)GetValue(IndicatorModeProperty); set => SetValue(IndicatorModeProperty, value); }
+	}
+}

@@ -1,0 +1,287 @@
+// Stand-in for Uno Platform's runtime (not served here): panels, borders, text and shapes, as
+// element trees without layout or drawing.
+using System.Collections;
+using System.Collections.Generic;
+using Microsoft.UI.Xaml.Media;
+using Windows.UI.Text;
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	public enum Orientation
+	{
+		Vertical = 0,
+		Horizontal = 1,
+	}
+
+	public sealed class UIElementCollection : IList<UIElement>
+	{
+		private readonly UIElement _owner;
+		private readonly List<UIElement> _items = new();
+
+		internal UIElementCollection(UIElement owner) => _owner = owner;
+
+		public UIElement this[int index]
+		{
+			get => _items[index];
+			set
+			{
+				_owner.RemoveVisualChild(_items[index]);
+				_items[index] = value;
+				_owner.InsertVisualChild(index, value);
+			}
+		}
+
+		public int Count => _items.Count;
+		public bool IsReadOnly => false;
+
+		public void Add(UIElement item) => Insert(_items.Count, item);
+
+		public void Insert(int index, UIElement item)
+		{
+			_items.Insert(index, item);
+			_owner.InsertVisualChild(index, item);
+		}
+
+		public void Clear()
+		{
+			foreach (var item in _items.ToArray())
+			{
+				_owner.RemoveVisualChild(item);
+			}
+			_items.Clear();
+		}
+
+		public bool Remove(UIElement item)
+		{
+			_owner.RemoveVisualChild(item);
+			return _items.Remove(item);
+		}
+
+		public void RemoveAt(int index) => Remove(_items[index]);
+		public bool Contains(UIElement item) => _items.Contains(item);
+		public int IndexOf(UIElement item) => _items.IndexOf(item);
+		public void CopyTo(UIElement[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
+		public IEnumerator<UIElement> GetEnumerator() => _items.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+	}
+
+	public class Panel : FrameworkElement
+	{
+		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Panel), new PropertyMetadata(null));
+
+		public Panel() => Children = new UIElementCollection(this);
+
+		public UIElementCollection Children { get; }
+		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
+	}
+
+	public class RowDefinition : DependencyObject
+	{
+		public static readonly DependencyProperty HeightProperty = DependencyProperty.Register(nameof(Height), typeof(GridLength), typeof(RowDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
+		public static readonly DependencyProperty MinHeightProperty = DependencyProperty.Register(nameof(MinHeight), typeof(double), typeof(RowDefinition), new PropertyMetadata(0d));
+		public static readonly DependencyProperty MaxHeightProperty = DependencyProperty.Register(nameof(MaxHeight), typeof(double), typeof(RowDefinition), new PropertyMetadata(double.PositiveInfinity));
+
+		public GridLength Height { get => (GridLength)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
+		public double MinHeight { get => (double)GetValue(MinHeightProperty); set => SetValue(MinHeightProperty, value); }
+		public double MaxHeight { get => (double)GetValue(MaxHeightProperty); set => SetValue(MaxHeightProperty, value); }
+	}
+
+	public class ColumnDefinition : DependencyObject
+	{
+		public static readonly DependencyProperty WidthProperty = DependencyProperty.Register(nameof(Width), typeof(GridLength), typeof(ColumnDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
+		public static readonly DependencyProperty MinWidthProperty = DependencyProperty.Register(nameof(MinWidth), typeof(double), typeof(ColumnDefinition), new PropertyMetadata(0d));
+		public static readonly DependencyProperty MaxWidthProperty = DependencyProperty.Register(nameof(MaxWidth), typeof(double), typeof(ColumnDefinition), new PropertyMetadata(double.PositiveInfinity));
+
+		public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
+		public double MinWidth { get => (double)GetValue(MinWidthProperty); set => SetValue(MinWidthProperty, value); }
+		public double MaxWidth { get => (double)GetValue(MaxWidthProperty); set => SetValue(MaxWidthProperty, value); }
+	}
+
+	/// <summary>Row and column definitions belong to their grid: bindings on them see its DataContext and TemplatedParent.</summary>
+	public sealed class DefinitionCollection<T> : IList<T> where T : DependencyObject
+	{
+		private readonly DependencyObject _owner;
+		private readonly List<T> _items = new();
+
+		internal DefinitionCollection(DependencyObject owner) => _owner = owner;
+
+		public T this[int index] { get => _items[index]; set => _items[index] = value; }
+		public int Count => _items.Count;
+		public bool IsReadOnly => false;
+
+		public void Add(T item) => Insert(_items.Count, item);
+
+		public void Insert(int index, T item)
+		{
+			_items.Insert(index, item);
+			item.SetInheritanceParent(_owner);
+		}
+
+		public void Clear() => _items.Clear();
+		public bool Remove(T item) => _items.Remove(item);
+		public void RemoveAt(int index) => _items.RemoveAt(index);
+		public bool Contains(T item) => _items.Contains(item);
+		public int IndexOf(T item) => _items.IndexOf(item);
+		public void CopyTo(T[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
+		public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+	}
+
+	public class Grid : Panel
+	{
+		public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), new PropertyMetadata(0));
+		public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), new PropertyMetadata(0));
+		public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+		public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register(nameof(BorderBrush), typeof(Brush), typeof(Grid), new PropertyMetadata(null));
+		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register(nameof(BorderThickness), typeof(Thickness), typeof(Grid), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register(nameof(CornerRadius), typeof(CornerRadius), typeof(Grid), new PropertyMetadata(default(CornerRadius)));
+		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(Grid), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register(nameof(BackgroundSizing), typeof(BackgroundSizing), typeof(Grid), new PropertyMetadata(BackgroundSizing.InnerBorderEdge));
+		public static readonly DependencyProperty ColumnSpacingProperty = DependencyProperty.Register(nameof(ColumnSpacing), typeof(double), typeof(Grid), new PropertyMetadata(0d));
+		public static readonly DependencyProperty RowSpacingProperty = DependencyProperty.Register(nameof(RowSpacing), typeof(double), typeof(Grid), new PropertyMetadata(0d));
+
+		public Grid()
+		{
+			RowDefinitions = new DefinitionCollection<RowDefinition>(this);
+			ColumnDefinitions = new DefinitionCollection<ColumnDefinition>(this);
+		}
+
+		public DefinitionCollection<RowDefinition> RowDefinitions { get; }
+		public DefinitionCollection<ColumnDefinition> ColumnDefinitions { get; }
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+		public BackgroundSizing BackgroundSizing { get => (BackgroundSizing)GetValue(BackgroundSizingProperty); set => SetValue(BackgroundSizingProperty, value); }
+		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
+		public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
+
+		public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
+		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
+		public static int GetColumn(FrameworkElement element) => (int)element.GetValue(ColumnProperty);
+		public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
+		public static int GetRowSpan(FrameworkElement element) => (int)element.GetValue(RowSpanProperty);
+		public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
+		public static int GetColumnSpan(FrameworkElement element) => (int)element.GetValue(ColumnSpanProperty);
+		public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
+	}
+
+	public class StackPanel : Panel
+	{
+		public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(StackPanel), new PropertyMetadata(Orientation.Vertical));
+		public static readonly DependencyProperty SpacingProperty = DependencyProperty.Register(nameof(Spacing), typeof(double), typeof(StackPanel), new PropertyMetadata(0d));
+		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(StackPanel), new PropertyMetadata(default(Thickness)));
+
+		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
+		public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+	}
+
+	public class Canvas : Panel
+	{
+		public static readonly DependencyProperty LeftProperty = DependencyProperty.RegisterAttached("Left", typeof(double), typeof(Canvas), new PropertyMetadata(0d));
+		public static readonly DependencyProperty TopProperty = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), new PropertyMetadata(0d));
+
+		public static void SetLeft(UIElement element, double length) => element.SetValue(LeftProperty, length);
+		public static void SetTop(UIElement element, double length) => element.SetValue(TopProperty, length);
+	}
+
+	public class Border : FrameworkElement
+	{
+		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Border), new PropertyMetadata(null));
+		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register(nameof(BorderBrush), typeof(Brush), typeof(Border), new PropertyMetadata(null));
+		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register(nameof(BorderThickness), typeof(Thickness), typeof(Border), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register(nameof(CornerRadius), typeof(CornerRadius), typeof(Border), new PropertyMetadata(default(CornerRadius)));
+		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(Border), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register(nameof(BackgroundSizing), typeof(BackgroundSizing), typeof(Border), new PropertyMetadata(BackgroundSizing.InnerBorderEdge));
+
+		private UIElement _child;
+
+		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+		public BackgroundSizing BackgroundSizing { get => (BackgroundSizing)GetValue(BackgroundSizingProperty); set => SetValue(BackgroundSizingProperty, value); }
+
+		public UIElement Child
+		{
+			get => _child;
+			set
+			{
+				RemoveVisualChild(_child);
+				_child = value;
+				AddVisualChild(value);
+			}
+		}
+	}
+
+	public class TextBlock : FrameworkElement
+	{
+		public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBlock), new PropertyMetadata(""));
+		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register(nameof(Foreground), typeof(Brush), typeof(TextBlock), new PropertyMetadata(null));
+		public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(TextBlock), new PropertyMetadata(14d));
+		public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register(nameof(FontWeight), typeof(FontWeight), typeof(TextBlock), new PropertyMetadata(new FontWeight(400)));
+		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(nameof(FontFamily), typeof(FontFamily), typeof(TextBlock), new PropertyMetadata(null));
+		public static readonly DependencyProperty TextWrappingProperty = DependencyProperty.Register(nameof(TextWrapping), typeof(TextWrapping), typeof(TextBlock), new PropertyMetadata(TextWrapping.NoWrap));
+		public static readonly DependencyProperty TextTrimmingProperty = DependencyProperty.Register(nameof(TextTrimming), typeof(TextTrimming), typeof(TextBlock), new PropertyMetadata(TextTrimming.None));
+		public static readonly DependencyProperty TextAlignmentProperty = DependencyProperty.Register(nameof(TextAlignment), typeof(TextAlignment), typeof(TextBlock), new PropertyMetadata(TextAlignment.Left));
+		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(TextBlock), new PropertyMetadata(default(Thickness)));
+
+		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
+		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
+		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
+		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
+		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
+		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
+		public TextTrimming TextTrimming { get => (TextTrimming)GetValue(TextTrimmingProperty); set => SetValue(TextTrimmingProperty, value); }
+		public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+
+		public override string ToString() => Text;
+	}
+
+	public class Image : FrameworkElement
+	{
+		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(Image), new PropertyMetadata(null));
+		public static readonly DependencyProperty StretchProperty = DependencyProperty.Register(nameof(Stretch), typeof(Stretch), typeof(Image), new PropertyMetadata(Stretch.Uniform));
+
+		public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
+		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
+	}
+}
+
+namespace Microsoft.UI.Xaml.Media
+{
+	public enum Stretch
+	{
+		None = 0,
+		Fill = 1,
+		Uniform = 2,
+		UniformToFill = 3,
+	}
+}
+
+namespace Microsoft.UI.Xaml.Shapes
+{
+	public class Shape : FrameworkElement
+	{
+		public static readonly DependencyProperty FillProperty = DependencyProperty.Register(nameof(Fill), typeof(Brush), typeof(Shape), new PropertyMetadata(null));
+		public static readonly DependencyProperty StrokeProperty = DependencyProperty.Register(nameof(Stroke), typeof(Brush), typeof(Shape), new PropertyMetadata(null));
+		public static readonly DependencyProperty StrokeThicknessProperty = DependencyProperty.Register(nameof(StrokeThickness), typeof(double), typeof(Shape), new PropertyMetadata(1d));
+
+		public Brush Fill { get => (Brush)GetValue(FillProperty); set => SetValue(FillProperty, value); }
+		public Brush Stroke { get => (Brush)GetValue(StrokeProperty); set => SetValue(StrokeProperty, value); }
+		public double StrokeThickness { get => (double)GetValue(StrokeThicknessProperty); set => SetValue(StrokeThicknessProperty, value); }
+	}
+
+	public class Rectangle : Shape
+	{
+		public static readonly DependencyProperty RadiusXProperty = DependencyProperty.Register(nameof(RadiusX), typeof(double), typeof(Rectangle), new PropertyMetadata(0d));
+		public static readonly DependencyProperty RadiusYProperty = DependencyProperty.Register(nameof(RadiusY), typeof(double), typeof(Rectangle), new PropertyMetadata(0d));
+
+		public double RadiusX { get => (double)GetValue(RadiusXProperty); set => SetValue(RadiusXProperty, value); }
+		public double RadiusY { get => (double)GetValue(RadiusYProperty); set => SetValue(RadiusYProperty, value); }
+	}
+}
