@@ -86,9 +86,14 @@ namespace Microsoft.UI.Xaml.Controls
 			if (root != null)
 			{
 				TemplateRoot = root;
-				AddVisualChild(root);
+				InsertVisualChild(VisualChildren.Count, root, false);
 			}
+			// As after a layout pass: the control sees its template before the parts apply theirs.
 			OnApplyTemplate();
+			if (IsLoadedInternal)
+			{
+				root?.Load();
+			}
 			return true;
 		}
 

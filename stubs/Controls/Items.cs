@@ -395,7 +395,43 @@ namespace Microsoft.UI.Xaml.Controls
 		public bool CanDragItems { get => (bool)GetValue(CanDragItemsProperty); set => SetValue(CanDragItemsProperty, value); }
 		public bool CanReorderItems { get => (bool)GetValue(CanReorderItemsProperty); set => SetValue(CanReorderItemsProperty, value); }
 		public bool IsMultiSelectCheckBoxEnabled { get => (bool)GetValue(IsMultiSelectCheckBoxEnabledProperty); set => SetValue(IsMultiSelectCheckBoxEnabledProperty, value); }
-		public IList<object> SelectedItems => Selected;
+		public IList<object> SelectedItems => _selectedItems ??= new SelectedItemsList(this);
+
+		private IList<object> _selectedItems;
+
+		/// <summary>The selection as a list: changing it selects and deselects rows.</summary>
+		private sealed class SelectedItemsList : IList<object>
+		{
+			private readonly ListViewBase _owner;
+
+			public SelectedItemsList(ListViewBase owner) => _owner = owner;
+
+			public object this[int index]
+			{
+				get => _owner.Selected[index];
+				set => _owner.ChangeSelection(_owner.Selected.Select((item, i) => i == index ? value : item).ToList());
+			}
+
+			public int Count => _owner.Selected.Count;
+			public bool IsReadOnly => false;
+			public void Add(object item) => _owner.ChangeSelection(_owner.Selected.Append(item).ToList());
+			public void Insert(int index, object item) => Add(item);
+			public void Clear() => _owner.ChangeSelection(new List<object>());
+
+			public bool Remove(object item)
+			{
+				var had = _owner.Selected.Contains(item);
+				_owner.ChangeSelection(_owner.Selected.Where(i => !Equals(i, item)).ToList());
+				return had;
+			}
+
+			public void RemoveAt(int index) => Remove(_owner.Selected[index]);
+			public bool Contains(object item) => _owner.Selected.Contains(item);
+			public int IndexOf(object item) => _owner.Selected.IndexOf(item);
+			public void CopyTo(object[] array, int arrayIndex) => _owner.Selected.CopyTo(array, arrayIndex);
+			public IEnumerator<object> GetEnumerator() => _owner.Selected.ToList().GetEnumerator();
+			IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+		}
 
 		public void SelectAll()
 		{

@@ -88,7 +88,9 @@ namespace Microsoft.UI.Xaml
 
 		internal void AddVisualChild(UIElement child) => InsertVisualChild(_visualChildren.Count, child);
 
-		internal void InsertVisualChild(int index, UIElement child)
+		internal void InsertVisualChild(int index, UIElement child) => InsertVisualChild(index, child, true);
+
+		internal void InsertVisualChild(int index, UIElement child, bool load)
 		{
 			if (child == null)
 			{
@@ -98,7 +100,7 @@ namespace Microsoft.UI.Xaml
 			_visualChildren.Insert(Math.Min(index, _visualChildren.Count), child);
 			child.VisualParent = this;
 			child.SetInheritanceParent(this);
-			if (IsLoadedInternal)
+			if (load && IsLoadedInternal)
 			{
 				child.Load();
 			}

@@ -272,7 +272,7 @@ namespace WinUI.TableView
 					// if the theme changes; only theme-bound setter values follow the theme.
 					if (_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary is null)
 					{
-						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary = global::Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(1);
+						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary = global::Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(2);
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary.IsParsing = true;
 						// The keyed style can resolve resources from the merged
 						// TableViewColumnHeader.xaml dictionary.
@@ -280,6 +280,8 @@ namespace WinUI.TableView
 						// The header style is built by Get_1 only when
 						// "DefaultTableViewColumnHeaderStyle" is first requested.
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary[(object)"DefaultTableViewColumnHeaderStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
+						// The filter list shows each value's count through this converter.
+						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary[(object)"BoolToVisibility"] = new global::WinUI.TableView.BoolToVisibilityConverter();
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Themes/TableViewColumnHeader.xaml");
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary.CreationComplete();
 					}
