@@ -39,6 +39,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty FocusStateProperty = DependencyProperty.Register(nameof(FocusState), typeof(FocusState), typeof(Control), new PropertyMetadata(FocusState.Unfocused));
 
 		private ControlTemplate _appliedTemplate;
+		private bool _templateApplied;
 
 		public ControlTemplate Template { get => (ControlTemplate)GetValue(TemplateProperty); set => SetValue(TemplateProperty, value); }
 		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
@@ -72,17 +73,18 @@ namespace Microsoft.UI.Xaml.Controls
 		public bool ApplyTemplate()
 		{
 			var template = Template;
-			if (template == _appliedTemplate)
+			if (_templateApplied && template == _appliedTemplate)
 			{
 				return false;
 			}
+			_templateApplied = true;
 			if (TemplateRoot != null)
 			{
 				RemoveVisualChild(TemplateRoot);
 				TemplateRoot = null;
 			}
 			_appliedTemplate = template;
-			var root = template?.Materialize(this);
+			var root = template != null ? template.Materialize(this) : DefaultTemplateRoot();
 			if (root != null)
 			{
 				TemplateRoot = root;
@@ -95,6 +97,24 @@ namespace Microsoft.UI.Xaml.Controls
 				root?.Load();
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// The tree of the host's own default template, for a control that has no template: the
+		/// host's theme (Fluent) is not part of the stand-in, so its controls show their content
+		/// or items plainly.
+		/// </summary>
+		private UIElement DefaultTemplateRoot()
+		{
+			using (Uno.UI.TemplateMaterializationSettings.Enter(this, out _))
+			{
+				return this switch
+				{
+					ItemsControl => new ItemsPresenter(),
+					ContentControl => new ContentPresenter(),
+					_ => null,
+				};
+			}
 		}
 
 		protected DependencyObject GetTemplateChild(string childName)

@@ -144,13 +144,18 @@ namespace Windows.Storage
 
 	public static class FileIO
 	{
+		/// <summary>Writes the file before it returns: the operation is complete when the caller sees it.</summary>
 		public static IAsyncAction WriteTextAsync(IStorageFile file, string contents)
-			=> new TaskOperation<bool>(File.WriteAllTextAsync(file.Path, contents).ContinueWith(t => { t.GetAwaiter().GetResult(); return true; }));
+			=> Completed(() => File.WriteAllText(file.Path, contents));
 
 		public static IAsyncAction WriteLinesAsync(IStorageFile file, IEnumerable<string> lines)
-			=> new TaskOperation<bool>(File.WriteAllLinesAsync(file.Path, lines).ContinueWith(t => { t.GetAwaiter().GetResult(); return true; }));
+			=> Completed(() => File.WriteAllLines(file.Path, lines));
 
-		public static IAsyncOperation<string> ReadTextAsync(IStorageFile file) => new TaskOperation<string>(File.ReadAllTextAsync(file.Path));
+		private static IAsyncAction Completed(Action write)
+		{
+			write();
+			return new TaskOperation<bool>(Task.FromResult(true));
+		}
 	}
 }
 

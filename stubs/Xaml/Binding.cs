@@ -150,6 +150,9 @@ namespace Microsoft.UI.Xaml.Data
 		}
 
 		internal DependencyObject Target { get; }
+
+		/// <summary>Whether the source is an element found by name, which may only be reachable once the target is in the tree.</summary>
+		internal bool LooksUpName => _binding.ElementName != null && _binding.ElementNameSubject?.ElementInstance == null;
 		internal DependencyProperty TargetProperty { get; }
 		internal bool IsUpdatingTarget { get; private set; }
 		internal bool IsTwoWay => _binding.Mode == BindingMode.TwoWay;

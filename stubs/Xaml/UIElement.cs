@@ -127,6 +127,10 @@ namespace Microsoft.UI.Xaml
 				return;
 			}
 			IsLoadedInternal = true;
+			foreach (var binding in Bindings?.Values.Where(b => b.LooksUpName).ToArray() ?? Array.Empty<Data.BindingExpression>())
+			{
+				binding.Refresh();
+			}
 			OnLoading();
 			foreach (var child in _visualChildren.ToArray())
 			{

@@ -54,6 +54,7 @@ internal sealed class People
 {
 	public People(ListViewSelectionMode selectionMode = ListViewSelectionMode.Single)
 	{
+		Host.Start();
 		Items = new System.Collections.ObjectModel.ObservableCollection<Person>
 		{
 			new("Ada", "London", 36),

@@ -29,16 +29,16 @@ namespace WinUI.TableView
 		{
 			DefaultStyleKey = typeof(TableViewColumnHeader);
 			DataContext = this;
-			SortAscendingCommand = Command(() => TableView.SortBy(Column, ListSortDirection.Ascending));
-			SortDescendingCommand = Command(() => TableView.SortBy(Column, ListSortDirection.Descending));
-			ClearSortingCommand = Command(() => TableView.SortBy(Column, null));
-			ClearFilterCommand = Command(() =>
+			SortAscendingCommand = TableViewHeaderRow.Command(() => TableView.SortBy(Column, ListSortDirection.Ascending));
+			SortDescendingCommand = TableViewHeaderRow.Command(() => TableView.SortBy(Column, ListSortDirection.Descending));
+			ClearSortingCommand = TableViewHeaderRow.Command(() => TableView.SortBy(Column, null));
+			ClearFilterCommand = TableViewHeaderRow.Command(() =>
 			{
 				Column.FilterValues = null;
 				TableView.RefreshView();
 			});
-			OkCommand = Command(ApplyFilter);
-			CancelCommand = Command(() => _optionsFlyout?.Hide());
+			OkCommand = TableViewHeaderRow.Command(ApplyFilter);
+			CancelCommand = TableViewHeaderRow.Command(() => _optionsFlyout?.Hide());
 		}
 
 		public ICommand SortAscendingCommand { get; }
@@ -54,13 +54,6 @@ namespace WinUI.TableView
 		public TableView TableView { get; internal set; }
 
 		internal TableViewTextColumn Column { get; set; }
-
-		private static ICommand Command(Action execute)
-		{
-			var command = new XamlUICommand();
-			command.ExecuteRequested += (s, e) => execute();
-			return command;
-		}
 
 		protected override void OnApplyTemplate()
 		{

@@ -50,7 +50,8 @@ namespace WinUI.TableView
 		public ICommand ExportAllToCSVCommand { get; }
 		public ICommand ExportSelectedToCSVCommand { get; }
 
-		private static ICommand Command(Action execute)
+		/// <summary>A command that runs <paramref name="execute"/>.</summary>
+		internal static ICommand Command(Action execute)
 		{
 			var command = new XamlUICommand();
 			command.ExecuteRequested += (s, e) => execute();
