@@ -43,6 +43,13 @@ namespace Microsoft.UI.Xaml
 		public Storyboard Storyboard { get; set; }
 
 		internal Action LazyBuilder { get; set; }
+
+		internal void EnsureBuilt()
+		{
+			var builder = LazyBuilder;
+			LazyBuilder = null;
+			builder?.Invoke();
+		}
 	}
 
 	public delegate void VisualStateChangedEventHandler(object sender, VisualStateChangedEventArgs e);
@@ -66,9 +73,14 @@ namespace Microsoft.UI.Xaml
 		public event VisualStateChangedEventHandler CurrentStateChanging;
 		public event VisualStateChangedEventHandler CurrentStateChanged;
 
-		internal void GoTo(Control control, FrameworkElement root, VisualState state)
+		internal void GoTo(Control control, FrameworkElement root, VisualState state, bool useTransitions)
 		{
 			var old = CurrentState;
+			if (useTransitions)
+			{
+				// The transition is built, as the platform would before playing it; only its end matters here.
+				Transitions.FirstOrDefault(t => (t.To == null || t.To == state.Name) && (t.From == null || t.From == old?.Name))?.EnsureBuilt();
+			}
 			var args = new VisualStateChangedEventArgs { Control = control, OldState = old, NewState = state };
 			CurrentStateChanging?.Invoke(this, args);
 			foreach (var (target, property) in _applied)
@@ -162,7 +174,7 @@ namespace Microsoft.UI.Xaml
 				{
 					if (group.CurrentState != state)
 					{
-						group.GoTo(control, root, state);
+						group.GoTo(control, root, state, useTransitions);
 					}
 					return true;
 				}

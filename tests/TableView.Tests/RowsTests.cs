@@ -25,6 +25,9 @@ public class RowsTests
 
 		people.Items.Add(new Person("Tim", "Paris", 41));
 		Assert.Equal(new[] { "Ada", "Grace", "Linus", "Margaret", "Tim" }, people.Names);
+		table.Columns.Add(new TableViewTextColumn { Header = "Born in", Binding = new Binding { Path = "City" } });
+		Assert.Equal("Born in", people.Headers[3].Content);
+		Assert.Equal("Paris", ((TextBlock)People.Cells(people.Rows[4])[3].Content).Text);
 
 		table.RowHeight = 40;
 		table.RowMinHeight = 30;

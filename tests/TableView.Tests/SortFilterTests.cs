@@ -20,10 +20,12 @@ public class SortFilterTests
 	{
 		var people = new People();
 		var (name, age) = (people.Headers[0], people.Headers[2]);
+		people.Table.SelectedItem = people.Items[2];
 
 		Click(people.OpenMenu(age), SortDescending);
 		Assert.Equal(new[] { "Grace", "Linus", "Ada", "Margaret" }, people.Names);
 		Assert.Equal("SortDescending", Host.State(age, "SortStates"));
+		Assert.Equal("Selected", Host.State(people.Rows[1], "CommonStates"));
 
 		Click(people.OpenMenu(name), SortDescending);
 		Assert.Equal(new[] { "Margaret", "Linus", "Grace", "Ada" }, people.Names);
@@ -54,6 +56,11 @@ public class SortFilterTests
 		var city = people.Headers[1];
 
 		var menu = people.OpenMenu(city);
+		Input.Click(Button(menu, 0));
+		Assert.Equal(4, people.Names.Count);
+		Assert.Equal("Unfiltered", Host.State(city, "FilterStates"));
+
+		menu = people.OpenMenu(city);
 		Assert.Equal(new[] { "Helsinki (1)", "London (2)", "New York (1)" }, city.FilterItems.Select(i => $"{i} ({i.Count})"));
 		var list = FilterPart<ListView>(menu, "FilterItemsList");
 		TextBlock Count(int index) => Host.Descendants(list.ContainerFromIndex(index)).OfType<TextBlock>().Single(t => t.Text == "2" || t.Text == "1");
@@ -93,6 +100,24 @@ public class SortFilterTests
 		Input.Click(Button(menu, 0));
 		Assert.Equal(new[] { "Ada", "Margaret" }, people.Names);
 		Assert.Equal("Filtered", Host.State(city, "FilterStates"));
+	}
+
+	[Fact]
+	public void Missing_values_sort_first_and_can_be_filtered_out()
+	{
+		var people = new People();
+		people.Items.Add(new Person("Nobody", null, 20));
+		var city = people.Headers[1];
+
+		Click(people.OpenMenu(city), SortAscending);
+		Assert.Equal(new[] { "Nobody", "Linus", "Ada", "Margaret", "Grace" }, people.Names);
+
+		var menu = people.OpenMenu(city);
+		var blank = city.FilterItems[0];
+		Assert.Equal(("", 1), (blank.ToString(), blank.Count));
+		blank.IsSelected = false;
+		Input.Click(Button(menu, 0));
+		Assert.Equal(new[] { "Linus", "Ada", "Margaret", "Grace" }, people.Names);
 	}
 
 	[Fact]
