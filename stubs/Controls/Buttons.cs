@@ -6,47 +6,20 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
-using Windows.Foundation;
-using Windows.UI.Text;
 
 namespace Microsoft.UI.Xaml.Controls.Primitives
 {
-	public enum ClickMode
-	{
-		Release = 0,
-		Press = 1,
-		Hover = 2,
-	}
-
 	public enum FlyoutPlacementMode
 	{
-		Top = 0,
 		Bottom = 1,
-		Left = 2,
-		Right = 3,
-		Full = 4,
-		TopEdgeAlignedLeft = 5,
-		TopEdgeAlignedRight = 6,
 		BottomEdgeAlignedLeft = 7,
-		BottomEdgeAlignedRight = 8,
-		LeftEdgeAlignedTop = 9,
-		LeftEdgeAlignedBottom = 10,
-		RightEdgeAlignedTop = 11,
-		RightEdgeAlignedBottom = 12,
-		Auto = 13,
 	}
 
 	public class ButtonBase : ContentControl
 	{
 		public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(ButtonBase), new PropertyMetadata(null));
-		public static readonly DependencyProperty CommandParameterProperty = DependencyProperty.Register(nameof(CommandParameter), typeof(object), typeof(ButtonBase), new PropertyMetadata(null));
-		public static readonly DependencyProperty ClickModeProperty = DependencyProperty.Register(nameof(ClickMode), typeof(ClickMode), typeof(ButtonBase), new PropertyMetadata(ClickMode.Release));
 
 		public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
-		public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
-		public ClickMode ClickMode { get => (ClickMode)GetValue(ClickModeProperty); set => SetValue(ClickModeProperty, value); }
-		public bool IsPointerOver { get; private set; }
-		public bool IsPressed { get; private set; }
 
 		public event RoutedEventHandler Click;
 
@@ -57,10 +30,10 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 				return;
 			}
 			OnClick();
-			Click?.Invoke(this, new RoutedEventArgs(this));
-			if (Command?.CanExecute(CommandParameter) == true)
+			Click?.Invoke(this, new RoutedEventArgs());
+			if (Command?.CanExecute(null) == true)
 			{
-				Command.Execute(CommandParameter);
+				Command.Execute(null);
 			}
 			AfterClick();
 		}
@@ -83,16 +56,13 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 	public class ToggleButton : ButtonBase
 	{
 		public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register(nameof(IsChecked), typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false));
-		public static readonly DependencyProperty IsThreeStateProperty = DependencyProperty.Register(nameof(IsThreeState), typeof(bool), typeof(ToggleButton), new PropertyMetadata(false));
 
 		public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
-		public bool IsThreeState { get => (bool)GetValue(IsThreeStateProperty); set => SetValue(IsThreeStateProperty, value); }
 
 		public event RoutedEventHandler Checked;
 		public event RoutedEventHandler Unchecked;
-		public event RoutedEventHandler Indeterminate;
 
-		protected virtual void OnToggle() => IsChecked = IsChecked == true ? (IsThreeState ? null : false) : IsChecked == null ? false : true;
+		protected virtual void OnToggle() => IsChecked = IsChecked == true ? false : IsChecked == null ? false : true;
 
 		internal override void OnClick() => OnToggle();
 
@@ -102,7 +72,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			if (args.Property == IsCheckedProperty)
 			{
 				var state = (bool?)args.NewValue;
-				(state == true ? Checked : state == false ? Unchecked : Indeterminate)?.Invoke(this, new RoutedEventArgs(this));
+				(state == true ? Checked : state == false ? Unchecked : null)?.Invoke(this, new RoutedEventArgs());
 				VisualStateManager.GoToState(this, state == true ? "Checked" : state == false ? "Normal" : "Indeterminate", true);
 			}
 		}
@@ -116,32 +86,17 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 
 	public class FlyoutBase : DependencyObject
 	{
-		public static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
-
 		public FlyoutPlacementMode Placement { get; set; }
 		public bool IsOpen { get; private set; }
-		internal FrameworkElement Target { get; private set; }
 
 		public event EventHandler<object> Opening;
 		public event EventHandler<object> Opened;
-		public event EventHandler<object> Closed;
-
-		public static FlyoutBase GetAttachedFlyout(FrameworkElement element) => (FlyoutBase)element.GetValue(AttachedFlyoutProperty);
-
-		public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase value)
-		{
-			element.SetValue(AttachedFlyoutProperty, value);
-			value?.SetOwner(element);
-		}
-
-		public static void ShowAttachedFlyout(FrameworkElement flyoutOwner) => GetAttachedFlyout(flyoutOwner)?.ShowAt(flyoutOwner);
 
 		/// <summary>The element the flyout belongs to: its items inherit that element's DataContext.</summary>
 		internal void SetOwner(DependencyObject owner) => SetInheritanceParent(owner);
 
 		public void ShowAt(FrameworkElement placementTarget)
 		{
-			Target = placementTarget;
 			if (InheritanceParent == null)
 			{
 				SetOwner(placementTarget);
@@ -160,7 +115,6 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			}
 			IsOpen = false;
 			OnClosed();
-			Closed?.Invoke(this, null);
 		}
 
 		internal virtual void OnOpened()
@@ -170,8 +124,6 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 		internal virtual void OnClosed()
 		{
 		}
-
-		protected virtual Control CreatePresenter() => null;
 	}
 }
 
@@ -199,10 +151,6 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 	}
 
-	public class RadioButton : ToggleButton
-	{
-	}
-
 	public sealed class TextChangedEventArgs : RoutedEventArgs
 	{
 	}
@@ -212,14 +160,8 @@ namespace Microsoft.UI.Xaml.Controls
 	public class TextBox : Control
 	{
 		public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBox), new PropertyMetadata(""));
-		public static readonly DependencyProperty PlaceholderTextProperty = DependencyProperty.Register(nameof(PlaceholderText), typeof(string), typeof(TextBox), new PropertyMetadata(""));
-		public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register(nameof(IsReadOnly), typeof(bool), typeof(TextBox), new PropertyMetadata(false));
-		public static readonly DependencyProperty TextWrappingProperty = DependencyProperty.Register(nameof(TextWrapping), typeof(TextWrapping), typeof(TextBox), new PropertyMetadata(TextWrapping.NoWrap));
 
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
-		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
-		public bool IsReadOnly { get => (bool)GetValue(IsReadOnlyProperty); set => SetValue(IsReadOnlyProperty, value); }
-		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
 
 		public event TextChangedEventHandler TextChanged;
 
@@ -228,7 +170,7 @@ namespace Microsoft.UI.Xaml.Controls
 			base.OnPropertyChanged(args);
 			if (args.Property == TextProperty)
 			{
-				TextChanged?.Invoke(this, new TextChangedEventArgs { OriginalSource = this });
+				TextChanged?.Invoke(this, new TextChangedEventArgs());
 			}
 		}
 	}
@@ -244,27 +186,15 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 		public static readonly DependencyProperty GlyphProperty = DependencyProperty.Register(nameof(Glyph), typeof(string), typeof(FontIcon), new PropertyMetadata(""));
 		public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(FontIcon), new PropertyMetadata(20d));
-		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(nameof(FontFamily), typeof(FontFamily), typeof(FontIcon), new PropertyMetadata(null));
-		public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register(nameof(FontWeight), typeof(FontWeight), typeof(FontIcon), new PropertyMetadata(new FontWeight(400)));
 
 		public string Glyph { get => (string)GetValue(GlyphProperty); set => SetValue(GlyphProperty, value); }
 		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
-		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
-		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
 	}
 
 	public enum Symbol
 	{
-		Accept = 57611,
 		Copy = 57711,
-		Paste = 57709,
-		SelectAll = 57592,
 		ClearSelection = 59590,
-		Filter = 57636,
-		Sort = 57583,
-		Save = 57605,
-		Clear = 57610,
-		Delete = 57607,
 	}
 
 	public class SymbolIcon : IconElement
@@ -275,16 +205,11 @@ namespace Microsoft.UI.Xaml.Controls
 		{
 		}
 
-		public SymbolIcon(Symbol symbol) => Symbol = symbol;
-
 		public Symbol Symbol { get => (Symbol)GetValue(SymbolProperty); set => SetValue(SymbolProperty, value); }
 	}
 
 	public class IconSource : DependencyObject
 	{
-		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register(nameof(Foreground), typeof(Brush), typeof(IconSource), new PropertyMetadata(null));
-
-		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
 	}
 
 	public class FontIconSource : IconSource
@@ -300,8 +225,6 @@ namespace Microsoft.UI.Xaml.Controls
 
 	public interface IAnimatedVisualSource2
 	{
-		IReadOnlyDictionary<string, double> Markers { get; }
-		void SetColorProperty(string propertyName, global::Windows.UI.Color value);
 	}
 
 	public class AnimatedIcon : IconElement
@@ -312,7 +235,6 @@ namespace Microsoft.UI.Xaml.Controls
 
 		public IAnimatedVisualSource2 Source { get => (IAnimatedVisualSource2)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
 		public IconSource FallbackIconSource { get => (IconSource)GetValue(FallbackIconSourceProperty); set => SetValue(FallbackIconSourceProperty, value); }
-		public bool MirroredWhenRightToLeft { get; set; }
 
 		public static string GetState(DependencyObject @object) => (string)@object.GetValue(StateProperty);
 
@@ -325,17 +247,11 @@ namespace Microsoft.UI.Xaml.Controls
 
 	public class MenuFlyoutItem : MenuFlyoutItemBase
 	{
-		public static readonly DependencyProperty TextProperty = DependencyProperty.Register(nameof(Text), typeof(string), typeof(MenuFlyoutItem), new PropertyMetadata(""));
 		public static readonly DependencyProperty IconProperty = DependencyProperty.Register(nameof(Icon), typeof(IconElement), typeof(MenuFlyoutItem), new PropertyMetadata(null));
 		public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(MenuFlyoutItem), new PropertyMetadata(null));
-		public static readonly DependencyProperty CommandParameterProperty = DependencyProperty.Register(nameof(CommandParameter), typeof(object), typeof(MenuFlyoutItem), new PropertyMetadata(null));
 
-		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		public IconElement Icon { get => (IconElement)GetValue(IconProperty); set => SetValue(IconProperty, value); }
 		public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
-		public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
-
-		public event RoutedEventHandler Click;
 
 		internal void PerformClick()
 		{
@@ -343,10 +259,9 @@ namespace Microsoft.UI.Xaml.Controls
 			{
 				return;
 			}
-			Click?.Invoke(this, new RoutedEventArgs(this));
-			if (Command?.CanExecute(CommandParameter) == true)
+			if (Command?.CanExecute(null) == true)
 			{
-				Command.Execute(CommandParameter);
+				Command.Execute(null);
 			}
 			Menu?.Hide();
 		}
@@ -367,9 +282,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public MenuFlyout() => Items = new MenuItems(this);
 
 		public IList<MenuFlyoutItemBase> Items { get; }
-		public Style MenuFlyoutPresenterStyle { get; set; }
-
-		public void ShowAt(UIElement targetElement, Point point) => ShowAt(targetElement as FrameworkElement);
 
 		internal override void OnOpened()
 		{
@@ -404,25 +316,13 @@ namespace Microsoft.UI.Xaml.Controls
 
 namespace Microsoft.UI.Xaml.Controls.AnimatedVisuals
 {
-	/// <summary>The animated check mark: the stand-in draws nothing, so it only carries its markers.</summary>
+	/// <summary>The animated check mark: the stand-in draws nothing.</summary>
 	public sealed class AnimatedAcceptVisualSource : IAnimatedVisualSource2
 	{
-		public IReadOnlyDictionary<string, double> Markers { get; } = new Dictionary<string, double>();
-		public global::Windows.UI.Color Foreground { get; set; }
-
-		public void SetColorProperty(string propertyName, global::Windows.UI.Color value)
-		{
-		}
 	}
 
-	/// <summary>The animated expand chevron: the stand-in draws nothing, so it only carries its markers.</summary>
+	/// <summary>The animated expand chevron: the stand-in draws nothing.</summary>
 	public sealed class AnimatedChevronRightDownSmallVisualSource : IAnimatedVisualSource2
 	{
-		public IReadOnlyDictionary<string, double> Markers { get; } = new Dictionary<string, double>();
-		public global::Windows.UI.Color Foreground { get; set; }
-
-		public void SetColorProperty(string propertyName, global::Windows.UI.Color value)
-		{
-		}
 	}
 }

@@ -13,7 +13,6 @@ namespace Microsoft.UI.Xaml.Controls
 	public enum BackgroundSizing
 	{
 		InnerBorderEdge = 0,
-		OuterBorderEdge = 1,
 	}
 
 	public class Control : FrameworkElement
@@ -29,7 +28,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(nameof(FontFamily), typeof(FontFamily), typeof(Control), new PropertyMetadata(null));
 		public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(Control), new PropertyMetadata(14d));
 		public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register(nameof(FontWeight), typeof(FontWeight), typeof(Control), new PropertyMetadata(new FontWeight(400)));
-		public static readonly DependencyProperty FontStyleProperty = DependencyProperty.Register(nameof(FontStyle), typeof(FontStyle), typeof(Control), new PropertyMetadata(FontStyle.Normal));
 		public static readonly DependencyProperty HorizontalContentAlignmentProperty = DependencyProperty.Register(nameof(HorizontalContentAlignment), typeof(HorizontalAlignment), typeof(Control), new PropertyMetadata(HorizontalAlignment.Left));
 		public static readonly DependencyProperty VerticalContentAlignmentProperty = DependencyProperty.Register(nameof(VerticalContentAlignment), typeof(VerticalAlignment), typeof(Control), new PropertyMetadata(VerticalAlignment.Top));
 		public static readonly DependencyProperty IsEnabledProperty = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(Control), new PropertyMetadata(true));
@@ -52,7 +50,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
 		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
 		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
-		public FontStyle FontStyle { get => (FontStyle)GetValue(FontStyleProperty); set => SetValue(FontStyleProperty, value); }
 		public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }
 		public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
 		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
@@ -65,8 +62,6 @@ namespace Microsoft.UI.Xaml.Controls
 		internal UIElement TemplateRoot { get; private set; }
 
 		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
-
-		public static bool GetIsTemplateFocusTarget(FrameworkElement element) => (bool)element.GetValue(IsTemplateFocusTargetProperty);
 
 		public static void SetIsTemplateFocusTarget(FrameworkElement element, bool value) => element.SetValue(IsTemplateFocusTargetProperty, value);
 
@@ -133,18 +128,9 @@ namespace Microsoft.UI.Xaml.Controls
 				return false;
 			}
 			SetLayer(FocusStateProperty, value, ValueLayer.Local);
-			var args = new RoutedEventArgs(this);
+			var args = new RoutedEventArgs();
 			OnGotFocus(args);
-			OnFocusChanged(true, args);
 			return true;
-		}
-
-		internal void Unfocus()
-		{
-			SetLayer(FocusStateProperty, FocusState.Unfocused, ValueLayer.Local);
-			var args = new RoutedEventArgs(this);
-			OnLostFocus(args);
-			OnFocusChanged(false, args);
 		}
 
 		internal override void OnLoading()
@@ -194,34 +180,6 @@ namespace Microsoft.UI.Xaml.Controls
 				case PointerKind.Released:
 					OnPointerReleased(args);
 					break;
-				case PointerKind.Moved:
-					OnPointerMoved(args);
-					break;
-				case PointerKind.Canceled:
-					OnPointerCanceled(args);
-					break;
-				default:
-					OnPointerCaptureLost(args);
-					break;
-			}
-		}
-
-		internal override void OnTappedInternal(TappedRoutedEventArgs args)
-		{
-			base.OnTappedInternal(args);
-			OnTapped(args);
-		}
-
-		internal override void OnKey(bool down, KeyRoutedEventArgs args)
-		{
-			base.OnKey(down, args);
-			if (down)
-			{
-				OnKeyDown(args);
-			}
-			else
-			{
-				OnKeyUp(args);
 			}
 		}
 
@@ -241,35 +199,11 @@ namespace Microsoft.UI.Xaml.Controls
 		{
 		}
 
-		protected virtual void OnPointerMoved(PointerRoutedEventArgs e)
-		{
-		}
-
-		protected virtual void OnPointerCanceled(PointerRoutedEventArgs e)
-		{
-		}
-
-		protected virtual void OnPointerCaptureLost(PointerRoutedEventArgs e)
-		{
-		}
-
-		protected virtual void OnTapped(TappedRoutedEventArgs e)
-		{
-		}
-
 		protected virtual void OnGotFocus(RoutedEventArgs e)
 		{
 		}
 
 		protected virtual void OnLostFocus(RoutedEventArgs e)
-		{
-		}
-
-		protected virtual void OnKeyDown(KeyRoutedEventArgs e)
-		{
-		}
-
-		protected virtual void OnKeyUp(KeyRoutedEventArgs e)
 		{
 		}
 	}
@@ -281,28 +215,6 @@ namespace Microsoft.UI.Xaml.Controls
 
 		public object Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 		public DataTemplate ContentTemplate { get => (DataTemplate)GetValue(ContentTemplateProperty); set => SetValue(ContentTemplateProperty, value); }
-		public UIElement ContentTemplateRoot => TemplateRoot;
-
-		protected virtual void OnContentChanged(object oldContent, object newContent)
-		{
-		}
-
-		protected virtual void OnContentTemplateChanged(DataTemplate oldContentTemplate, DataTemplate newContentTemplate)
-		{
-		}
-
-		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
-		{
-			base.OnPropertyChanged(args);
-			if (args.Property == ContentProperty)
-			{
-				OnContentChanged(args.OldValue, args.NewValue);
-			}
-			else if (args.Property == ContentTemplateProperty)
-			{
-				OnContentTemplateChanged(args.OldValue as DataTemplate, args.NewValue as DataTemplate);
-			}
-		}
 	}
 
 	/// <summary>
@@ -314,18 +226,8 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentPresenter), new PropertyMetadata(null));
 		public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Register(nameof(ContentTemplate), typeof(DataTemplate), typeof(ContentPresenter), new PropertyMetadata(null));
 		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(ContentPresenter), new PropertyMetadata(null));
-		public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register(nameof(BackgroundSizing), typeof(BackgroundSizing), typeof(ContentPresenter), new PropertyMetadata(BackgroundSizing.InnerBorderEdge));
-		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register(nameof(BorderBrush), typeof(Brush), typeof(ContentPresenter), new PropertyMetadata(null));
-		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register(nameof(BorderThickness), typeof(Thickness), typeof(ContentPresenter), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register(nameof(CornerRadius), typeof(CornerRadius), typeof(ContentPresenter), new PropertyMetadata(default(CornerRadius)));
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(ContentPresenter), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register(nameof(Foreground), typeof(Brush), typeof(ContentPresenter), new PropertyMetadata(null));
-		public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(ContentPresenter), new PropertyMetadata(14d));
-		public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register(nameof(FontWeight), typeof(FontWeight), typeof(ContentPresenter), new PropertyMetadata(new FontWeight(400)));
-		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(nameof(FontFamily), typeof(FontFamily), typeof(ContentPresenter), new PropertyMetadata(null));
-		public static readonly DependencyProperty HorizontalContentAlignmentProperty = DependencyProperty.Register(nameof(HorizontalContentAlignment), typeof(HorizontalAlignment), typeof(ContentPresenter), new PropertyMetadata(HorizontalAlignment.Left));
-		public static readonly DependencyProperty VerticalContentAlignmentProperty = DependencyProperty.Register(nameof(VerticalContentAlignment), typeof(VerticalAlignment), typeof(ContentPresenter), new PropertyMetadata(VerticalAlignment.Top));
-		public static readonly DependencyProperty TextWrappingProperty = DependencyProperty.Register(nameof(TextWrapping), typeof(TextWrapping), typeof(ContentPresenter), new PropertyMetadata(TextWrapping.NoWrap));
 
 		private object _shown;
 
@@ -342,18 +244,8 @@ namespace Microsoft.UI.Xaml.Controls
 		public object Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 		public DataTemplate ContentTemplate { get => (DataTemplate)GetValue(ContentTemplateProperty); set => SetValue(ContentTemplateProperty, value); }
 		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
-		public BackgroundSizing BackgroundSizing { get => (BackgroundSizing)GetValue(BackgroundSizingProperty); set => SetValue(BackgroundSizingProperty, value); }
-		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
-		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
-		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
-		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
-		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
-		public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }
-		public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
-		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
 
 		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
 		{

@@ -9,7 +9,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Input;
-using Windows.Foundation.Collections;
 
 namespace Microsoft.UI.Xaml.Controls
 {
@@ -17,13 +16,11 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 		Disabled = 0,
 		Auto = 1,
-		Hidden = 2,
 		Visible = 3,
 	}
 
 	public enum ScrollMode
 	{
-		Disabled = 0,
 		Enabled = 1,
 		Auto = 2,
 	}
@@ -31,7 +28,6 @@ namespace Microsoft.UI.Xaml.Controls
 	public enum ZoomMode
 	{
 		Disabled = 0,
-		Enabled = 1,
 	}
 
 	public enum ListViewSelectionMode
@@ -50,18 +46,13 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty VerticalScrollModeProperty = DependencyProperty.RegisterAttached("VerticalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
 		public static readonly DependencyProperty ZoomModeProperty = DependencyProperty.RegisterAttached("ZoomMode", typeof(ZoomMode), typeof(ScrollViewer), new PropertyMetadata(ZoomMode.Disabled));
 		public static readonly DependencyProperty BringIntoViewOnFocusChangeProperty = DependencyProperty.RegisterAttached("BringIntoViewOnFocusChange", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
-		public static readonly DependencyProperty IsHorizontalRailEnabledProperty = DependencyProperty.RegisterAttached("IsHorizontalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
-		public static readonly DependencyProperty IsVerticalRailEnabledProperty = DependencyProperty.RegisterAttached("IsVerticalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
 		public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = DependencyProperty.Register(nameof(ComputedHorizontalScrollBarVisibility), typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
 		public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = DependencyProperty.Register(nameof(ComputedVerticalScrollBarVisibility), typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
-		public static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.Register(nameof(HorizontalOffset), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register(nameof(VerticalOffset), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ScrollableWidthProperty = DependencyProperty.Register(nameof(ScrollableWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ScrollableHeightProperty = DependencyProperty.Register(nameof(ScrollableHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ViewportWidthProperty = DependencyProperty.Register(nameof(ViewportWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ViewportHeightProperty = DependencyProperty.Register(nameof(ViewportHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ExtentWidthProperty = DependencyProperty.Register(nameof(ExtentWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ExtentHeightProperty = DependencyProperty.Register(nameof(ExtentHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 
 		public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
 		public ScrollBarVisibility VerticalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
@@ -71,41 +62,15 @@ namespace Microsoft.UI.Xaml.Controls
 		public bool BringIntoViewOnFocusChange { get => (bool)GetValue(BringIntoViewOnFocusChangeProperty); set => SetValue(BringIntoViewOnFocusChangeProperty, value); }
 		public Visibility ComputedHorizontalScrollBarVisibility => (Visibility)GetValue(ComputedHorizontalScrollBarVisibilityProperty);
 		public Visibility ComputedVerticalScrollBarVisibility => (Visibility)GetValue(ComputedVerticalScrollBarVisibilityProperty);
-		public double HorizontalOffset => (double)GetValue(HorizontalOffsetProperty);
 		public double VerticalOffset => (double)GetValue(VerticalOffsetProperty);
 		public double ScrollableWidth => (double)GetValue(ScrollableWidthProperty);
 		public double ScrollableHeight => (double)GetValue(ScrollableHeightProperty);
 		public double ViewportWidth => (double)GetValue(ViewportWidthProperty);
 		public double ViewportHeight => (double)GetValue(ViewportHeightProperty);
-		public double ExtentWidth => (double)GetValue(ExtentWidthProperty);
-		public double ExtentHeight => (double)GetValue(ExtentHeightProperty);
-
-		public static ScrollBarVisibility GetHorizontalScrollBarVisibility(DependencyObject element) => (ScrollBarVisibility)element.GetValue(HorizontalScrollBarVisibilityProperty);
-		public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(HorizontalScrollBarVisibilityProperty, value);
-		public static ScrollBarVisibility GetVerticalScrollBarVisibility(DependencyObject element) => (ScrollBarVisibility)element.GetValue(VerticalScrollBarVisibilityProperty);
-		public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(VerticalScrollBarVisibilityProperty, value);
-		public static ScrollMode GetHorizontalScrollMode(DependencyObject element) => (ScrollMode)element.GetValue(HorizontalScrollModeProperty);
-		public static ScrollMode GetVerticalScrollMode(DependencyObject element) => (ScrollMode)element.GetValue(VerticalScrollModeProperty);
-		public static bool GetBringIntoViewOnFocusChange(DependencyObject element) => (bool)element.GetValue(BringIntoViewOnFocusChangeProperty);
-
-		public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
-		{
-			if (horizontalOffset.HasValue)
-			{
-				SetLayer(HorizontalOffsetProperty, horizontalOffset.Value, ValueLayer.Local);
-			}
-			if (verticalOffset.HasValue)
-			{
-				SetLayer(VerticalOffsetProperty, verticalOffset.Value, ValueLayer.Local);
-			}
-			return true;
-		}
 	}
 
 	public class ScrollContentPresenter : ContentPresenter
 	{
-		public bool CanHorizontallyScroll { get; set; }
-		public bool CanVerticallyScroll { get; set; }
 	}
 
 	public class ItemsStackPanel : Panel
@@ -119,12 +84,8 @@ namespace Microsoft.UI.Xaml.Controls
 	public class ItemsPresenter : FrameworkElement
 	{
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(ItemsPresenter), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(nameof(Header), typeof(object), typeof(ItemsPresenter), new PropertyMetadata(null));
-		public static readonly DependencyProperty FooterProperty = DependencyProperty.Register(nameof(Footer), typeof(object), typeof(ItemsPresenter), new PropertyMetadata(null));
 
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
-		public object Footer { get => GetValue(FooterProperty); set => SetValue(FooterProperty, value); }
 
 		internal override void OnLoading()
 		{
@@ -138,14 +99,12 @@ namespace Microsoft.UI.Xaml.Controls
 		}
 	}
 
-	public sealed class ItemCollection : IList<object>, IObservableVector<object>
+	public sealed class ItemCollection : IList<object>
 	{
 		private readonly List<object> _items = new();
 		private readonly Action _changed;
 
 		internal ItemCollection(Action changed) => _changed = changed;
-
-		public event VectorChangedEventHandler<object> VectorChanged;
 
 		public object this[int index]
 		{
@@ -158,7 +117,6 @@ namespace Microsoft.UI.Xaml.Controls
 		}
 
 		public int Count => _items.Count;
-		public uint Size => (uint)_items.Count;
 		public bool IsReadOnly => false;
 
 		public void Add(object item)
@@ -208,7 +166,6 @@ namespace Microsoft.UI.Xaml.Controls
 		private void Changed()
 		{
 			_changed();
-			VectorChanged?.Invoke(this, null);
 		}
 	}
 
@@ -218,7 +175,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register(nameof(ItemTemplate), typeof(DataTemplate), typeof(ItemsControl), new PropertyMetadata(null));
 		public static readonly DependencyProperty ItemsPanelProperty = DependencyProperty.Register(nameof(ItemsPanel), typeof(ItemsPanelTemplate), typeof(ItemsControl), new PropertyMetadata(null));
 		public static readonly DependencyProperty ItemContainerStyleProperty = DependencyProperty.Register(nameof(ItemContainerStyle), typeof(Style), typeof(ItemsControl), new PropertyMetadata(null));
-		public static readonly DependencyProperty DisplayMemberPathProperty = DependencyProperty.Register(nameof(DisplayMemberPath), typeof(string), typeof(ItemsControl), new PropertyMetadata(""));
 
 		private readonly List<DependencyObject> _containers = new();
 		private INotifyCollectionChanged _observed;
@@ -229,7 +185,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
 		public ItemsPanelTemplate ItemsPanel { get => (ItemsPanelTemplate)GetValue(ItemsPanelProperty); set => SetValue(ItemsPanelProperty, value); }
 		public Style ItemContainerStyle { get => (Style)GetValue(ItemContainerStyleProperty); set => SetValue(ItemContainerStyleProperty, value); }
-		public string DisplayMemberPath { get => (string)GetValue(DisplayMemberPathProperty); set => SetValue(DisplayMemberPathProperty, value); }
 		public ItemCollection Items { get; }
 		public Panel ItemsPanelRoot { get; private set; }
 
@@ -288,14 +243,6 @@ namespace Microsoft.UI.Xaml.Controls
 			}
 		}
 
-		protected virtual void ClearContainerForItemOverride(DependencyObject element, object item)
-		{
-		}
-
-		protected virtual void OnItemsChanged(object e)
-		{
-		}
-
 		internal IReadOnlyList<DependencyObject> Containers => _containers;
 
 		internal void AttachPanel(Panel panel)
@@ -306,7 +253,6 @@ namespace Microsoft.UI.Xaml.Controls
 
 		private void OnItemsChangedInternal()
 		{
-			OnItemsChanged(null);
 			Regenerate();
 		}
 
@@ -317,10 +263,6 @@ namespace Microsoft.UI.Xaml.Controls
 				return;
 			}
 			var items = Items.ToList();
-			for (var i = 0; i < _containers.Count; i++)
-			{
-				ClearContainerForItemOverride(_containers[i], i < items.Count ? items[i] : null);
-			}
 			ItemsPanelRoot.Children.Clear();
 			_containers.Clear();
 			foreach (var item in items)
@@ -357,44 +299,18 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 		public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems)
 		{
-			RemovedItems = removedItems;
-			AddedItems = addedItems;
 		}
-
-		public IList<object> AddedItems { get; }
-		public IList<object> RemovedItems { get; }
 	}
 
 	public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
-
-	public sealed class ItemIndexRange
-	{
-		public ItemIndexRange(int firstIndex, uint length)
-		{
-			FirstIndex = firstIndex;
-			Length = length;
-		}
-
-		public int FirstIndex { get; }
-		public uint Length { get; }
-		public int LastIndex => FirstIndex + (int)Length - 1;
-	}
 
 	public class ListViewBase : Selector
 	{
 		public static readonly DependencyProperty SelectionModeProperty = DependencyProperty.Register(nameof(SelectionMode), typeof(ListViewSelectionMode), typeof(ListViewBase), new PropertyMetadata(ListViewSelectionMode.Single));
 		public static readonly DependencyProperty SingleSelectionFollowsFocusProperty = DependencyProperty.Register(nameof(SingleSelectionFollowsFocus), typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
-		public static readonly DependencyProperty IsItemClickEnabledProperty = DependencyProperty.Register(nameof(IsItemClickEnabled), typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
-		public static readonly DependencyProperty CanDragItemsProperty = DependencyProperty.Register(nameof(CanDragItems), typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
-		public static readonly DependencyProperty CanReorderItemsProperty = DependencyProperty.Register(nameof(CanReorderItems), typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
-		public static readonly DependencyProperty IsMultiSelectCheckBoxEnabledProperty = DependencyProperty.Register(nameof(IsMultiSelectCheckBoxEnabled), typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
 		public bool SingleSelectionFollowsFocus { get => (bool)GetValue(SingleSelectionFollowsFocusProperty); set => SetValue(SingleSelectionFollowsFocusProperty, value); }
-		public bool IsItemClickEnabled { get => (bool)GetValue(IsItemClickEnabledProperty); set => SetValue(IsItemClickEnabledProperty, value); }
-		public bool CanDragItems { get => (bool)GetValue(CanDragItemsProperty); set => SetValue(CanDragItemsProperty, value); }
-		public bool CanReorderItems { get => (bool)GetValue(CanReorderItemsProperty); set => SetValue(CanReorderItemsProperty, value); }
-		public bool IsMultiSelectCheckBoxEnabled { get => (bool)GetValue(IsMultiSelectCheckBoxEnabledProperty); set => SetValue(IsMultiSelectCheckBoxEnabledProperty, value); }
 		public IList<object> SelectedItems => _selectedItems ??= new SelectedItemsList(this);
 
 		private IList<object> _selectedItems;
@@ -441,28 +357,11 @@ namespace Microsoft.UI.Xaml.Controls
 			}
 		}
 
-		public void SelectRange(ItemIndexRange itemIndexRange)
-			=> ChangeSelection(Selected.Concat(Items.Skip(itemIndexRange.FirstIndex).Take((int)itemIndexRange.Length)).Distinct().ToList());
-
-		public void DeselectRange(ItemIndexRange itemIndexRange)
-		{
-			var range = Items.Skip(itemIndexRange.FirstIndex).Take((int)itemIndexRange.Length).ToList();
-			ChangeSelection(Selected.Where(i => !range.Contains(i)).ToList());
-		}
-
-		public void ScrollIntoView(object item)
-		{
-		}
-
-		protected virtual void OnSelectionModeChanged(ListViewSelectionMode oldSelectionMode, ListViewSelectionMode newSelectionMode)
-		{
-		}
-
 		internal override bool AllowsMany => SelectionMode is ListViewSelectionMode.Multiple or ListViewSelectionMode.Extended;
 
 		internal override bool AllowsAny => SelectionMode != ListViewSelectionMode.None;
 
-		internal override void OnContainerTapped(SelectorItem container, VirtualKeyModifiersHolder modifiers)
+		internal override void OnContainerTapped(SelectorItem container)
 		{
 			var item = ItemFromContainer(container);
 			switch (SelectionMode)
@@ -470,9 +369,6 @@ namespace Microsoft.UI.Xaml.Controls
 				case ListViewSelectionMode.None:
 					return;
 				case ListViewSelectionMode.Multiple:
-					container.IsSelected = !container.IsSelected;
-					return;
-				case ListViewSelectionMode.Extended when modifiers.Control:
 					container.IsSelected = !container.IsSelected;
 					return;
 				default:
@@ -495,7 +391,6 @@ namespace Microsoft.UI.Xaml.Controls
 				{
 					ChangeSelection(Selected.Take(1).ToList());
 				}
-				OnSelectionModeChanged((ListViewSelectionMode)args.OldValue, mode);
 			}
 		}
 	}
@@ -538,28 +433,17 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 	public enum ListViewItemPresenterCheckMode
 	{
 		Inline = 0,
-		Overlay = 1,
-	}
-
-	/// <summary>The modifier keys of the tap that selects a container.</summary>
-	internal readonly struct VirtualKeyModifiersHolder
-	{
-		public VirtualKeyModifiersHolder(bool control) => Control = control;
-
-		public bool Control { get; }
 	}
 
 	public class Selector : ItemsControl
 	{
 		public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(Selector), new PropertyMetadata(null));
-		public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register(nameof(SelectedIndex), typeof(int), typeof(Selector), new PropertyMetadata(-1));
 
 		private bool _changing;
 
 		internal readonly List<object> Selected = new();
 
 		public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
-		public int SelectedIndex { get => (int)GetValue(SelectedIndexProperty); set => SetValue(SelectedIndexProperty, value); }
 
 		public event SelectionChangedEventHandler SelectionChanged;
 
@@ -567,10 +451,10 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 
 		internal virtual bool AllowsAny => true;
 
-		internal virtual void OnContainerTapped(SelectorItem container, VirtualKeyModifiersHolder modifiers)
+		internal virtual void OnContainerTapped(SelectorItem container)
 			=> ChangeSelection(new List<object> { ItemFromContainer(container) });
 
-		/// <summary>Makes <paramref name="selection"/> the selection, updating containers, SelectedItem and SelectedIndex.</summary>
+		/// <summary>Makes <paramref name="selection"/> the selection, updating containers and SelectedItem.</summary>
 		internal void ChangeSelection(List<object> selection)
 		{
 			if (_changing)
@@ -595,7 +479,6 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 				Selected.AddRange(selection);
 				var first = Selected.FirstOrDefault();
 				SetValue(SelectedItemProperty, first);
-				SetValue(SelectedIndexProperty, first == null ? -1 : Items.IndexOf(first));
 				for (var i = 0; i < Containers.Count; i++)
 				{
 					if (Containers[i] is SelectorItem container)
@@ -610,7 +493,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			}
 			if (removed.Count > 0 || added.Count > 0)
 			{
-				SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removed, added) { OriginalSource = this });
+				SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removed, added));
 			}
 		}
 
@@ -671,11 +554,6 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			{
 				ChangeSelection(args.NewValue == null ? new List<object>() : new List<object> { args.NewValue });
 			}
-			else if (args.Property == SelectedIndexProperty)
-			{
-				var index = (int)args.NewValue;
-				ChangeSelection(index >= 0 && index < Items.Count ? new List<object> { Items[index] } : new List<object>());
-			}
 		}
 	}
 
@@ -691,16 +569,11 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 
 		internal Selector Owner => ItemsControl.ItemsControlFromItemContainer(this) as Selector;
 
-		protected virtual void OnIsSelectedChanged(bool oldIsSelected, bool newIsSelected)
-		{
-		}
-
 		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
 		{
 			base.OnPropertyChanged(args);
 			if (args.Property == IsSelectedProperty)
 			{
-				OnIsSelectedChanged((bool)args.OldValue, (bool)args.NewValue);
 				Owner?.OnContainerSelectionChanged(this, (bool)args.NewValue);
 				UpdateCommonStates();
 			}
@@ -738,7 +611,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			base.OnTappedInternal(args);
 			if (!args.Handled && IsEnabled)
 			{
-				Owner?.OnContainerTapped(this, new VirtualKeyModifiersHolder(false));
+				Owner?.OnContainerTapped(this);
 				args.Handled = true;
 			}
 		}
@@ -759,17 +632,11 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 {
 	public class RangeBase : Control
 	{
-		public static readonly DependencyProperty MinimumProperty = DependencyProperty.Register(nameof(Minimum), typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
 		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register(nameof(Maximum), typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
 		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(nameof(Value), typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
-		public static readonly DependencyProperty SmallChangeProperty = DependencyProperty.Register(nameof(SmallChange), typeof(double), typeof(RangeBase), new PropertyMetadata(0.1d));
-		public static readonly DependencyProperty LargeChangeProperty = DependencyProperty.Register(nameof(LargeChange), typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
 
-		public double Minimum { get => (double)GetValue(MinimumProperty); set => SetValue(MinimumProperty, value); }
 		public double Maximum { get => (double)GetValue(MaximumProperty); set => SetValue(MaximumProperty, value); }
 		public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
-		public double SmallChange { get => (double)GetValue(SmallChangeProperty); set => SetValue(SmallChangeProperty, value); }
-		public double LargeChange { get => (double)GetValue(LargeChangeProperty); set => SetValue(LargeChangeProperty, value); }
 	}
 
 	public class ScrollBar : RangeBase

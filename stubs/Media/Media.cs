@@ -38,22 +38,16 @@ namespace Microsoft.UI.Xaml.Media
 	{
 		public static readonly DependencyProperty ScaleXProperty = DependencyProperty.Register(nameof(ScaleX), typeof(double), typeof(ScaleTransform), new PropertyMetadata(1d));
 		public static readonly DependencyProperty ScaleYProperty = DependencyProperty.Register(nameof(ScaleY), typeof(double), typeof(ScaleTransform), new PropertyMetadata(1d));
-		public static readonly DependencyProperty CenterXProperty = DependencyProperty.Register(nameof(CenterX), typeof(double), typeof(ScaleTransform), new PropertyMetadata(0d));
-		public static readonly DependencyProperty CenterYProperty = DependencyProperty.Register(nameof(CenterY), typeof(double), typeof(ScaleTransform), new PropertyMetadata(0d));
 
 		public double ScaleX { get => (double)GetValue(ScaleXProperty); set => SetValue(ScaleXProperty, value); }
 		public double ScaleY { get => (double)GetValue(ScaleYProperty); set => SetValue(ScaleYProperty, value); }
-		public double CenterX { get => (double)GetValue(CenterXProperty); set => SetValue(CenterXProperty, value); }
-		public double CenterY { get => (double)GetValue(CenterYProperty); set => SetValue(CenterYProperty, value); }
 	}
 
 	public class TranslateTransform : Transform
 	{
 		public static readonly DependencyProperty XProperty = DependencyProperty.Register(nameof(X), typeof(double), typeof(TranslateTransform), new PropertyMetadata(0d));
-		public static readonly DependencyProperty YProperty = DependencyProperty.Register(nameof(Y), typeof(double), typeof(TranslateTransform), new PropertyMetadata(0d));
 
 		public double X { get => (double)GetValue(XProperty); set => SetValue(XProperty, value); }
-		public double Y { get => (double)GetValue(YProperty); set => SetValue(YProperty, value); }
 	}
 
 	public class RotateTransform : Transform
@@ -83,8 +77,6 @@ namespace Microsoft.UI.Xaml.Media
 
 		public string Source { get; }
 
-		public static explicit operator FontFamily(string familyName) => new FontFamily(familyName);
-
 		public override string ToString() => Source;
 	}
 
@@ -97,14 +89,6 @@ namespace Microsoft.UI.Xaml.Media
 	}
 
 	public class ThemeShadow : Shadow
-	{
-		public System.Collections.Generic.IList<UIElement> Receivers { get; } = new System.Collections.Generic.List<UIElement>();
-	}
-}
-
-namespace Microsoft.UI.Xaml.Media.Imaging
-{
-	public class BitmapImage : ImageSource
 	{
 	}
 }

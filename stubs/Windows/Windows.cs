@@ -11,31 +11,12 @@ using Windows.Foundation;
 
 namespace Windows.Foundation
 {
-	public enum AsyncStatus
+	public interface IAsyncAction
 	{
-		Started = 0,
-		Completed = 1,
-		Canceled = 2,
-		Error = 3,
 	}
 
-	public interface IAsyncInfo
+	public interface IAsyncOperation<TResult>
 	{
-		uint Id { get; }
-		AsyncStatus Status { get; }
-		Exception ErrorCode { get; }
-		void Cancel();
-		void Close();
-	}
-
-	public interface IAsyncAction : IAsyncInfo
-	{
-		void GetResults();
-	}
-
-	public interface IAsyncOperation<TResult> : IAsyncInfo
-	{
-		TResult GetResults();
 	}
 
 	/// <summary>An operation over a task.</summary>
@@ -44,19 +25,6 @@ namespace Windows.Foundation
 		public TaskOperation(Task<TResult> task) => Task = task;
 
 		public Task<TResult> Task { get; }
-		public uint Id => 0;
-		public AsyncStatus Status => Task.IsCompletedSuccessfully ? AsyncStatus.Completed : Task.IsFaulted ? AsyncStatus.Error : Task.IsCanceled ? AsyncStatus.Canceled : AsyncStatus.Started;
-		public Exception ErrorCode => Task.Exception;
-		public TResult GetResults() => Task.GetAwaiter().GetResult();
-		void IAsyncAction.GetResults() => Task.GetAwaiter().GetResult();
-
-		public void Cancel()
-		{
-		}
-
-		public void Close()
-		{
-		}
 	}
 }
 
@@ -99,21 +67,12 @@ namespace Windows.ApplicationModel.DataTransfer
 	{
 		private static DataPackage _content = new DataPackage();
 
-		public static event EventHandler<object> ContentChanged;
-
 		public static void SetContent(DataPackage content)
 		{
 			_content = content ?? new DataPackage();
-			ContentChanged?.Invoke(null, null);
 		}
 
 		public static DataPackageView GetContent() => _content.GetView();
-
-		public static void Flush()
-		{
-		}
-
-		public static void Clear() => SetContent(null);
 	}
 }
 
@@ -121,7 +80,6 @@ namespace Windows.Storage
 {
 	public interface IStorageItem
 	{
-		string Name { get; }
 		string Path { get; }
 	}
 
@@ -134,12 +92,6 @@ namespace Windows.Storage
 		internal StorageFile(string path) => Path = path;
 
 		public string Path { get; }
-		public string Name => global::System.IO.Path.GetFileName(Path);
-		public string DisplayName => global::System.IO.Path.GetFileNameWithoutExtension(Path);
-		public string FileType => global::System.IO.Path.GetExtension(Path);
-
-		public static IAsyncOperation<StorageFile> GetFileFromPathAsync(string path)
-			=> new TaskOperation<StorageFile>(Task.FromResult(File.Exists(path) ? new StorageFile(path) : throw new FileNotFoundException(path)));
 	}
 
 	public static class FileIO
@@ -147,9 +99,6 @@ namespace Windows.Storage
 		/// <summary>Writes the file before it returns: the operation is complete when the caller sees it.</summary>
 		public static IAsyncAction WriteTextAsync(IStorageFile file, string contents)
 			=> Completed(() => File.WriteAllText(file.Path, contents));
-
-		public static IAsyncAction WriteLinesAsync(IStorageFile file, IEnumerable<string> lines)
-			=> Completed(() => File.WriteAllLines(file.Path, lines));
 
 		private static IAsyncAction Completed(Action write)
 		{
@@ -161,26 +110,15 @@ namespace Windows.Storage
 
 namespace Windows.Storage.Pickers
 {
-	public enum PickerLocationId
-	{
-		DocumentsLibrary = 0,
-		ComputerFolder = 1,
-		Desktop = 2,
-		Downloads = 3,
-		Unspecified = 999,
-	}
-
 	/// <summary>Chooses, with no dialog, a file in the temp folder under the suggested name and first file type.</summary>
 	public class FileSavePicker
 	{
 		public string SuggestedFileName { get; set; } = "";
-		public string DefaultFileExtension { get; set; } = "";
-		public PickerLocationId SuggestedStartLocation { get; set; }
 		public IDictionary<string, IList<string>> FileTypeChoices { get; } = new Dictionary<string, IList<string>>();
 
 		public IAsyncOperation<StorageFile> PickSaveFileAsync()
 		{
-			var extension = FileTypeChoices.Values.SelectMany(v => v).FirstOrDefault() ?? DefaultFileExtension;
+			var extension = FileTypeChoices.Values.SelectMany(v => v).FirstOrDefault() ?? "";
 			var name = SuggestedFileName + (Path.HasExtension(SuggestedFileName) ? "" : extension);
 			return new TaskOperation<StorageFile>(Task.FromResult(new StorageFile(Path.Combine(Path.GetTempPath(), name))));
 		}

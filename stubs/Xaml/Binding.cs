@@ -12,23 +12,13 @@ namespace Microsoft.UI.Xaml.Data
 	public enum BindingMode
 	{
 		OneWay = 1,
-		OneTime = 2,
 		TwoWay = 3,
 	}
 
 	public enum RelativeSourceMode
 	{
-		None = 0,
 		TemplatedParent = 1,
 		Self = 2,
-	}
-
-	public enum UpdateSourceTrigger
-	{
-		Default = 0,
-		PropertyChanged = 1,
-		Explicit = 2,
-		LostFocus = 3,
 	}
 
 	public interface IValueConverter
@@ -50,18 +40,10 @@ namespace Microsoft.UI.Xaml.Data
 		public string ElementName { get; set; }
 		public ElementNameSubject ElementNameSubject { get; set; }
 		public IValueConverter Converter { get; set; }
-		public object ConverterParameter { get; set; }
-		public string ConverterLanguage { get; set; }
-		public object FallbackValue { get; set; }
-		public object TargetNullValue { get; set; }
-		public UpdateSourceTrigger UpdateSourceTrigger { get; set; }
-		public object CompiledSource { get; set; }
 	}
 
 	public class RelativeSource
 	{
-		public static readonly RelativeSource TemplatedParent = new RelativeSource(RelativeSourceMode.TemplatedParent);
-
 		public RelativeSource()
 		{
 		}
@@ -81,17 +63,11 @@ namespace Microsoft.UI.Xaml.Data
 
 		public ElementNameSubject(bool isRuntimeBound, string name)
 		{
-			IsLoadTimeBound = isRuntimeBound;
-			Name = name;
 		}
 
 		public delegate void ElementInstanceChangedHandler(object sender, object instance);
 
 		public event ElementInstanceChangedHandler ElementInstanceChanged;
-
-		public string Name { get; set; }
-
-		public bool IsLoadTimeBound { get; set; }
 
 		public object ElementInstance
 		{
@@ -117,14 +93,6 @@ namespace Microsoft.UI.Xaml.Data
 			target.Bindings[dp] = expression;
 			expression.Refresh();
 		}
-	}
-
-	public sealed class DataContextChangedEventArgs : EventArgs
-	{
-		internal DataContextChangedEventArgs(object newValue) => NewValue = newValue;
-
-		public object NewValue { get; }
-		public bool Handled { get; set; }
 	}
 
 	public class BindingExpression
@@ -157,8 +125,6 @@ namespace Microsoft.UI.Xaml.Data
 		internal bool IsUpdatingTarget { get; private set; }
 		internal bool IsTwoWay => _binding.Mode == BindingMode.TwoWay;
 
-		public object DataItem => SourceRoot();
-
 		public void UpdateSource()
 		{
 			if (_leafOwner == null)
@@ -168,7 +134,7 @@ namespace Microsoft.UI.Xaml.Data
 			var value = Target.GetValue(TargetProperty);
 			if (_binding.Converter != null)
 			{
-				value = _binding.Converter.ConvertBack(value, _leafProperty?.PropertyType ?? typeof(object), _binding.ConverterParameter, _binding.ConverterLanguage);
+				value = _binding.Converter.ConvertBack(value, _leafProperty?.PropertyType ?? typeof(object), null, null);
 			}
 			if (_leafProperty != null && _leafOwner is DependencyObject owner)
 			{
@@ -273,15 +239,11 @@ namespace Microsoft.UI.Xaml.Data
 			}
 			if (_binding.Converter != null)
 			{
-				value = _binding.Converter.Convert(value, TargetProperty.PropertyType, _binding.ConverterParameter, _binding.ConverterLanguage);
+				value = _binding.Converter.Convert(value, TargetProperty.PropertyType, null, null);
 			}
 			if (!found || value == DependencyProperty.UnsetValue)
 			{
-				value = _binding.FallbackValue ?? DependencyProperty.UnsetValue;
-			}
-			else if (value == null && _binding.TargetNullValue != null)
-			{
-				value = _binding.TargetNullValue;
+				value = DependencyProperty.UnsetValue;
 			}
 			IsUpdatingTarget = true;
 			try

@@ -10,7 +10,6 @@ using System.Runtime.CompilerServices;
 namespace Microsoft.UI.Xaml
 {
 	public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
-	public delegate object CreateDefaultValueCallback();
 	public delegate void DependencyPropertyChangedCallback(DependencyObject sender, DependencyProperty dp);
 	public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
@@ -34,14 +33,8 @@ namespace Microsoft.UI.Xaml
 		public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback) : this(defaultValue) => PropertyChangedCallback = propertyChangedCallback;
 		public PropertyMetadata(PropertyChangedCallback propertyChangedCallback) => PropertyChangedCallback = propertyChangedCallback;
 
-		public static PropertyMetadata Create(object defaultValue) => new PropertyMetadata(defaultValue);
-		public static PropertyMetadata Create(object defaultValue, PropertyChangedCallback propertyChangedCallback) => new PropertyMetadata(defaultValue, propertyChangedCallback);
-		public static PropertyMetadata Create(CreateDefaultValueCallback createDefaultValueCallback) => new PropertyMetadata((object)null) { CreateDefaultValueCallback = createDefaultValueCallback };
-		public static PropertyMetadata Create(CreateDefaultValueCallback createDefaultValueCallback, PropertyChangedCallback propertyChangedCallback) => new PropertyMetadata(null, propertyChangedCallback) { CreateDefaultValueCallback = createDefaultValueCallback };
-
 		public object DefaultValue { get; private set; }
 		public PropertyChangedCallback PropertyChangedCallback { get; private set; }
-		public CreateDefaultValueCallback CreateDefaultValueCallback { get; private set; }
 	}
 
 	public sealed class DependencyProperty
@@ -50,13 +43,12 @@ namespace Microsoft.UI.Xaml
 		private static readonly Dictionary<string, Type> _typesByName = new();
 		private readonly PropertyMetadata _metadata;
 
-		private DependencyProperty(string name, Type propertyType, Type ownerType, PropertyMetadata metadata, bool attached)
+		private DependencyProperty(string name, Type propertyType, Type ownerType, PropertyMetadata metadata)
 		{
 			Name = name;
 			PropertyType = propertyType;
 			OwnerType = ownerType;
 			_metadata = metadata;
-			IsAttached = attached;
 		}
 
 		public static object UnsetValue { get; } = new UnsetValueMarker();
@@ -64,22 +56,19 @@ namespace Microsoft.UI.Xaml
 		internal string Name { get; }
 		internal Type PropertyType { get; }
 		internal Type OwnerType { get; }
-		internal bool IsAttached { get; }
 		internal bool Inherits { get; set; }
 
 		public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
-			=> Add(new DependencyProperty(name, propertyType, ownerType, typeMetadata, false));
+			=> Add(new DependencyProperty(name, propertyType, ownerType, typeMetadata));
 
 		public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
-			=> Add(new DependencyProperty(name, propertyType, ownerType, defaultMetadata, true));
-
-		public PropertyMetadata GetMetadata(Type forType) => _metadata;
+			=> Add(new DependencyProperty(name, propertyType, ownerType, defaultMetadata));
 
 		internal PropertyChangedCallback Callback => _metadata?.PropertyChangedCallback;
 
 		internal object CreateDefaultValue()
 		{
-			var value = _metadata?.CreateDefaultValueCallback != null ? _metadata.CreateDefaultValueCallback() : _metadata?.DefaultValue;
+			var value = _metadata?.DefaultValue;
 			if (value == null && PropertyType.IsValueType && Nullable.GetUnderlyingType(PropertyType) == null)
 			{
 				value = Activator.CreateInstance(PropertyType);
@@ -176,7 +165,7 @@ namespace Microsoft.UI.Xaml
 		}
 
 		private readonly Dictionary<DependencyProperty, Entry> _values = new();
-		private Dictionary<DependencyProperty, List<(long Token, DependencyPropertyChangedCallback Callback)>> _callbacks;
+		private Dictionary<DependencyProperty, List<DependencyPropertyChangedCallback>> _callbacks;
 		private static long _nextToken;
 		private readonly List<DependencyObject> _inheritanceChildren = new();
 		internal Dictionary<DependencyProperty, Data.BindingExpression> Bindings;
@@ -192,8 +181,6 @@ namespace Microsoft.UI.Xaml
 
 		/// <summary>Where inherited values (DataContext) and name lookups come from.</summary>
 		internal DependencyObject InheritanceParent { get; private set; }
-
-		internal IReadOnlyList<DependencyObject> InheritanceChildren => _inheritanceChildren;
 
 		internal void SetInheritanceParent(DependencyObject parent)
 		{
@@ -291,21 +278,6 @@ namespace Microsoft.UI.Xaml
 		public object ReadLocalValue(DependencyProperty dp)
 			=> _values.TryGetValue(dp, out var entry) ? entry.Layers[(int)ValueLayer.Local] : DependencyProperty.UnsetValue;
 
-		public object GetAnimationBaseValue(DependencyProperty dp)
-		{
-			if (_values.TryGetValue(dp, out var entry))
-			{
-				for (var layer = (int)ValueLayer.Local; layer < entry.Layers.Length; layer++)
-				{
-					if (entry.Layers[layer] != DependencyProperty.UnsetValue)
-					{
-						return entry.Layers[layer];
-					}
-				}
-			}
-			return ComputeUnlayered(dp, entry);
-		}
-
 		public long RegisterPropertyChangedCallback(DependencyProperty dp, DependencyPropertyChangedCallback callback)
 		{
 			_callbacks ??= new();
@@ -313,21 +285,9 @@ namespace Microsoft.UI.Xaml
 			{
 				_callbacks[dp] = list = new();
 			}
-			var token = ++_nextToken;
-			list.Add((token, callback));
-			return token;
+			list.Add(callback);
+			return ++_nextToken;
 		}
-
-		public void UnregisterPropertyChangedCallback(DependencyProperty dp, long token)
-		{
-			if (_callbacks != null && _callbacks.TryGetValue(dp, out var list))
-			{
-				list.RemoveAll(c => c.Token == token);
-			}
-		}
-
-		internal bool HasLayerValue(DependencyProperty dp, ValueLayer layer)
-			=> _values.TryGetValue(dp, out var entry) && entry.Layers[(int)layer] != DependencyProperty.UnsetValue;
 
 		internal void SetLayer(DependencyProperty dp, object value, ValueLayer layer)
 		{
@@ -378,7 +338,7 @@ namespace Microsoft.UI.Xaml
 			dp.Callback?.Invoke(this, args);
 			if (_callbacks != null && _callbacks.TryGetValue(dp, out var list))
 			{
-				foreach (var (_, callback) in list.ToArray())
+				foreach (var callback in list.ToArray())
 				{
 					callback(this, dp);
 				}

@@ -3,7 +3,7 @@
 namespace Uno { internal static class NamespaceMarker { } }
 namespace Uno.Disposables { internal static class NamespaceMarker { } }
 namespace Uno.Extensions { internal static class NamespaceMarker { } }
-namespace Uno.Foundation.Logging { public enum LogLevel { None = 0, Trace = 1, Debug = 2, Information = 3, Warning = 4, Error = 5, Critical = 6 } }
+namespace Uno.Foundation.Logging { internal static class NamespaceMarker { } }
 namespace Uno.Helpers { internal static class NamespaceMarker { } }
 namespace Uno.Helpers.Theming { internal static class NamespaceMarker { } }
 namespace Uno.Media { internal static class NamespaceMarker { } }
@@ -21,9 +21,11 @@ namespace Microsoft.UI.Windowing { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Dispatching { public sealed class DispatcherQueue { } }
 namespace Microsoft.UI.Xaml.Documents { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Xaml.Interop { internal static class NamespaceMarker { } }
+namespace Microsoft.UI.Xaml.Media.Imaging { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Xaml.Navigation { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Xaml.Resources { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Xaml.Automation.Provider { internal static class NamespaceMarker { } }
+namespace Windows.Foundation.Collections { internal static class NamespaceMarker { } }
 namespace Windows.Globalization { internal static class NamespaceMarker { } }
 namespace Windows.UI.Core { internal static class NamespaceMarker { } }
 namespace Windows.UI.Input { internal static class NamespaceMarker { } }
@@ -35,7 +37,6 @@ namespace Microsoft.UI.Xaml.Automation.Peers
 	public enum AccessibilityView
 	{
 		Raw = 0,
-		Control = 1,
 		Content = 2,
 	}
 }
@@ -45,11 +46,7 @@ namespace Microsoft.UI.Xaml.Automation
 	public static class AutomationProperties
 	{
 		public static readonly DependencyProperty AccessibilityViewProperty = DependencyProperty.RegisterAttached("AccessibilityView", typeof(Peers.AccessibilityView), typeof(AutomationProperties), new PropertyMetadata(Peers.AccessibilityView.Content));
-		public static readonly DependencyProperty NameProperty = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
 
-		public static Peers.AccessibilityView GetAccessibilityView(DependencyObject element) => (Peers.AccessibilityView)element.GetValue(AccessibilityViewProperty);
 		public static void SetAccessibilityView(DependencyObject element, Peers.AccessibilityView value) => element.SetValue(AccessibilityViewProperty, value);
-		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
-		public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
 	}
 }

@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Loader;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 
@@ -97,7 +96,7 @@ namespace Microsoft.UI.Xaml
 					value = Uno.UI.ResourceResolver.InScope(this, () => initializer.Initializer());
 					break;
 				case Uno.UI.StaticResourceAlias alias:
-					value = Uno.UI.ResourceResolver.InScope(this, () => Uno.UI.ResourceResolver.TryLookup(alias.Key, alias.Context, null, out var found) ? found : null);
+					value = Uno.UI.ResourceResolver.InScope(this, () => Uno.UI.ResourceResolver.TryLookup(alias.Key, alias.Context, out var found) ? found : null);
 					break;
 				default:
 					return value;
@@ -113,7 +112,6 @@ namespace Uno.UI.Xaml
 	public class XamlParseContext
 	{
 		public string AssemblyName { get; set; }
-		public AssemblyLoadContext AssemblyLoadContext { get; set; }
 	}
 
 	public class WeakResourceInitializer
@@ -164,16 +162,11 @@ namespace Uno.UI
 		public static void RegisterResourceDictionaryBySource(string uri, Xaml.XamlParseContext context, Func<ResourceDictionary> dictionary)
 			=> _bySource[uri] = (context, dictionary);
 
-		public static void RegisterResourceDictionaryBySource(string uri, Xaml.XamlParseContext context, Func<ResourceDictionary> dictionary, string filePath)
-			=> _bySource[uri] = (context, dictionary);
-
-		public static ResourceDictionary RetrieveDictionaryForSource(Uri source) => RetrieveDictionaryForSource(source.OriginalString, null);
-
 		public static ResourceDictionary RetrieveDictionaryForSource(string source, string currentAbsolutePath)
 			=> _bySource.TryGetValue(source, out var entry) ? entry.Factory() : throw new InvalidOperationException("No dictionary is registered for " + source);
 
 		public static object ResolveResourceStatic(object key, Type type, object context = null)
-			=> TryLookup(key, context, null, out var value) ? value : null;
+			=> TryLookup(key, context, out var value) ? value : null;
 
 		public static object ResolveStaticResourceAlias(string resourceKey, object parseContext) => new StaticResourceAlias(resourceKey, parseContext);
 
@@ -183,7 +176,7 @@ namespace Uno.UI
 			{
 				_themeResources.GetOrCreateValue(owner)[property] = (resourceKey, context);
 			}
-			if (TryLookup(resourceKey, context, owner, out var value))
+			if (TryLookup(resourceKey, context, out var value))
 			{
 				owner.SetValue(property, value);
 			}
@@ -195,7 +188,7 @@ namespace Uno.UI
 			{
 				foreach (var pair in entries.ToArray())
 				{
-					if (TryLookup(pair.Value.Key, pair.Value.Context, owner, out var value))
+					if (TryLookup(pair.Value.Key, pair.Value.Context, out var value))
 					{
 						owner.SetValue(pair.Key, value);
 					}
@@ -218,10 +211,10 @@ namespace Uno.UI
 		}
 
 		/// <summary>
-		/// The dictionaries being read (innermost first), the resources of the owner's element tree,
-		/// then every dictionary registered by source for the context's assembly.
+		/// The dictionaries being read (innermost first), then every dictionary registered by source
+		/// for the context's assembly.
 		/// </summary>
-		internal static bool TryLookup(object key, object context, DependencyObject owner, out object value)
+		internal static bool TryLookup(object key, object context, out object value)
 		{
 			if (_scopes != null)
 			{
@@ -231,13 +224,6 @@ namespace Uno.UI
 					{
 						return true;
 					}
-				}
-			}
-			for (var o = owner; o != null; o = o.InheritanceParent)
-			{
-				if (o is FrameworkElement { ResourcesOrNull: { } resources } && resources.TryGetValue(key, out value))
-				{
-					return true;
 				}
 			}
 			var assembly = (context as Xaml.XamlParseContext)?.AssemblyName;
@@ -269,10 +255,6 @@ namespace Uno.UI
 	public class ApplicationHelper
 	{
 		public static string RequestedCustomTheme { get; set; }
-
-		public static void ReapplyApplicationTheme()
-		{
-		}
 	}
 
 	/// <summary>Uno's own theme start: nothing to register in the stand-in.</summary>
@@ -315,9 +297,6 @@ namespace Uno.UI.Helpers.Xaml
 {
 	public static class SetterExtensions
 	{
-		public static Setter ApplyThemeResourceUpdateValues(Setter setter, string themeResourceName, object parseContext)
-			=> ApplyThemeResourceUpdateValues(setter, themeResourceName, parseContext, true, false);
-
 		public static Setter ApplyThemeResourceUpdateValues(Setter setter, string themeResourceName, object parseContext, bool isTheme, bool isHotReload)
 		{
 			if (isTheme)
@@ -327,7 +306,5 @@ namespace Uno.UI.Helpers.Xaml
 			}
 			return setter;
 		}
-
-		public static Setter MakeSetterMutable(Setter setter) => setter;
 	}
 }

@@ -35,7 +35,6 @@ namespace Microsoft.UI.Xaml
 
 	public static class ThicknessHelper
 	{
-		public static Thickness FromLengths(double left, double top, double right, double bottom) => new Thickness(left, top, right, bottom);
 		public static Thickness FromUniformLength(double uniformLength) => new Thickness(uniformLength);
 	}
 
@@ -86,7 +85,6 @@ namespace Microsoft.UI.Xaml
 		public static GridLength Auto => new GridLength(1, GridUnitType.Auto);
 		public double Value { get; }
 		public GridUnitType GridUnitType { get; }
-		public bool IsAbsolute => GridUnitType == GridUnitType.Pixel;
 		public bool IsAuto => GridUnitType == GridUnitType.Auto;
 		public bool IsStar => GridUnitType == GridUnitType.Star;
 
@@ -113,16 +111,12 @@ namespace Microsoft.UI.Xaml
 		}
 
 		public static Duration Automatic => new Duration(1);
-		public static Duration Forever => new Duration(2);
 		public TimeSpan TimeSpan { get; }
-		public bool HasTimeSpan => _kind == 0;
-
-		public static implicit operator Duration(TimeSpan timeSpan) => new Duration(timeSpan);
 
 		public bool Equals(Duration duration) => _kind == duration._kind && TimeSpan == duration.TimeSpan;
 		public override bool Equals(object value) => value is Duration other && Equals(other);
 		public override int GetHashCode() => HashCode.Combine(_kind, TimeSpan);
-		public override string ToString() => _kind == 1 ? "Automatic" : _kind == 2 ? "Forever" : TimeSpan.ToString();
+		public override string ToString() => _kind == 1 ? "Automatic" : TimeSpan.ToString();
 	}
 
 	public enum Visibility
@@ -150,55 +144,12 @@ namespace Microsoft.UI.Xaml
 	public enum TextWrapping
 	{
 		NoWrap = 1,
-		Wrap = 2,
-		WrapWholeWords = 3,
-	}
-
-	public enum TextTrimming
-	{
-		None = 0,
-		CharacterEllipsis = 1,
-		WordEllipsis = 2,
-		Clip = 3,
-	}
-
-	public enum TextAlignment
-	{
-		Center = 0,
-		Left = 1,
-		Start = 1,
-		Right = 2,
-		End = 2,
-		Justify = 3,
-		DetectFromContent = 4,
-	}
-
-	public enum FlowDirection
-	{
-		LeftToRight = 0,
-		RightToLeft = 1,
-	}
-
-	public enum ElementTheme
-	{
-		Default = 0,
-		Light = 1,
-		Dark = 2,
-	}
-
-	public enum FocusVisualKind
-	{
-		DottedLine = 0,
-		HighVisibility = 1,
-		Reveal = 2,
 	}
 
 	public enum FocusState
 	{
 		Unfocused = 0,
-		Pointer = 1,
 		Keyboard = 2,
-		Programmatic = 3,
 	}
 }
 
@@ -218,11 +169,6 @@ namespace Windows.UI
 		public override int GetHashCode() => HashCode.Combine(A, R, G, B);
 		public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
 	}
-
-	public static class ColorHelper
-	{
-		public static Color FromArgb(byte a, byte r, byte g, byte b) => Color.FromArgb(a, r, g, b);
-	}
 }
 
 namespace Windows.UI.Text
@@ -237,22 +183,13 @@ namespace Windows.UI.Text
 		public override bool Equals(object obj) => obj is FontWeight other && Equals(other);
 		public override int GetHashCode() => Weight;
 	}
-
-	public enum FontStyle
-	{
-		Normal = 0,
-		Oblique = 1,
-		Italic = 2,
-	}
 }
 
 namespace Microsoft.UI.Text
 {
 	public static class FontWeights
 	{
-		public static global::Windows.UI.Text.FontWeight Normal { get; } = new(400);
 		public static global::Windows.UI.Text.FontWeight SemiBold { get; } = new(600);
-		public static global::Windows.UI.Text.FontWeight Bold { get; } = new(700);
 	}
 }
 
@@ -261,8 +198,6 @@ namespace Microsoft.UI
 	public static class Colors
 	{
 		public static global::Windows.UI.Color Transparent { get; } = global::Windows.UI.Color.FromArgb(0, 255, 255, 255);
-		public static global::Windows.UI.Color Black { get; } = global::Windows.UI.Color.FromArgb(255, 0, 0, 0);
-		public static global::Windows.UI.Color White { get; } = global::Windows.UI.Color.FromArgb(255, 255, 255, 255);
 	}
 }
 
@@ -282,14 +217,6 @@ namespace Windows.Foundation
 
 	public struct Size
 	{
-		public Size(double width, double height)
-		{
-			Width = width;
-			Height = height;
-		}
-
-		public double Width { get; set; }
-		public double Height { get; set; }
 	}
 
 	public struct Rect
@@ -311,26 +238,3 @@ namespace Windows.Foundation
 	public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
 }
 
-namespace Windows.Foundation.Collections
-{
-	public delegate void VectorChangedEventHandler<T>(IObservableVector<T> sender, IVectorChangedEventArgs @event);
-
-	public interface IVectorChangedEventArgs
-	{
-		CollectionChange CollectionChange { get; }
-		uint Index { get; }
-	}
-
-	public enum CollectionChange
-	{
-		Reset = 0,
-		ItemInserted = 1,
-		ItemRemoved = 2,
-		ItemChanged = 3,
-	}
-
-	public interface IObservableVector<T> : global::System.Collections.Generic.IList<T>
-	{
-		event VectorChangedEventHandler<T> VectorChanged;
-	}
-}

@@ -6,15 +6,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.UI.Xaml.Controls;
-using Windows.Foundation.Collections;
 
 namespace Microsoft.UI.Xaml
 {
-	public class DependencyObjectCollection<T> : DependencyObject, IList<T>, IObservableVector<T>
+	public class DependencyObjectCollection<T> : DependencyObject, IList<T>
 	{
 		private readonly List<T> _items = new();
-
-		public event VectorChangedEventHandler<T> VectorChanged;
 
 		public T this[int index]
 		{
@@ -22,7 +19,6 @@ namespace Microsoft.UI.Xaml
 			set
 			{
 				_items[index] = value;
-				Changed();
 			}
 		}
 
@@ -32,13 +28,11 @@ namespace Microsoft.UI.Xaml
 		public void Add(T item)
 		{
 			_items.Add(item);
-			Changed();
 		}
 
 		public void Clear()
 		{
 			_items.Clear();
-			Changed();
 		}
 
 		public bool Contains(T item) => _items.Contains(item);
@@ -50,54 +44,32 @@ namespace Microsoft.UI.Xaml
 		public void Insert(int index, T item)
 		{
 			_items.Insert(index, item);
-			Changed();
 		}
 
 		public bool Remove(T item)
 		{
 			var removed = _items.Remove(item);
-			Changed();
 			return removed;
 		}
 
 		public void RemoveAt(int index)
 		{
 			_items.RemoveAt(index);
-			Changed();
 		}
-
-		private void Changed() => VectorChanged?.Invoke(this, null);
 	}
 
 	public class SetterBase : DependencyObject
 	{
-		public bool IsSealed { get; internal set; }
 	}
 
 	public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
 	{
-		public bool IsSealed { get; internal set; }
 	}
-
-	public delegate object SetterValueProviderHandler();
-	public delegate object SetterValueProviderHandlerWithOwner(object owner);
 
 	public class Setter : SetterBase
 	{
 		public Setter()
 		{
-		}
-
-		public Setter(DependencyProperty targetProperty, object value)
-		{
-			Property = targetProperty;
-			Value = value;
-		}
-
-		public Setter(TargetPropertyPath targetPath, object value)
-		{
-			Target = targetPath;
-			Value = value;
 		}
 
 		public DependencyProperty Property { get; set; }
@@ -110,7 +82,7 @@ namespace Microsoft.UI.Xaml
 
 		internal object ResolvedValue()
 		{
-			if (ThemeResourceKey != null && Uno.UI.ResourceResolver.TryLookup(ThemeResourceKey, ThemeResourceContext, null, out var themed))
+			if (ThemeResourceKey != null && Uno.UI.ResourceResolver.TryLookup(ThemeResourceKey, ThemeResourceContext, out var themed))
 			{
 				return themed;
 			}
@@ -131,12 +103,6 @@ namespace Microsoft.UI.Xaml
 
 	public class TargetPropertyPath
 	{
-		public TargetPropertyPath()
-		{
-		}
-
-		public TargetPropertyPath(DependencyProperty targetProperty) => Path = new PropertyPath(targetProperty.Name);
-
 		public TargetPropertyPath(object target, PropertyPath path)
 		{
 			Target = target;
@@ -155,19 +121,11 @@ namespace Microsoft.UI.Xaml
 		{
 		}
 
-		public Style(Type targetType) => TargetType = targetType;
-
 		public Type TargetType { get; set; }
 		public Style BasedOn { get; set; }
 		public SetterBaseCollection Setters { get; } = new SetterBaseCollection();
-		public bool IsSealed { get; private set; }
-
-		public void Seal() => IsSealed = true;
 
 		public static void RegisterDefaultStyleForType(Type type, Uno.UI.IXamlResourceDictionaryProvider dictionaryProvider)
-			=> _defaultStyles[type] = dictionaryProvider;
-
-		public static void RegisterDefaultStyleForType(Type type, Uno.UI.IXamlResourceDictionaryProvider dictionaryProvider, bool isNative)
 			=> _defaultStyles[type] = dictionaryProvider;
 
 		internal static Style GetDefaultStyleForType(Type type)

@@ -30,8 +30,6 @@ namespace Microsoft.UI.Xaml
 	public class DataTemplate : FrameworkTemplate
 	{
 		public DependencyObject LoadContent() => Materialize(null);
-
-		public DependencyObject LoadContent(DependencyObject templatedParent) => Materialize(templatedParent);
 	}
 
 	public class NameScope : Markup.INameScope
@@ -45,8 +43,6 @@ namespace Microsoft.UI.Xaml
 		public object FindName(string name) => _names.TryGetValue(name, out var element) ? element : null;
 
 		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
-
-		public void UnregisterName(string name) => _names.Remove(name);
 
 		public static Markup.INameScope GetNameScope(DependencyObject dependencyObject) => (Markup.INameScope)dependencyObject.GetValue(NameScopeProperty);
 
@@ -75,21 +71,14 @@ namespace Microsoft.UI.Xaml.Markup
 {
 	public interface INameScope
 	{
-		DependencyObject Owner { get; }
 		object FindName(string name);
-		void RegisterName(string name, object scopedElement);
-		void UnregisterName(string name);
 	}
 
 	public class ComponentHolder
 	{
-		public ComponentHolder()
+		public ComponentHolder(bool isWeak)
 		{
 		}
-
-		public ComponentHolder(bool isWeak) => IsWeak = isWeak;
-
-		public bool IsWeak { get; }
 
 		public object Instance { get; set; }
 	}
@@ -99,7 +88,6 @@ namespace Microsoft.UI.Xaml.Controls
 {
 	public class ControlTemplate : FrameworkTemplate
 	{
-		public Type TargetType { get; set; }
 	}
 
 	public class ItemsPanelTemplate : FrameworkTemplate
@@ -147,10 +135,6 @@ namespace Uno.UI
 	public static class FrameworkElementHelper
 	{
 		public static void SetBaseUri(FrameworkElement target, string uri)
-		{
-		}
-
-		public static void SetBaseUri(FrameworkElement target, string uri, string localFileUri, int lineNumber, int linePosition)
 		{
 		}
 

@@ -1,6 +1,6 @@
 // Stand-in for Uno Platform's runtime (not served here): elements, the visual tree and the window.
 // There is no layout or rendering. An element is loaded when its window is activated or when it
-// joins a loaded tree: controls then apply their templates, and Loading and Loaded are raised.
+// joins a loaded tree: controls then apply their templates, and Loading is raised.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,22 +17,9 @@ namespace Microsoft.UI.Xaml
 		public RoutedEventArgs()
 		{
 		}
-
-		internal RoutedEventArgs(object originalSource) => OriginalSource = originalSource;
-
-		public object OriginalSource { get; internal set; }
 	}
 
 	public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
-	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
-
-	public sealed class SizeChangedEventArgs : RoutedEventArgs
-	{
-	}
-
-	public sealed class RoutedEvent
-	{
-	}
 
 	public class UIElement : DependencyObject
 	{
@@ -44,9 +31,7 @@ namespace Microsoft.UI.Xaml
 		public static readonly DependencyProperty RenderTransformOriginProperty = DependencyProperty.Register(nameof(RenderTransformOrigin), typeof(Point), typeof(UIElement), new PropertyMetadata(default(Point)));
 		public static readonly DependencyProperty ClipProperty = DependencyProperty.Register(nameof(Clip), typeof(RectangleGeometry), typeof(UIElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty AllowDropProperty = DependencyProperty.Register(nameof(AllowDrop), typeof(bool), typeof(UIElement), new PropertyMetadata(false));
-		public static readonly DependencyProperty CanDragProperty = DependencyProperty.Register(nameof(CanDrag), typeof(bool), typeof(UIElement), new PropertyMetadata(false));
 		public static readonly DependencyProperty UseSystemFocusVisualsProperty = DependencyProperty.Register(nameof(UseSystemFocusVisuals), typeof(bool), typeof(UIElement), new PropertyMetadata(false));
-		public static readonly DependencyProperty TabIndexProperty = DependencyProperty.Register(nameof(TabIndex), typeof(int), typeof(UIElement), new PropertyMetadata(int.MaxValue));
 		public static readonly DependencyProperty ShadowProperty = DependencyProperty.Register(nameof(Shadow), typeof(Shadow), typeof(UIElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty TranslationProperty = DependencyProperty.Register(nameof(Translation), typeof(System.Numerics.Vector3), typeof(UIElement), new PropertyMetadata(default(System.Numerics.Vector3)));
 
@@ -60,27 +45,10 @@ namespace Microsoft.UI.Xaml
 		public Point RenderTransformOrigin { get => (Point)GetValue(RenderTransformOriginProperty); set => SetValue(RenderTransformOriginProperty, value); }
 		public RectangleGeometry Clip { get => (RectangleGeometry)GetValue(ClipProperty); set => SetValue(ClipProperty, value); }
 		public bool AllowDrop { get => (bool)GetValue(AllowDropProperty); set => SetValue(AllowDropProperty, value); }
-		public bool CanDrag { get => (bool)GetValue(CanDragProperty); set => SetValue(CanDragProperty, value); }
 		public bool UseSystemFocusVisuals { get => (bool)GetValue(UseSystemFocusVisualsProperty); set => SetValue(UseSystemFocusVisualsProperty, value); }
-		public int TabIndex { get => (int)GetValue(TabIndexProperty); set => SetValue(TabIndexProperty, value); }
 		public Shadow Shadow { get => (Shadow)GetValue(ShadowProperty); set => SetValue(ShadowProperty, value); }
 		public System.Numerics.Vector3 Translation { get => (System.Numerics.Vector3)GetValue(TranslationProperty); set => SetValue(TranslationProperty, value); }
 		public IList<KeyboardAccelerator> KeyboardAccelerators { get; } = new List<KeyboardAccelerator>();
-		public Size RenderSize => default;
-
-		public event PointerEventHandler PointerEntered;
-		public event PointerEventHandler PointerExited;
-		public event PointerEventHandler PointerPressed;
-		public event PointerEventHandler PointerReleased;
-		public event PointerEventHandler PointerMoved;
-		public event PointerEventHandler PointerCanceled;
-		public event PointerEventHandler PointerCaptureLost;
-		public event TappedEventHandler Tapped;
-		public event DoubleTappedEventHandler DoubleTapped;
-		public event RoutedEventHandler GotFocus;
-		public event RoutedEventHandler LostFocus;
-		public event KeyEventHandler KeyDown;
-		public event KeyEventHandler KeyUp;
 
 		internal UIElement VisualParent { get; private set; }
 		internal IReadOnlyList<UIElement> VisualChildren => _visualChildren;
@@ -136,7 +104,6 @@ namespace Microsoft.UI.Xaml
 			{
 				child.Load();
 			}
-			OnLoaded();
 		}
 
 		internal void Unload()
@@ -157,60 +124,35 @@ namespace Microsoft.UI.Xaml
 		{
 		}
 
-		internal virtual void OnLoaded()
-		{
-		}
-
 		internal virtual void OnUnloaded()
 		{
 		}
 
-		/// <summary>Raises a pointer event here and, where it bubbles, on the visual parents until handled.</summary>
+		/// <summary>Raises a pointer event here and, where it bubbles, on the visual parents.</summary>
 		internal void RaisePointer(PointerKind kind, PointerRoutedEventArgs args)
 		{
-			args.OriginalSource ??= this;
-			var bubbles = kind is PointerKind.Pressed or PointerKind.Released or PointerKind.Moved;
+			var bubbles = kind is PointerKind.Pressed or PointerKind.Released;
 			for (var element = this; element != null; element = bubbles ? element.VisualParent : null)
 			{
 				element.OnPointer(kind, args);
-				if (args.Handled)
-				{
-					break;
-				}
 			}
 		}
 
 		internal virtual void OnPointer(PointerKind kind, PointerRoutedEventArgs args)
 		{
-			var handler = kind switch
-			{
-				PointerKind.Entered => PointerEntered,
-				PointerKind.Exited => PointerExited,
-				PointerKind.Pressed => PointerPressed,
-				PointerKind.Released => PointerReleased,
-				PointerKind.Moved => PointerMoved,
-				PointerKind.Canceled => PointerCanceled,
-				_ => PointerCaptureLost,
-			};
-			handler?.Invoke(this, args);
 		}
 
 		internal void RaiseTapped(TappedRoutedEventArgs args)
 		{
-			args.OriginalSource ??= this;
 			for (var element = this; element != null && !args.Handled; element = element.VisualParent)
 			{
 				element.OnTappedInternal(args);
 			}
 		}
 
-		internal virtual void OnTappedInternal(TappedRoutedEventArgs args) => Tapped?.Invoke(this, args);
-
-		internal void RaiseDoubleTapped(DoubleTappedRoutedEventArgs args) => DoubleTapped?.Invoke(this, args);
-
-		internal virtual void OnFocusChanged(bool focused, RoutedEventArgs args) => (focused ? GotFocus : LostFocus)?.Invoke(this, args);
-
-		internal virtual void OnKey(bool down, KeyRoutedEventArgs args) => (down ? KeyDown : KeyUp)?.Invoke(this, args);
+		internal virtual void OnTappedInternal(TappedRoutedEventArgs args)
+		{
+		}
 	}
 
 	internal enum PointerKind
@@ -219,9 +161,6 @@ namespace Microsoft.UI.Xaml
 		Exited,
 		Pressed,
 		Released,
-		Moved,
-		Canceled,
-		CaptureLost,
 	}
 
 	public class FrameworkElement : UIElement
@@ -229,7 +168,6 @@ namespace Microsoft.UI.Xaml
 		public static readonly DependencyProperty DataContextProperty = DependencyProperty.Register(nameof(DataContext), typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty NameProperty = DependencyProperty.Register(nameof(Name), typeof(string), typeof(FrameworkElement), new PropertyMetadata(""));
 		public static readonly DependencyProperty StyleProperty = DependencyProperty.Register(nameof(Style), typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null));
-		public static readonly DependencyProperty TagProperty = DependencyProperty.Register(nameof(Tag), typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty WidthProperty = DependencyProperty.Register(nameof(Width), typeof(double), typeof(FrameworkElement), new PropertyMetadata(double.NaN));
 		public static readonly DependencyProperty HeightProperty = DependencyProperty.Register(nameof(Height), typeof(double), typeof(FrameworkElement), new PropertyMetadata(double.NaN));
 		public static readonly DependencyProperty MinWidthProperty = DependencyProperty.Register(nameof(MinWidth), typeof(double), typeof(FrameworkElement), new PropertyMetadata(0d));
@@ -244,17 +182,12 @@ namespace Microsoft.UI.Xaml
 		public static readonly DependencyProperty FocusVisualPrimaryThicknessProperty = DependencyProperty.Register(nameof(FocusVisualPrimaryThickness), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty FocusVisualSecondaryBrushProperty = DependencyProperty.Register(nameof(FocusVisualSecondaryBrush), typeof(Brush), typeof(FrameworkElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty FocusVisualSecondaryThicknessProperty = DependencyProperty.Register(nameof(FocusVisualSecondaryThickness), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty RequestedThemeProperty = DependencyProperty.Register(nameof(RequestedTheme), typeof(ElementTheme), typeof(FrameworkElement), new PropertyMetadata(ElementTheme.Default));
-		public static readonly DependencyProperty FlowDirectionProperty = DependencyProperty.Register(nameof(FlowDirection), typeof(FlowDirection), typeof(FrameworkElement), new PropertyMetadata(FlowDirection.LeftToRight));
 
 		static FrameworkElement() => MarkInheriting(DataContextProperty);
-
-		private ResourceDictionary _resources;
 
 		public object DataContext { get => GetValue(DataContextProperty); set => SetValue(DataContextProperty, value); }
 		public string Name { get => (string)GetValue(NameProperty); set => SetValue(NameProperty, value); }
 		public Style Style { get => (Style)GetValue(StyleProperty); set => SetValue(StyleProperty, value); }
-		public object Tag { get => GetValue(TagProperty); set => SetValue(TagProperty, value); }
 		public double Width { get => (double)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
 		public double Height { get => (double)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
 		public double MinWidth { get => (double)GetValue(MinWidthProperty); set => SetValue(MinWidthProperty, value); }
@@ -269,36 +202,15 @@ namespace Microsoft.UI.Xaml
 		public Thickness FocusVisualPrimaryThickness { get => (Thickness)GetValue(FocusVisualPrimaryThicknessProperty); set => SetValue(FocusVisualPrimaryThicknessProperty, value); }
 		public Brush FocusVisualSecondaryBrush { get => (Brush)GetValue(FocusVisualSecondaryBrushProperty); set => SetValue(FocusVisualSecondaryBrushProperty, value); }
 		public Thickness FocusVisualSecondaryThickness { get => (Thickness)GetValue(FocusVisualSecondaryThicknessProperty); set => SetValue(FocusVisualSecondaryThicknessProperty, value); }
-		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
-		public FlowDirection FlowDirection { get => (FlowDirection)GetValue(FlowDirectionProperty); set => SetValue(FlowDirectionProperty, value); }
-		public string Language { get; set; }
-
-		public ResourceDictionary Resources
-		{
-			get => _resources ??= new ResourceDictionary();
-			set => _resources = value;
-		}
-
-		internal ResourceDictionary ResourcesOrNull => _resources;
 
 		public bool IsParsing { get; set; }
-		public bool IsLoaded => IsLoadedInternal;
-		public DependencyObject Parent => VisualParent ?? InheritanceParent;
-		public double ActualWidth => double.IsNaN(Width) ? 0 : Width;
-		public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
-		public Uri BaseUri { get; internal set; }
 
 		public event Windows.Foundation.TypedEventHandler<FrameworkElement, object> Loading;
-		public event RoutedEventHandler Loaded;
 		public event RoutedEventHandler Unloaded;
-		public event Windows.Foundation.TypedEventHandler<FrameworkElement, DataContextChangedEventArgs> DataContextChanged;
-		public event SizeChangedEventHandler SizeChanged;
 
 		public virtual void CreationComplete() => IsParsing = false;
 
 		public void SetBinding(DependencyProperty dp, BindingBase binding) => BindingOperations.SetBinding(this, dp, binding);
-
-		public BindingExpression GetBindingExpression(DependencyProperty dp) => Bindings != null && Bindings.TryGetValue(dp, out var expression) ? expression : null;
 
 		public virtual object FindName(string name) => NameScope.FindInScopes(this, name) ?? FindDescendant(this, name);
 
@@ -322,12 +234,6 @@ namespace Microsoft.UI.Xaml
 		{
 		}
 
-		internal void CallOnApplyTemplate() => OnApplyTemplate();
-
-		protected virtual void OnDataContextChanged(DependencyPropertyChangedEventArgs e)
-		{
-		}
-
 		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
 		{
 			base.OnPropertyChanged(args);
@@ -335,11 +241,6 @@ namespace Microsoft.UI.Xaml
 			{
 				(args.OldValue as Style)?.RemoveFrom(this, ValueLayer.Style);
 				(args.NewValue as Style)?.ApplyTo(this, ValueLayer.Style);
-			}
-			else if (args.Property == DataContextProperty)
-			{
-				OnDataContextChanged(args);
-				DataContextChanged?.Invoke(this, new DataContextChangedEventArgs(args.NewValue));
 			}
 		}
 
@@ -349,16 +250,10 @@ namespace Microsoft.UI.Xaml
 			Loading?.Invoke(this, null);
 		}
 
-		internal override void OnLoaded()
-		{
-			base.OnLoaded();
-			Loaded?.Invoke(this, new RoutedEventArgs(this));
-		}
-
 		internal override void OnUnloaded()
 		{
 			base.OnUnloaded();
-			Unloaded?.Invoke(this, new RoutedEventArgs(this));
+			Unloaded?.Invoke(this, new RoutedEventArgs());
 		}
 
 		public override string ToString() => string.IsNullOrEmpty(Name) ? GetType().Name : GetType().Name + " " + Name;
@@ -368,8 +263,6 @@ namespace Microsoft.UI.Xaml
 	public class Window
 	{
 		private UIElement _content;
-
-		public static Window Current { get; private set; }
 
 		public UIElement Content
 		{
@@ -385,20 +278,12 @@ namespace Microsoft.UI.Xaml
 			}
 		}
 
-		public string Title { get; set; }
 		public bool Visible { get; private set; }
 
 		public void Activate()
 		{
-			Current = this;
 			Visible = true;
 			_content?.Load();
-		}
-
-		public void Close()
-		{
-			Visible = false;
-			_content?.Unload();
 		}
 	}
 }

@@ -11,15 +11,10 @@ using Microsoft.UI.Xaml.Media.Animation;
 
 namespace Microsoft.UI.Xaml
 {
-	public class StateTriggerBase : DependencyObject
-	{
-	}
-
 	public class VisualState : DependencyObject
 	{
 		public string Name { get; internal set; }
 		public SetterBaseCollection Setters { get; } = new SetterBaseCollection();
-		public IList<StateTriggerBase> StateTriggers { get; } = new List<StateTriggerBase>();
 		public Storyboard Storyboard { get; set; }
 
 		internal Action LazyBuilder { get; set; }
@@ -39,7 +34,6 @@ namespace Microsoft.UI.Xaml
 		public string From { get; set; }
 		public string To { get; set; }
 		public Duration GeneratedDuration { get; set; }
-		public EasingFunctionBase GeneratedEasingFunction { get; set; }
 		public Storyboard Storyboard { get; set; }
 
 		internal Action LazyBuilder { get; set; }
@@ -52,15 +46,6 @@ namespace Microsoft.UI.Xaml
 		}
 	}
 
-	public delegate void VisualStateChangedEventHandler(object sender, VisualStateChangedEventArgs e);
-
-	public sealed class VisualStateChangedEventArgs
-	{
-		public Control Control { get; set; }
-		public VisualState NewState { get; set; }
-		public VisualState OldState { get; set; }
-	}
-
 	public class VisualStateGroup : DependencyObject
 	{
 		private readonly List<(DependencyObject Target, DependencyProperty Property)> _applied = new();
@@ -70,10 +55,7 @@ namespace Microsoft.UI.Xaml
 		public IList<VisualTransition> Transitions { get; } = new List<VisualTransition>();
 		public VisualState CurrentState { get; private set; }
 
-		public event VisualStateChangedEventHandler CurrentStateChanging;
-		public event VisualStateChangedEventHandler CurrentStateChanged;
-
-		internal void GoTo(Control control, FrameworkElement root, VisualState state, bool useTransitions)
+		internal void GoTo(FrameworkElement root, VisualState state, bool useTransitions)
 		{
 			var old = CurrentState;
 			if (useTransitions)
@@ -81,8 +63,6 @@ namespace Microsoft.UI.Xaml
 				// The transition is built, as the platform would before playing it; only its end matters here.
 				Transitions.FirstOrDefault(t => (t.To == null || t.To == state.Name) && (t.From == null || t.From == old?.Name))?.EnsureBuilt();
 			}
-			var args = new VisualStateChangedEventArgs { Control = control, OldState = old, NewState = state };
-			CurrentStateChanging?.Invoke(this, args);
 			foreach (var (target, property) in _applied)
 			{
 				target.SetLayer(property, DependencyProperty.UnsetValue, ValueLayer.Animation);
@@ -109,7 +89,6 @@ namespace Microsoft.UI.Xaml
 				}
 			}
 			CurrentState = state;
-			CurrentStateChanged?.Invoke(this, args);
 		}
 
 		private void Apply(DependencyObject target, string path, object value)
@@ -144,7 +123,6 @@ namespace Microsoft.UI.Xaml
 	public class VisualStateManager : DependencyObject
 	{
 		public static readonly DependencyProperty VisualStateGroupsProperty = DependencyProperty.RegisterAttached("VisualStateGroups", typeof(IList<VisualStateGroup>), typeof(VisualStateManager), new PropertyMetadata(null));
-		public static readonly DependencyProperty CustomVisualStateManagerProperty = DependencyProperty.RegisterAttached("CustomVisualStateManager", typeof(VisualStateManager), typeof(VisualStateManager), new PropertyMetadata(null));
 
 		public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
 		{
@@ -156,10 +134,6 @@ namespace Microsoft.UI.Xaml
 		}
 
 		public static void SetVisualStateGroups(FrameworkElement obj, IList<VisualStateGroup> value) => obj.SetValue(VisualStateGroupsProperty, value.ToList());
-
-		public static VisualStateManager GetCustomVisualStateManager(FrameworkElement obj) => (VisualStateManager)obj.GetValue(CustomVisualStateManagerProperty);
-
-		public static void SetCustomVisualStateManager(FrameworkElement obj, VisualStateManager value) => obj.SetValue(CustomVisualStateManagerProperty, value);
 
 		public static bool GoToState(Control control, string stateName, bool useTransitions)
 		{
@@ -174,7 +148,7 @@ namespace Microsoft.UI.Xaml
 				{
 					if (group.CurrentState != state)
 					{
-						group.GoTo(control, root, state, useTransitions);
+						group.GoTo(root, state, useTransitions);
 					}
 					return true;
 				}
@@ -186,16 +160,6 @@ namespace Microsoft.UI.Xaml
 
 namespace Microsoft.UI.Xaml.Media.Animation
 {
-	public enum FillBehavior
-	{
-		HoldEnd = 0,
-		Stop = 1,
-	}
-
-	public struct RepeatBehavior
-	{
-	}
-
 	public struct KeyTime : IEquatable<KeyTime>
 	{
 		public TimeSpan TimeSpan { get; private set; }
@@ -237,10 +201,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 		public static implicit operator KeySpline(string input) => FromString(input);
 	}
 
-	public class EasingFunctionBase : DependencyObject
-	{
-	}
-
 	public class Timeline : DependencyObject
 	{
 		public static readonly DependencyProperty DurationProperty = DependencyProperty.Register(nameof(Duration), typeof(Duration), typeof(Timeline), new PropertyMetadata(Duration.Automatic));
@@ -257,11 +217,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 			get => (TimeSpan?)GetValue(BeginTimeProperty);
 			set => SetValue(BeginTimeProperty, value);
 		}
-
-		public bool AutoReverse { get; set; }
-		public FillBehavior FillBehavior { get; set; }
-		public RepeatBehavior RepeatBehavior { get; set; }
-		public double SpeedRatio { get; set; } = 1;
 
 		internal string TargetName { get; set; }
 		internal string TargetProperty { get; set; }
@@ -293,42 +248,22 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	{
 		public TimelineCollection Children { get; } = new TimelineCollection();
 
-		public static string GetTargetName(Timeline element) => element.TargetName;
 		public static void SetTargetName(Timeline element, string name) => element.TargetName = name;
 		public static string GetTargetProperty(Timeline element) => element.TargetProperty;
 		public static void SetTargetProperty(Timeline element, string path) => element.TargetProperty = path;
 		public static void SetTarget(Timeline timeline, DependencyObject target) => timeline.Target = target;
 		public static void SetTarget(Timeline timeline, ElementNameSubject target) => timeline.Target = target;
-
-		public void Begin()
-		{
-		}
-
-		public void Stop()
-		{
-		}
 	}
 
 	public class DoubleAnimation : Timeline
 	{
 		public static readonly DependencyProperty ToProperty = DependencyProperty.Register(nameof(To), typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));
-		public static readonly DependencyProperty FromProperty = DependencyProperty.Register(nameof(From), typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));
 
 		public double? To
 		{
 			get => (double?)GetValue(ToProperty);
 			set => SetValue(ToProperty, value);
 		}
-
-		public double? From
-		{
-			get => (double?)GetValue(FromProperty);
-			set => SetValue(FromProperty, value);
-		}
-
-		public double? By { get; set; }
-		public EasingFunctionBase EasingFunction { get; set; }
-		public bool EnableDependentAnimation { get; set; }
 
 		internal override bool EndValue(out object value)
 		{
@@ -355,17 +290,8 @@ namespace Microsoft.UI.Xaml.Media.Animation
 		}
 	}
 
-	public class LinearDoubleKeyFrame : DoubleKeyFrame
-	{
-	}
-
-	public class DiscreteDoubleKeyFrame : DoubleKeyFrame
-	{
-	}
-
 	public class EasingDoubleKeyFrame : DoubleKeyFrame
 	{
-		public EasingFunctionBase EasingFunction { get; set; }
 	}
 
 	public class SplineDoubleKeyFrame : DoubleKeyFrame
@@ -380,7 +306,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	public class DoubleAnimationUsingKeyFrames : Timeline
 	{
 		public DoubleKeyFrameCollection KeyFrames { get; } = new DoubleKeyFrameCollection();
-		public bool EnableDependentAnimation { get; set; }
 
 		internal override bool EndValue(out object value)
 		{
@@ -419,7 +344,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	public class ObjectAnimationUsingKeyFrames : Timeline
 	{
 		public ObjectKeyFrameCollection KeyFrames { get; } = new ObjectKeyFrameCollection();
-		public bool EnableDependentAnimation { get; set; }
 
 		internal override bool EndValue(out object value)
 		{
