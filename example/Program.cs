@@ -48,9 +48,9 @@ Click(Menu(headers[1])[4]);
 Click(Menu(headers[2])[2]);
 Print("Filter and sort cleared", Describe());
 
-// The header row's options menu: Copy and Export all.
-Run(h => h.CopyWithHeadersCommand);
-Print("Copy with headers put on the clipboard", Clipboard.GetContent().GetTextAsync().AsTask().Result.Split(Environment.NewLine));
+// The header row's options menu: Copy (the selected rows) and Export all.
+Run(h => h.CopyCommand);
+Print("Copy put on the clipboard", Clipboard.GetContent().GetTextAsync().AsTask().Result.Split(Environment.NewLine));
 Run(h => h.ExportAllToCSVCommand);
 var file = Path.Combine(Path.GetTempPath(), "TableView.csv");
 Print($"Export all wrote {file}", File.ReadAllLines(file));
