@@ -349,14 +349,6 @@ namespace Microsoft.UI.Xaml.Controls
 			IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 		}
 
-		public void SelectAll()
-		{
-			if (SelectionMode is ListViewSelectionMode.Multiple or ListViewSelectionMode.Extended)
-			{
-				ChangeSelection(Items.ToList());
-			}
-		}
-
 		internal override bool AllowsMany => SelectionMode is ListViewSelectionMode.Multiple or ListViewSelectionMode.Extended;
 
 		internal override bool AllowsAny => SelectionMode != ListViewSelectionMode.None;

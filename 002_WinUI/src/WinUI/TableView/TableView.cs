@@ -200,11 +200,15 @@ namespace WinUI.TableView
 			RefreshView();
 		}
 
+		/// <summary>Selects every row, where the selection mode allows it (Uno leaves ListViewBase.SelectAll unimplemented).</summary>
 		internal void SelectAllRows()
 		{
 			if (CanSelectAll)
 			{
-				SelectAll();
+				foreach (var item in Items.Where(i => !SelectedItems.Contains(i)).ToList())
+				{
+					SelectedItems.Add(item);
+				}
 			}
 		}
 
