@@ -168,8 +168,6 @@ namespace WinUI.TableView
 
 		protected override DependencyObject GetContainerForItemOverride() => new TableViewRow();
 
-		protected override bool IsItemItsOwnContainerOverride(object item) => item is TableViewRow;
-
 		protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
 		{
 			base.PrepareContainerForItemOverride(element, item);
