@@ -88,17 +88,17 @@ public class SortFilterTests
 		var city = people.Headers[1];
 		var menu = people.OpenMenu(city);
 
-		FilterPart<TextBox>(menu, "SearchBox").Text = "on";
-		Assert.Equal(new[] { "London" }, city.FilterItems.Select(i => i.ToString()));
+		FilterPart<TextBox>(menu, "SearchBox").Text = "o";
+		Assert.Equal(new[] { "London", "New York" }, city.FilterItems.Select(i => i.ToString()));
 
 		var selectAll = FilterPart<CheckBox>(menu, "SelectAllCheckBox");
 		Input.Click(selectAll);
-		Assert.False(city.FilterItems.Single().IsSelected);
+		Assert.All(city.FilterItems, item => Assert.False(item.IsSelected));
 		Input.Click(selectAll);
-		Assert.True(city.FilterItems.Single().IsSelected);
+		Assert.All(city.FilterItems, item => Assert.True(item.IsSelected));
 
 		Input.Click(Button(menu, 0));
-		Assert.Equal(new[] { "Ada", "Margaret" }, people.Names);
+		Assert.Equal(new[] { "Ada", "Grace", "Margaret" }, people.Names);
 		Assert.Equal("Filtered", Host.State(city, "FilterStates"));
 	}
 

@@ -119,9 +119,10 @@ namespace WinUI.TableView
 			{
 				_selectAllCheckBox.Click += (s, e) =>
 				{
+					var isChecked = _selectAllCheckBox.IsChecked == true;
 					foreach (var filterItem in FilterItems)
 					{
-						filterItem.IsSelected = _selectAllCheckBox.IsChecked == true;
+						filterItem.IsSelected = isChecked;
 					}
 				};
 			}
