@@ -73,15 +73,18 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			{
 				var state = (bool?)args.NewValue;
 				(state == true ? Checked : state == false ? Unchecked : null)?.Invoke(this, new RoutedEventArgs());
-				VisualStateManager.GoToState(this, state == true ? "Checked" : state == false ? "Normal" : "Indeterminate", true);
+				UpdateCheckStates(true);
 			}
 		}
 
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
-			VisualStateManager.GoToState(this, IsChecked == true ? "Checked" : "Normal", false);
+			UpdateCheckStates(false);
 		}
+
+		private void UpdateCheckStates(bool useTransitions)
+			=> VisualStateManager.GoToState(this, IsChecked == true ? "Checked" : IsChecked == false ? "Normal" : "Indeterminate", useTransitions);
 	}
 
 	public class FlyoutBase : DependencyObject
@@ -177,9 +180,7 @@ namespace Microsoft.UI.Xaml.Controls
 
 	public class IconElement : FrameworkElement
 	{
-		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register(nameof(Foreground), typeof(Brush), typeof(IconElement), new PropertyMetadata(null));
-
-		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
+		public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Brush), typeof(IconElement), new PropertyMetadata(null));
 	}
 
 	public class FontIcon : IconElement
@@ -194,7 +195,7 @@ namespace Microsoft.UI.Xaml.Controls
 	public enum Symbol
 	{
 		Copy = 57711,
-		ClearSelection = 59590,
+		ClearSelection = 57797,
 	}
 
 	public class SymbolIcon : IconElement
@@ -216,11 +217,10 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 		public static readonly DependencyProperty GlyphProperty = DependencyProperty.Register(nameof(Glyph), typeof(string), typeof(FontIconSource), new PropertyMetadata(""));
 		public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(FontIconSource), new PropertyMetadata(20d));
-		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(nameof(FontFamily), typeof(FontFamily), typeof(FontIconSource), new PropertyMetadata(null));
+		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register("FontFamily", typeof(FontFamily), typeof(FontIconSource), new PropertyMetadata(null));
 
 		public string Glyph { get => (string)GetValue(GlyphProperty); set => SetValue(GlyphProperty, value); }
 		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
-		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
 	}
 
 	public interface IAnimatedVisualSource2

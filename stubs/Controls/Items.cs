@@ -1,7 +1,8 @@
 // Stand-in for Uno Platform's runtime (not served here): scroll viewers and items controls. An
 // ItemsPresenter in an ItemsControl's template builds the items panel when it is loaded; each item
 // then gets a container through GetContainerForItemOverride and PrepareContainerForItemOverride.
-// Selection follows SelectionMode; a tap on a container selects it.
+// Selection follows SelectionMode; a tap on a container selects it. A new ItemsSource or SelectionMode
+// drops the selection.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -46,27 +47,13 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty VerticalScrollModeProperty = DependencyProperty.RegisterAttached("VerticalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
 		public static readonly DependencyProperty ZoomModeProperty = DependencyProperty.RegisterAttached("ZoomMode", typeof(ZoomMode), typeof(ScrollViewer), new PropertyMetadata(ZoomMode.Disabled));
 		public static readonly DependencyProperty BringIntoViewOnFocusChangeProperty = DependencyProperty.RegisterAttached("BringIntoViewOnFocusChange", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
-		public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = DependencyProperty.Register(nameof(ComputedHorizontalScrollBarVisibility), typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
-		public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = DependencyProperty.Register(nameof(ComputedVerticalScrollBarVisibility), typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
-		public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register(nameof(VerticalOffset), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ScrollableWidthProperty = DependencyProperty.Register(nameof(ScrollableWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ScrollableHeightProperty = DependencyProperty.Register(nameof(ScrollableHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ViewportWidthProperty = DependencyProperty.Register(nameof(ViewportWidth), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-		public static readonly DependencyProperty ViewportHeightProperty = DependencyProperty.Register(nameof(ViewportHeight), typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
-
-		public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
-		public ScrollBarVisibility VerticalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
-		public ScrollMode HorizontalScrollMode { get => (ScrollMode)GetValue(HorizontalScrollModeProperty); set => SetValue(HorizontalScrollModeProperty, value); }
-		public ScrollMode VerticalScrollMode { get => (ScrollMode)GetValue(VerticalScrollModeProperty); set => SetValue(VerticalScrollModeProperty, value); }
-		public ZoomMode ZoomMode { get => (ZoomMode)GetValue(ZoomModeProperty); set => SetValue(ZoomModeProperty, value); }
-		public bool BringIntoViewOnFocusChange { get => (bool)GetValue(BringIntoViewOnFocusChangeProperty); set => SetValue(BringIntoViewOnFocusChangeProperty, value); }
-		public Visibility ComputedHorizontalScrollBarVisibility => (Visibility)GetValue(ComputedHorizontalScrollBarVisibilityProperty);
-		public Visibility ComputedVerticalScrollBarVisibility => (Visibility)GetValue(ComputedVerticalScrollBarVisibilityProperty);
-		public double VerticalOffset => (double)GetValue(VerticalOffsetProperty);
-		public double ScrollableWidth => (double)GetValue(ScrollableWidthProperty);
-		public double ScrollableHeight => (double)GetValue(ScrollableHeightProperty);
-		public double ViewportWidth => (double)GetValue(ViewportWidthProperty);
-		public double ViewportHeight => (double)GetValue(ViewportHeightProperty);
+		public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = DependencyProperty.Register("ComputedHorizontalScrollBarVisibility", typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
+		public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = DependencyProperty.Register("ComputedVerticalScrollBarVisibility", typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
+		public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register("VerticalOffset", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ScrollableWidthProperty = DependencyProperty.Register("ScrollableWidth", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ScrollableHeightProperty = DependencyProperty.Register("ScrollableHeight", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ViewportWidthProperty = DependencyProperty.Register("ViewportWidth", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+		public static readonly DependencyProperty ViewportHeightProperty = DependencyProperty.Register("ViewportHeight", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 	}
 
 	public class ScrollContentPresenter : ContentPresenter
@@ -307,10 +294,9 @@ namespace Microsoft.UI.Xaml.Controls
 	public class ListViewBase : Selector
 	{
 		public static readonly DependencyProperty SelectionModeProperty = DependencyProperty.Register(nameof(SelectionMode), typeof(ListViewSelectionMode), typeof(ListViewBase), new PropertyMetadata(ListViewSelectionMode.Single));
-		public static readonly DependencyProperty SingleSelectionFollowsFocusProperty = DependencyProperty.Register(nameof(SingleSelectionFollowsFocus), typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
+		public static readonly DependencyProperty SingleSelectionFollowsFocusProperty = DependencyProperty.Register("SingleSelectionFollowsFocus", typeof(bool), typeof(ListViewBase), new PropertyMetadata(true));
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
-		public bool SingleSelectionFollowsFocus { get => (bool)GetValue(SingleSelectionFollowsFocusProperty); set => SetValue(SingleSelectionFollowsFocusProperty, value); }
 		public IList<object> SelectedItems => _selectedItems ??= new SelectedItemsList(this);
 
 		private IList<object> _selectedItems;
@@ -374,15 +360,7 @@ namespace Microsoft.UI.Xaml.Controls
 			base.OnPropertyChanged(args);
 			if (args.Property == SelectionModeProperty)
 			{
-				var mode = (ListViewSelectionMode)args.NewValue;
-				if (mode == ListViewSelectionMode.None)
-				{
-					ChangeSelection(new List<object>());
-				}
-				else if (!AllowsMany && Selected.Count > 1)
-				{
-					ChangeSelection(Selected.Take(1).ToList());
-				}
+				ChangeSelection(new List<object>());
 			}
 		}
 	}
@@ -394,11 +372,6 @@ namespace Microsoft.UI.Xaml.Controls
 		protected override bool IsItemItsOwnContainerOverride(object item) => item is ListViewItem;
 	}
 
-	public sealed class ListViewItemTemplateSettings : DependencyObject
-	{
-		public int DragItemsCount { get; internal set; }
-	}
-
 	public class ListViewItem : SelectorItem
 	{
 		public ListViewItemTemplateSettings TemplateSettings { get; } = new ListViewItemTemplateSettings();
@@ -407,6 +380,11 @@ namespace Microsoft.UI.Xaml.Controls
 
 namespace Microsoft.UI.Xaml.Controls.Primitives
 {
+	public sealed class ListViewItemTemplateSettings : DependencyObject
+	{
+		public int DragItemsCount { get; internal set; }
+	}
+
 	public enum ScrollingIndicatorMode
 	{
 		None = 0,
@@ -546,6 +524,10 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			{
 				ChangeSelection(args.NewValue == null ? new List<object>() : new List<object> { args.NewValue });
 			}
+			else if (args.Property == ItemsSourceProperty)
+			{
+				ChangeSelection(new List<object>());
+			}
 		}
 	}
 
@@ -624,21 +606,16 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 {
 	public class RangeBase : Control
 	{
-		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register(nameof(Maximum), typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
-		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(nameof(Value), typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
-
-		public double Maximum { get => (double)GetValue(MaximumProperty); set => SetValue(MaximumProperty, value); }
-		public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
+		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register("Maximum", typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
+		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
 	}
 
 	public class ScrollBar : RangeBase
 	{
 		public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register(nameof(Orientation), typeof(Orientation), typeof(ScrollBar), new PropertyMetadata(Orientation.Horizontal));
-		public static readonly DependencyProperty ViewportSizeProperty = DependencyProperty.Register(nameof(ViewportSize), typeof(double), typeof(ScrollBar), new PropertyMetadata(0d));
-		public static readonly DependencyProperty IndicatorModeProperty = DependencyProperty.Register(nameof(IndicatorMode), typeof(ScrollingIndicatorMode), typeof(ScrollBar), new PropertyMetadata(ScrollingIndicatorMode.None));
+		public static readonly DependencyProperty ViewportSizeProperty = DependencyProperty.Register("ViewportSize", typeof(double), typeof(ScrollBar), new PropertyMetadata(0d));
+		public static readonly DependencyProperty IndicatorModeProperty = DependencyProperty.Register("IndicatorMode", typeof(ScrollingIndicatorMode), typeof(ScrollBar), new PropertyMetadata(ScrollingIndicatorMode.None));
 
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
-		public double ViewportSize { get => (double)GetValue(ViewportSizeProperty); set => SetValue(ViewportSizeProperty, value); }
-		public ScrollingIndicatorMode IndicatorMode { get => (ScrollingIndicatorMode)GetValue(IndicatorModeProperty); set => SetValue(IndicatorModeProperty, value); }
 	}
 }

@@ -2,6 +2,7 @@
 // element trees without layout or drawing.
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls
@@ -88,34 +89,32 @@ namespace Microsoft.UI.Xaml.Controls
 		public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
 	}
 
-	/// <summary>Row and column definitions belong to their grid: bindings on them see its DataContext and TemplatedParent.</summary>
-	public sealed class DefinitionCollection<T> : IList<T> where T : DependencyObject
+	/// <summary>Row definitions belong to their grid: bindings on them see its DataContext and TemplatedParent.</summary>
+	public sealed class RowDefinitionCollection : Collection<RowDefinition>
 	{
 		private readonly DependencyObject _owner;
-		private readonly List<T> _items = new();
 
-		internal DefinitionCollection(DependencyObject owner) => _owner = owner;
+		internal RowDefinitionCollection(DependencyObject owner) => _owner = owner;
 
-		public T this[int index] { get => _items[index]; set => _items[index] = value; }
-		public int Count => _items.Count;
-		public bool IsReadOnly => false;
-
-		public void Add(T item) => Insert(_items.Count, item);
-
-		public void Insert(int index, T item)
+		protected override void InsertItem(int index, RowDefinition item)
 		{
-			_items.Insert(index, item);
+			base.InsertItem(index, item);
 			item.SetInheritanceParent(_owner);
 		}
+	}
 
-		public void Clear() => _items.Clear();
-		public bool Remove(T item) => _items.Remove(item);
-		public void RemoveAt(int index) => _items.RemoveAt(index);
-		public bool Contains(T item) => _items.Contains(item);
-		public int IndexOf(T item) => _items.IndexOf(item);
-		public void CopyTo(T[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
-		public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
-		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+	/// <summary>Column definitions belong to their grid, as row definitions do.</summary>
+	public sealed class ColumnDefinitionCollection : Collection<ColumnDefinition>
+	{
+		private readonly DependencyObject _owner;
+
+		internal ColumnDefinitionCollection(DependencyObject owner) => _owner = owner;
+
+		protected override void InsertItem(int index, ColumnDefinition item)
+		{
+			base.InsertItem(index, item);
+			item.SetInheritanceParent(_owner);
+		}
 	}
 
 	public class Grid : Panel
@@ -124,26 +123,24 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), new PropertyMetadata(0));
 		public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
 		public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
-		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register(nameof(BorderBrush), typeof(Brush), typeof(Grid), new PropertyMetadata(null));
+		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Grid), new PropertyMetadata(null));
 		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register(nameof(BorderThickness), typeof(Thickness), typeof(Grid), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register(nameof(CornerRadius), typeof(CornerRadius), typeof(Grid), new PropertyMetadata(default(CornerRadius)));
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(Grid), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register(nameof(BackgroundSizing), typeof(BackgroundSizing), typeof(Grid), new PropertyMetadata(BackgroundSizing.InnerBorderEdge));
+		public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register("BackgroundSizing", typeof(BackgroundSizing), typeof(Grid), new PropertyMetadata(BackgroundSizing.InnerBorderEdge));
 		public static readonly DependencyProperty ColumnSpacingProperty = DependencyProperty.Register(nameof(ColumnSpacing), typeof(double), typeof(Grid), new PropertyMetadata(0d));
 
 		public Grid()
 		{
-			RowDefinitions = new DefinitionCollection<RowDefinition>(this);
-			ColumnDefinitions = new DefinitionCollection<ColumnDefinition>(this);
+			RowDefinitions = new RowDefinitionCollection(this);
+			ColumnDefinitions = new ColumnDefinitionCollection(this);
 		}
 
-		public DefinitionCollection<RowDefinition> RowDefinitions { get; }
-		public DefinitionCollection<ColumnDefinition> ColumnDefinitions { get; }
-		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public RowDefinitionCollection RowDefinitions { get; }
+		public ColumnDefinitionCollection ColumnDefinitions { get; }
 		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
 		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public BackgroundSizing BackgroundSizing { get => (BackgroundSizing)GetValue(BackgroundSizingProperty); set => SetValue(BackgroundSizingProperty, value); }
 		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
 
 		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
@@ -162,7 +159,7 @@ namespace Microsoft.UI.Xaml.Controls
 	public class Border : FrameworkElement
 	{
 		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(Border), new PropertyMetadata(null));
-		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register(nameof(BorderBrush), typeof(Brush), typeof(Border), new PropertyMetadata(null));
+		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Border), new PropertyMetadata(null));
 		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register(nameof(BorderThickness), typeof(Thickness), typeof(Border), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register(nameof(CornerRadius), typeof(CornerRadius), typeof(Border), new PropertyMetadata(default(CornerRadius)));
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(nameof(Padding), typeof(Thickness), typeof(Border), new PropertyMetadata(default(Thickness)));
@@ -170,7 +167,6 @@ namespace Microsoft.UI.Xaml.Controls
 		private UIElement _child;
 
 		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
-		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
 		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
 		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
@@ -196,16 +192,13 @@ namespace Microsoft.UI.Xaml.Controls
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
 		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
-
-		public override string ToString() => Text;
 	}
 
 	public class Image : FrameworkElement
 	{
-		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(Image), new PropertyMetadata(null));
+		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(ImageSource), typeof(Image), new PropertyMetadata(null));
 		public static readonly DependencyProperty StretchProperty = DependencyProperty.Register(nameof(Stretch), typeof(Stretch), typeof(Image), new PropertyMetadata(Stretch.Uniform));
 
-		public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
 		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
 	}
 }

@@ -22,8 +22,6 @@ namespace Microsoft.UI.Xaml.Media
 		public SolidColorBrush(global::Windows.UI.Color color) => Color = color;
 
 		public global::Windows.UI.Color Color { get => (global::Windows.UI.Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
-
-		public override string ToString() => Color.ToString();
 	}
 
 	public class GeneralTransform : DependencyObject
@@ -45,9 +43,7 @@ namespace Microsoft.UI.Xaml.Media
 
 	public class TranslateTransform : Transform
 	{
-		public static readonly DependencyProperty XProperty = DependencyProperty.Register(nameof(X), typeof(double), typeof(TranslateTransform), new PropertyMetadata(0d));
-
-		public double X { get => (double)GetValue(XProperty); set => SetValue(XProperty, value); }
+		public static readonly DependencyProperty XProperty = DependencyProperty.Register("X", typeof(double), typeof(TranslateTransform), new PropertyMetadata(0d));
 	}
 
 	public class RotateTransform : Transform

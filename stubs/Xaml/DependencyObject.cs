@@ -129,7 +129,7 @@ namespace Microsoft.UI.Xaml
 				}
 				var found = AppDomain.CurrentDomain.GetAssemblies()
 					.SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
-					.FirstOrDefault(t => t.FullName == name || (!name.Contains('.') && t.Name == name && t.Namespace != null && (t.Namespace.StartsWith("Microsoft.UI") || t.Namespace.StartsWith("WinUI"))));
+					.FirstOrDefault(t => t.FullName == name || (!name.Contains('.') && t.Name == name && t.Namespace != null && t.Namespace.StartsWith("Microsoft.UI")));
 				if (found != null)
 				{
 					_typesByName[name] = found;

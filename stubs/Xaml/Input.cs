@@ -43,15 +43,9 @@ namespace Microsoft.UI.Xaml.Input
 
 	public class KeyboardAccelerator : DependencyObject
 	{
-		public static readonly DependencyProperty ScopeOwnerProperty = DependencyProperty.Register(nameof(ScopeOwner), typeof(DependencyObject), typeof(KeyboardAccelerator), new PropertyMetadata(null));
+		public static readonly DependencyProperty ScopeOwnerProperty = DependencyProperty.Register("ScopeOwner", typeof(DependencyObject), typeof(KeyboardAccelerator), new PropertyMetadata(null));
 
 		public VirtualKeyModifiers Modifiers { get; set; }
-
-		public DependencyObject ScopeOwner
-		{
-			get => (DependencyObject)GetValue(ScopeOwnerProperty);
-			set => SetValue(ScopeOwnerProperty, value);
-		}
 	}
 
 	public sealed class ExecuteRequestedEventArgs

@@ -229,7 +229,7 @@ namespace Uno.UI
 			var assembly = (context as Xaml.XamlParseContext)?.AssemblyName;
 			foreach (var entry in _bySource.Values.ToArray())
 			{
-				if ((assembly == null || entry.Context?.AssemblyName == assembly) && entry.Factory().TryGetValue(key, out value))
+				if (entry.Context?.AssemblyName == assembly && entry.Factory().TryGetValue(key, out value))
 				{
 					return true;
 				}

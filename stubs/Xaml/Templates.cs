@@ -103,17 +103,14 @@ namespace Uno.UI
 	{
 		[ThreadStatic]
 		private static Stack<DependencyObject> _templatedParents;
-		private readonly Action<DependencyObject> _memberCreated;
 
-		internal TemplateMaterializationSettings(DependencyObject templatedParent, Action<DependencyObject> memberCreated)
-		{
-			TemplatedParent = templatedParent;
-			_memberCreated = memberCreated;
-		}
+		internal TemplateMaterializationSettings(DependencyObject templatedParent) => TemplatedParent = templatedParent;
 
 		public DependencyObject TemplatedParent { get; }
 
-		public void OnMemberCreated(DependencyObject member) => _memberCreated?.Invoke(member);
+		public void OnMemberCreated(DependencyObject member)
+		{
+		}
 
 		/// <summary>The templated parent of the template being built on this thread, if any.</summary>
 		internal static DependencyObject CurrentTemplatedParent => _templatedParents is { Count: > 0 } ? _templatedParents.Peek() : null;
@@ -122,7 +119,7 @@ namespace Uno.UI
 		{
 			_templatedParents ??= new Stack<DependencyObject>();
 			_templatedParents.Push(templatedParent);
-			settings = new TemplateMaterializationSettings(templatedParent, null);
+			settings = new TemplateMaterializationSettings(templatedParent);
 			return new Exit();
 		}
 

@@ -30,10 +30,9 @@ namespace Microsoft.UI.Xaml
 		public static readonly DependencyProperty RenderTransformProperty = DependencyProperty.Register(nameof(RenderTransform), typeof(Transform), typeof(UIElement), new PropertyMetadata(null));
 		public static readonly DependencyProperty RenderTransformOriginProperty = DependencyProperty.Register(nameof(RenderTransformOrigin), typeof(Point), typeof(UIElement), new PropertyMetadata(default(Point)));
 		public static readonly DependencyProperty ClipProperty = DependencyProperty.Register(nameof(Clip), typeof(RectangleGeometry), typeof(UIElement), new PropertyMetadata(null));
-		public static readonly DependencyProperty AllowDropProperty = DependencyProperty.Register(nameof(AllowDrop), typeof(bool), typeof(UIElement), new PropertyMetadata(false));
-		public static readonly DependencyProperty UseSystemFocusVisualsProperty = DependencyProperty.Register(nameof(UseSystemFocusVisuals), typeof(bool), typeof(UIElement), new PropertyMetadata(false));
+		public static readonly DependencyProperty AllowDropProperty = DependencyProperty.Register("AllowDrop", typeof(bool), typeof(UIElement), new PropertyMetadata(false));
+		public static readonly DependencyProperty UseSystemFocusVisualsProperty = DependencyProperty.Register("UseSystemFocusVisuals", typeof(bool), typeof(UIElement), new PropertyMetadata(false));
 		public static readonly DependencyProperty ShadowProperty = DependencyProperty.Register(nameof(Shadow), typeof(Shadow), typeof(UIElement), new PropertyMetadata(null));
-		public static readonly DependencyProperty TranslationProperty = DependencyProperty.Register(nameof(Translation), typeof(System.Numerics.Vector3), typeof(UIElement), new PropertyMetadata(default(System.Numerics.Vector3)));
 
 		private readonly List<UIElement> _visualChildren = new();
 
@@ -44,10 +43,8 @@ namespace Microsoft.UI.Xaml
 		public Transform RenderTransform { get => (Transform)GetValue(RenderTransformProperty); set => SetValue(RenderTransformProperty, value); }
 		public Point RenderTransformOrigin { get => (Point)GetValue(RenderTransformOriginProperty); set => SetValue(RenderTransformOriginProperty, value); }
 		public RectangleGeometry Clip { get => (RectangleGeometry)GetValue(ClipProperty); set => SetValue(ClipProperty, value); }
-		public bool AllowDrop { get => (bool)GetValue(AllowDropProperty); set => SetValue(AllowDropProperty, value); }
-		public bool UseSystemFocusVisuals { get => (bool)GetValue(UseSystemFocusVisualsProperty); set => SetValue(UseSystemFocusVisualsProperty, value); }
 		public Shadow Shadow { get => (Shadow)GetValue(ShadowProperty); set => SetValue(ShadowProperty, value); }
-		public System.Numerics.Vector3 Translation { get => (System.Numerics.Vector3)GetValue(TranslationProperty); set => SetValue(TranslationProperty, value); }
+		public System.Numerics.Vector3 Translation { get; set; }
 		public IList<KeyboardAccelerator> KeyboardAccelerators { get; } = new List<KeyboardAccelerator>();
 
 		internal UIElement VisualParent { get; private set; }
@@ -177,11 +174,11 @@ namespace Microsoft.UI.Xaml
 		public static readonly DependencyProperty MarginProperty = DependencyProperty.Register(nameof(Margin), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
 		public static readonly DependencyProperty HorizontalAlignmentProperty = DependencyProperty.Register(nameof(HorizontalAlignment), typeof(HorizontalAlignment), typeof(FrameworkElement), new PropertyMetadata(HorizontalAlignment.Stretch));
 		public static readonly DependencyProperty VerticalAlignmentProperty = DependencyProperty.Register(nameof(VerticalAlignment), typeof(VerticalAlignment), typeof(FrameworkElement), new PropertyMetadata(VerticalAlignment.Stretch));
-		public static readonly DependencyProperty FocusVisualMarginProperty = DependencyProperty.Register(nameof(FocusVisualMargin), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty FocusVisualPrimaryBrushProperty = DependencyProperty.Register(nameof(FocusVisualPrimaryBrush), typeof(Brush), typeof(FrameworkElement), new PropertyMetadata(null));
-		public static readonly DependencyProperty FocusVisualPrimaryThicknessProperty = DependencyProperty.Register(nameof(FocusVisualPrimaryThickness), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
-		public static readonly DependencyProperty FocusVisualSecondaryBrushProperty = DependencyProperty.Register(nameof(FocusVisualSecondaryBrush), typeof(Brush), typeof(FrameworkElement), new PropertyMetadata(null));
-		public static readonly DependencyProperty FocusVisualSecondaryThicknessProperty = DependencyProperty.Register(nameof(FocusVisualSecondaryThickness), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty FocusVisualMarginProperty = DependencyProperty.Register("FocusVisualMargin", typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty FocusVisualPrimaryBrushProperty = DependencyProperty.Register("FocusVisualPrimaryBrush", typeof(Brush), typeof(FrameworkElement), new PropertyMetadata(null));
+		public static readonly DependencyProperty FocusVisualPrimaryThicknessProperty = DependencyProperty.Register("FocusVisualPrimaryThickness", typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty FocusVisualSecondaryBrushProperty = DependencyProperty.Register("FocusVisualSecondaryBrush", typeof(Brush), typeof(FrameworkElement), new PropertyMetadata(null));
+		public static readonly DependencyProperty FocusVisualSecondaryThicknessProperty = DependencyProperty.Register("FocusVisualSecondaryThickness", typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
 
 		static FrameworkElement() => MarkInheriting(DataContextProperty);
 
@@ -197,11 +194,6 @@ namespace Microsoft.UI.Xaml
 		public Thickness Margin { get => (Thickness)GetValue(MarginProperty); set => SetValue(MarginProperty, value); }
 		public HorizontalAlignment HorizontalAlignment { get => (HorizontalAlignment)GetValue(HorizontalAlignmentProperty); set => SetValue(HorizontalAlignmentProperty, value); }
 		public VerticalAlignment VerticalAlignment { get => (VerticalAlignment)GetValue(VerticalAlignmentProperty); set => SetValue(VerticalAlignmentProperty, value); }
-		public Thickness FocusVisualMargin { get => (Thickness)GetValue(FocusVisualMarginProperty); set => SetValue(FocusVisualMarginProperty, value); }
-		public Brush FocusVisualPrimaryBrush { get => (Brush)GetValue(FocusVisualPrimaryBrushProperty); set => SetValue(FocusVisualPrimaryBrushProperty, value); }
-		public Thickness FocusVisualPrimaryThickness { get => (Thickness)GetValue(FocusVisualPrimaryThicknessProperty); set => SetValue(FocusVisualPrimaryThicknessProperty, value); }
-		public Brush FocusVisualSecondaryBrush { get => (Brush)GetValue(FocusVisualSecondaryBrushProperty); set => SetValue(FocusVisualSecondaryBrushProperty, value); }
-		public Thickness FocusVisualSecondaryThickness { get => (Thickness)GetValue(FocusVisualSecondaryThicknessProperty); set => SetValue(FocusVisualSecondaryThicknessProperty, value); }
 
 		public bool IsParsing { get; set; }
 
@@ -255,8 +247,6 @@ namespace Microsoft.UI.Xaml
 			base.OnUnloaded();
 			Unloaded?.Invoke(this, new RoutedEventArgs());
 		}
-
-		public override string ToString() => string.IsNullOrEmpty(Name) ? GetType().Name : GetType().Name + " " + Name;
 	}
 
 	/// <summary>The host window: activating it loads its content.</summary>

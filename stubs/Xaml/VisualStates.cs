@@ -204,7 +204,7 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	public class Timeline : DependencyObject
 	{
 		public static readonly DependencyProperty DurationProperty = DependencyProperty.Register(nameof(Duration), typeof(Duration), typeof(Timeline), new PropertyMetadata(Duration.Automatic));
-		public static readonly DependencyProperty BeginTimeProperty = DependencyProperty.Register(nameof(BeginTime), typeof(TimeSpan?), typeof(Timeline), new PropertyMetadata(null));
+		public static readonly DependencyProperty BeginTimeProperty = DependencyProperty.Register("BeginTime", typeof(TimeSpan?), typeof(Timeline), new PropertyMetadata(null));
 
 		public Duration Duration
 		{
@@ -212,11 +212,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 			set => SetValue(DurationProperty, value);
 		}
 
-		public TimeSpan? BeginTime
-		{
-			get => (TimeSpan?)GetValue(BeginTimeProperty);
-			set => SetValue(BeginTimeProperty, value);
-		}
 
 		internal string TargetName { get; set; }
 		internal string TargetProperty { get; set; }
@@ -354,37 +349,33 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	}
 
 	/// <summary>Theme animations play no part in the stand-in: they set nothing.</summary>
-	public class ThemeAnimationBase : Timeline
+	public sealed class DragOverThemeAnimation : Timeline
 	{
+		public static readonly DependencyProperty ToOffsetProperty = DependencyProperty.Register("ToOffset", typeof(double), typeof(DragOverThemeAnimation), new PropertyMetadata(0d));
+
 		public string TargetName { get; set; }
-	}
 
-	public sealed class DragOverThemeAnimation : ThemeAnimationBase
-	{
-		public static readonly DependencyProperty ToOffsetProperty = DependencyProperty.Register(nameof(ToOffset), typeof(double), typeof(DragOverThemeAnimation), new PropertyMetadata(0d));
-
-		public double ToOffset
-		{
-			get => (double)GetValue(ToOffsetProperty);
-			set => SetValue(ToOffsetProperty, value);
-		}
 
 		public Controls.Primitives.AnimationDirection Direction { get; set; }
 	}
 
-	public sealed class DragItemThemeAnimation : ThemeAnimationBase
+	public sealed class DragItemThemeAnimation : Timeline
 	{
+		public string TargetName { get; set; }
 	}
 
-	public sealed class DropTargetItemThemeAnimation : ThemeAnimationBase
+	public sealed class DropTargetItemThemeAnimation : Timeline
 	{
+		public string TargetName { get; set; }
 	}
 
-	public sealed class FadeInThemeAnimation : ThemeAnimationBase
+	public sealed class FadeInThemeAnimation : Timeline
 	{
+		public string TargetName { get; set; }
 	}
 
-	public sealed class FadeOutThemeAnimation : ThemeAnimationBase
+	public sealed class FadeOutThemeAnimation : Timeline
 	{
+		public string TargetName { get; set; }
 	}
 }

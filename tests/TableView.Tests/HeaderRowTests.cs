@@ -57,9 +57,11 @@ public class HeaderRowTests
 		Assert.Empty(table.SelectedItems);
 		Assert.False(checkBox.IsChecked);
 
+		table.CornerButtonMode = TableViewCornerButtonMode.SelectAllButton;
 		Input.Click(Host.Part<Button>(people.HeaderRow, "selectAllButton"));
 		Assert.Equal(4, table.SelectedItems.Count);
 		people.Rows[0].IsSelected = false;
+		table.CornerButtonMode = TableViewCornerButtonMode.SelectAllCheckBox;
 		Assert.Null(checkBox.IsChecked);
 		Input.Click(checkBox);
 		Assert.Empty(table.SelectedItems);
@@ -67,8 +69,10 @@ public class HeaderRowTests
 		Assert.Equal(4, table.SelectedItems.Count);
 
 		table.SelectionMode = ListViewSelectionMode.Single;
+		Assert.Empty(table.SelectedItems);
+		table.CornerButtonMode = TableViewCornerButtonMode.OptionsButton;
 		Run(people, h => h.SelectAllCommand);
-		Assert.Single(table.SelectedItems);
+		Assert.Empty(table.SelectedItems);
 	}
 
 	[Fact]
