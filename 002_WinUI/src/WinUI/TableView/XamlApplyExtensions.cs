@@ -1,5 +1,3 @@
-using System;
-
 namespace WinUI.TableView
 {
 	/// <summary>
@@ -9,7 +7,7 @@ namespace WinUI.TableView
 	internal static class XamlApplyExtensions
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-		public static T XamlApply<T>(this T instance, Action<T> handler)
+		public static T XamlApply<T>(this T instance, global::System.Action<T> handler)
 		{
 			handler(instance);
 			return instance;

@@ -238,7 +238,7 @@ namespace WinUI.TableView.__Resources
 
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			/// <summary>
-			/// The holder owns the named component, and its getter casts back to the stored type.
+			/// The holder keeps the named component weakly, and its getter casts back to the stored type.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			/// <summary>

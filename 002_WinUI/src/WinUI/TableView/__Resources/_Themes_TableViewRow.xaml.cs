@@ -20,9 +20,9 @@ namespace WinUI.TableView.__Resources
 			global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem __that;
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				// Bundles the materialization settings with this template instance so the
-				// per-element apply callbacks (settings.Set_ContentBorderScale, ...) can reach back
-				// to this owner while the tree is built.
+				// Bundles the materialization settings with this template instance so the setters
+				// that ee holds (Set_ContentBorderScale, ...) can reach back to this owner while the
+				// tree is built. The ______…_Inner callbacks are this builder's own methods.
 				var settings = new ee();
 				settings.__settings = __settings;
 				settings.ati = this;

@@ -52,16 +52,19 @@ namespace WinUI.TableView.__Resources
 
 				// The fallback glyph is shown wherever the animated chevron cannot play. It is
 				// named so the Checked states can turn it down as the animated one does.
-				var chevronFallback = OnCreated(new global::Microsoft.UI.Xaml.Controls.FontIconSource
+				var chevronFallback = new global::Microsoft.UI.Xaml.Controls.FontIconSource
 				{
 					Glyph = ChevronRightGlyph,
 					FontSize = 12
-				});
-				_nameScope.RegisterName("ExpandCollapseChevronFallback", chevronFallback);
+				}.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler3(__p1 =>
+				{
+					OnCreated(__p1);
+					_nameScope.RegisterName("ExpandCollapseChevronFallback", __p1);
+				}));
 
 				// The chevron takes the button's Foreground. Its State starts at NormalOff, the
 				// resting right-pointing position of the animated visual.
-				var chevron = OnCreated(new global::Microsoft.UI.Xaml.Controls.AnimatedIcon
+				var chevron = new global::Microsoft.UI.Xaml.Controls.AnimatedIcon
 				{
 					IsParsing = true,
 					Name = "ExpandCollapseChevron",
@@ -71,60 +74,66 @@ namespace WinUI.TableView.__Resources
 					VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 					Source = new global::Microsoft.UI.Xaml.Controls.AnimatedVisuals.AnimatedChevronRightDownSmallVisualSource(),
 					FallbackIconSource = chevronFallback
-				});
-				_nameScope.RegisterName("ExpandCollapseChevron", chevron);
-				chevron.SetBinding(global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, TemplatedParentBinding("Foreground"));
-				global::Microsoft.UI.Xaml.Controls.AnimatedIcon.SetState(chevron, "NormalOff");
-				Complete(chevron);
+				}.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler4(__p1 =>
+				{
+					OnCreated(__p1);
+					_nameScope.RegisterName("ExpandCollapseChevron", __p1);
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, TemplatedParentBinding("Foreground"));
+					global::Microsoft.UI.Xaml.Controls.AnimatedIcon.SetState(__p1, "NormalOff");
+					Complete(__p1);
+				}));
 
 				// The grid takes the style's Padding and CornerRadius but not the button's
 				// Background or border, so the toggle stays a bare chevron until the pointer is
 				// over it.
-				var root = OnCreated(new global::Microsoft.UI.Xaml.Controls.Grid
+				var root = new global::Microsoft.UI.Xaml.Controls.Grid
 				{
 					IsParsing = true,
 					Name = "RootGrid",
 					Children = { chevron }
-				});
-				_nameScope.RegisterName("RootGrid", root);
-				root.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, TemplatedParentBinding("Padding"));
-				root.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, TemplatedParentBinding("CornerRadius"));
-				ApplyThemeResource(root, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SubtleFillColorTransparentBrush");
+				}.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler5(__p1 =>
+				{
+					OnCreated(__p1);
+					_nameScope.RegisterName("RootGrid", __p1);
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, TemplatedParentBinding("Padding"));
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, TemplatedParentBinding("CornerRadius"));
+					ApplyThemeResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SubtleFillColorTransparentBrush");
 
-				// One group holds the ToggleButton's unchecked and checked states. Pointer and
-				// press fill the grid with the subtle brushes; the Checked states move the chevron
-				// to its On positions and turn the fallback glyph down, which is how IsChecked
-				// shows.
-				var commonStates = CreateGroup("CommonStates",
-					CreateState("Normal"),
-					CreateState("PointerOver",
-						CreateThemeAnimation(root, "RootGrid", "Background", "SubtleFillColorSecondaryBrush"),
-						CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PointerOverOff")),
-					CreateState("Pressed",
-						CreateThemeAnimation(root, "RootGrid", "Background", "SubtleFillColorTertiaryBrush"),
-						CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorSecondaryBrush"),
-						CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PressedOff")),
-					CreateState("Disabled",
-						CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorDisabledBrush")),
-					CreateState("Checked",
-						CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "NormalOn"),
-						CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)),
-					CreateState("CheckedPointerOver",
-						CreateThemeAnimation(root, "RootGrid", "Background", "SubtleFillColorSecondaryBrush"),
-						CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PointerOverOn"),
-						CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)),
-					CreateState("CheckedPressed",
-						CreateThemeAnimation(root, "RootGrid", "Background", "SubtleFillColorTertiaryBrush"),
-						CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorSecondaryBrush"),
-						CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PressedOn"),
-						CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)),
-					CreateState("CheckedDisabled",
-						CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorDisabledBrush"),
-						CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "NormalOn"),
-						CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)));
+					// One group holds the ToggleButton's unchecked and checked states. Pointer and
+					// press fill the grid with the subtle brushes; the Checked states move the chevron
+					// to its On positions and turn the fallback glyph down, which is how IsChecked
+					// shows.
+					var commonStates = CreateGroup("CommonStates",
+						CreateState("Normal"),
+						CreateState("PointerOver",
+							CreateThemeAnimation(__p1, "RootGrid", "Background", "SubtleFillColorSecondaryBrush"),
+							CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PointerOverOff")),
+						CreateState("Pressed",
+							CreateThemeAnimation(__p1, "RootGrid", "Background", "SubtleFillColorTertiaryBrush"),
+							CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorSecondaryBrush"),
+							CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PressedOff")),
+						CreateState("Disabled",
+							CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorDisabledBrush")),
+						CreateState("Checked",
+							CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "NormalOn"),
+							CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)),
+						CreateState("CheckedPointerOver",
+							CreateThemeAnimation(__p1, "RootGrid", "Background", "SubtleFillColorSecondaryBrush"),
+							CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PointerOverOn"),
+							CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)),
+						CreateState("CheckedPressed",
+							CreateThemeAnimation(__p1, "RootGrid", "Background", "SubtleFillColorTertiaryBrush"),
+							CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorSecondaryBrush"),
+							CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "PressedOn"),
+							CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)),
+						CreateState("CheckedDisabled",
+							CreateThemeAnimation(chevron, "ExpandCollapseChevron", "Foreground", "TextFillColorDisabledBrush"),
+							CreateAnimation(chevron, "ExpandCollapseChevron", AnimatedIconStatePath, "NormalOn"),
+							CreateAnimation(chevronFallback, "ExpandCollapseChevronFallback", "Glyph", ChevronDownGlyph)));
 
-				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(root, new global::Microsoft.UI.Xaml.VisualStateGroup[] { commonStates });
-				Complete(root);
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[] { commonStates });
+					Complete(__p1);
+				}));
 
 				// Theme resources resolved while building, including those of the key frames, are
 				// refreshed when the root starts loading, so they follow the theme in force then.
@@ -178,11 +187,11 @@ namespace WinUI.TableView.__Resources
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames CreateAnimation(global::Microsoft.UI.Xaml.DependencyObject target, string targetName, string propertyPath, object value)
 			{
-				var keyFrame = OnCreated(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
+				var keyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 				{
 					KeyTime = global::Microsoft.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.Zero),
 					Value = value
-				});
+				}.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler7(__p1 => OnCreated(__p1)));
 				return CreateKeyFrameAnimation(target, targetName, propertyPath, keyFrame);
 			}
 
@@ -191,53 +200,62 @@ namespace WinUI.TableView.__Resources
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames CreateThemeAnimation(global::Microsoft.UI.Xaml.DependencyObject target, string targetName, string propertyPath, string resourceKey)
 			{
-				var keyFrame = OnCreated(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
+				var keyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 				{
 					KeyTime = global::Microsoft.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.Zero)
-				});
-				ApplyThemeResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, resourceKey);
+				}.Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler7(__p1 =>
+				{
+					OnCreated(__p1);
+					ApplyThemeResource(__p1, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, resourceKey);
+				}));
 				return CreateKeyFrameAnimation(target, targetName, propertyPath, keyFrame);
 			}
 
 			private global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames CreateKeyFrameAnimation(global::Microsoft.UI.Xaml.DependencyObject target, string targetName, string propertyPath, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 			{
-				var animation = OnCreated(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames());
-				animation.KeyFrames.Add(keyFrame);
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, targetName);
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, target);
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, propertyPath);
-				return animation;
+				return new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames().Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler8(__p1 =>
+				{
+					OnCreated(__p1);
+					__p1.KeyFrames.Add(keyFrame);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p1, targetName);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p1, target);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p1, propertyPath);
+				}));
 			}
 
 			private global::Microsoft.UI.Xaml.VisualState CreateState(string name, params global::Microsoft.UI.Xaml.Media.Animation.Timeline[] animations)
 			{
-				var state = OnCreated(new global::Microsoft.UI.Xaml.VisualState());
-				// The name is set now rather than lazily, so VisualStateManager.GoToState finds
-				// the state before it has ever been applied.
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, name);
-				_nameScope.RegisterName(name, state);
-				if (animations.Length > 0)
+				return new global::Microsoft.UI.Xaml.VisualState().Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler6(__p1 =>
 				{
-					var storyboard = OnCreated(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard());
-					foreach (var animation in animations)
+					OnCreated(__p1);
+					// The name is set now rather than lazily, so VisualStateManager.GoToState finds
+					// the state before it has ever been applied.
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, name);
+					_nameScope.RegisterName(name, __p1);
+					if (animations.Length > 0)
 					{
-						storyboard.Children.Add(animation);
+						var storyboard = OnCreated(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard());
+						foreach (var animation in animations)
+						{
+							storyboard.Children.Add(animation);
+						}
+						__p1.Storyboard = storyboard;
 					}
-					state.Storyboard = storyboard;
-				}
-				return state;
+				}));
 			}
 
 			private global::Microsoft.UI.Xaml.VisualStateGroup CreateGroup(string name, params global::Microsoft.UI.Xaml.VisualState[] states)
 			{
-				var group = OnCreated(new global::Microsoft.UI.Xaml.VisualStateGroup());
-				global::Uno.UI.Helpers.MarkupHelper.SetXName(group, name);
-				_nameScope.RegisterName(name, group);
-				foreach (var state in states)
+				return new global::Microsoft.UI.Xaml.VisualStateGroup().Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_XamlApply(new Resources_0ded29e8c2198ccf5401afd0ed8ba6d2XamlApplyExtensions.XamlApplyHandler9(__p1 =>
 				{
-					group.States.Add(state);
-				}
-				return group;
+					OnCreated(__p1);
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, name);
+					_nameScope.RegisterName(name, __p1);
+					foreach (var state in states)
+					{
+						__p1.States.Add(state);
+					}
+				}));
 			}
 
 			/// <summary>
