@@ -35,7 +35,7 @@ namespace WinUI.TableView
 			base.OnApplyTemplate();
 			if (_tableView != null)
 			{
-				TableViewRowPresenter.BindGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, _tableView, nameof(TableView.VerticalGridLinesStroke), WidthProperty, nameof(TableView.VerticalGridLinesStrokeThickness));
+				TableViewRowPresenter.BindVerticalGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, _tableView);
 			}
 			UpdateStates();
 		}

@@ -60,7 +60,7 @@ namespace WinUI.TableView
 			base.OnApplyTemplate();
 			if (TableView != null)
 			{
-				TableViewRowPresenter.BindGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, TableView, nameof(TableView.VerticalGridLinesStroke), WidthProperty, nameof(TableView.VerticalGridLinesStrokeThickness));
+				TableViewRowPresenter.BindVerticalGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, TableView);
 			}
 			_optionsFlyout = GetTemplateChild("OptionsFlyout") as MenuFlyout;
 			if (_optionsFlyout != null)

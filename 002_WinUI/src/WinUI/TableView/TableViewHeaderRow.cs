@@ -102,8 +102,8 @@ namespace WinUI.TableView
 		{
 			if (TableView != null)
 			{
-				TableViewRowPresenter.BindGridLine(GetTemplateChild("HorizontalGridLine") as Rectangle, TableView, nameof(TableView.HorizontalGridLinesStroke), HeightProperty, nameof(TableView.HorizontalGridLinesStrokeThickness));
-				TableViewRowPresenter.BindGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, TableView, nameof(TableView.VerticalGridLinesStroke), WidthProperty, nameof(TableView.VerticalGridLinesStrokeThickness));
+				TableViewRowPresenter.BindHorizontalGridLine(GetTemplateChild("HorizontalGridLine") as Rectangle, TableView);
+				TableViewRowPresenter.BindVerticalGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, TableView);
 			}
 			BuildColumnHeaders();
 			UpdateCornerButtonState();

@@ -55,8 +55,8 @@ namespace WinUI.TableView
 				return;
 			}
 			_setUpFor = tableView;
-			BindGridLine(GetTemplateChild("HorizontalGridLine") as Rectangle, tableView, nameof(TableView.HorizontalGridLinesStroke), HeightProperty, nameof(TableView.HorizontalGridLinesStrokeThickness));
-			BindGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, tableView, nameof(TableView.VerticalGridLinesStroke), WidthProperty, nameof(TableView.VerticalGridLinesStrokeThickness));
+			BindHorizontalGridLine(GetTemplateChild("HorizontalGridLine") as Rectangle, tableView);
+			BindVerticalGridLine(GetTemplateChild("VerticalGridLine") as Rectangle, tableView);
 			_detailsPresenter?.SetBinding(ContentPresenter.ContentTemplateProperty, new Binding { Path = nameof(TableView.RowDetailsTemplate), Source = tableView });
 			BuildCells();
 			UpdateDetailsStates();
@@ -84,8 +84,15 @@ namespace WinUI.TableView
 			VisualStateManager.GoToState(this, hasDetails && _detailsToggleButton?.IsChecked == true ? "DetailsVisible" : "DetailsCollapsed", true);
 		}
 
-		/// <summary>Makes a grid line follow the table's stroke and thickness settings.</summary>
-		internal static void BindGridLine(Rectangle line, TableView tableView, string strokePath, DependencyProperty sizeProperty, string thicknessPath)
+		/// <summary>Makes a horizontal grid line follow the table's horizontal stroke and thickness.</summary>
+		internal static void BindHorizontalGridLine(Rectangle line, TableView tableView)
+			=> BindGridLine(line, tableView, nameof(TableView.HorizontalGridLinesStroke), HeightProperty, nameof(TableView.HorizontalGridLinesStrokeThickness));
+
+		/// <summary>Makes a vertical grid line follow the table's vertical stroke and thickness.</summary>
+		internal static void BindVerticalGridLine(Rectangle line, TableView tableView)
+			=> BindGridLine(line, tableView, nameof(TableView.VerticalGridLinesStroke), WidthProperty, nameof(TableView.VerticalGridLinesStrokeThickness));
+
+		private static void BindGridLine(Rectangle line, TableView tableView, string strokePath, DependencyProperty sizeProperty, string thicknessPath)
 		{
 			line?.SetBinding(Shape.FillProperty, new Binding { Path = strokePath, Source = tableView });
 			line?.SetBinding(sizeProperty, new Binding { Path = thicknessPath, Source = tableView });
