@@ -99,7 +99,7 @@ namespace Microsoft.UI.Xaml.Controls
 			set
 			{
 				_items[index] = value;
-				Changed();
+				_changed();
 			}
 		}
 
@@ -109,32 +109,32 @@ namespace Microsoft.UI.Xaml.Controls
 		public void Add(object item)
 		{
 			_items.Add(item);
-			Changed();
+			_changed();
 		}
 
 		public void Insert(int index, object item)
 		{
 			_items.Insert(index, item);
-			Changed();
+			_changed();
 		}
 
 		public void Clear()
 		{
 			_items.Clear();
-			Changed();
+			_changed();
 		}
 
 		public bool Remove(object item)
 		{
 			var removed = _items.Remove(item);
-			Changed();
+			_changed();
 			return removed;
 		}
 
 		public void RemoveAt(int index)
 		{
 			_items.RemoveAt(index);
-			Changed();
+			_changed();
 		}
 
 		public bool Contains(object item) => _items.Contains(item);
@@ -147,11 +147,6 @@ namespace Microsoft.UI.Xaml.Controls
 		{
 			_items.Clear();
 			_items.AddRange(items?.Cast<object>() ?? Enumerable.Empty<object>());
-			Changed();
-		}
-
-		private void Changed()
-		{
 			_changed();
 		}
 	}
@@ -166,7 +161,7 @@ namespace Microsoft.UI.Xaml.Controls
 		private readonly List<DependencyObject> _containers = new();
 		private INotifyCollectionChanged _observed;
 
-		public ItemsControl() => Items = new ItemCollection(OnItemsChangedInternal);
+		public ItemsControl() => Items = new ItemCollection(Regenerate);
 
 		public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
 		public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
@@ -235,11 +230,6 @@ namespace Microsoft.UI.Xaml.Controls
 		internal void AttachPanel(Panel panel)
 		{
 			ItemsPanelRoot = panel;
-			Regenerate();
-		}
-
-		private void OnItemsChangedInternal()
-		{
 			Regenerate();
 		}
 
