@@ -49,11 +49,26 @@ namespace Microsoft.UI.Xaml.Controls
 		public static readonly DependencyProperty BringIntoViewOnFocusChangeProperty = DependencyProperty.RegisterAttached("BringIntoViewOnFocusChange", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
 		public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = DependencyProperty.Register("ComputedHorizontalScrollBarVisibility", typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
 		public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = DependencyProperty.Register("ComputedVerticalScrollBarVisibility", typeof(Visibility), typeof(ScrollViewer), new PropertyMetadata(Visibility.Collapsed));
+		public static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.Register("HorizontalOffset", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register("VerticalOffset", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ScrollableWidthProperty = DependencyProperty.Register("ScrollableWidth", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ScrollableHeightProperty = DependencyProperty.Register("ScrollableHeight", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ViewportWidthProperty = DependencyProperty.Register("ViewportWidth", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
 		public static readonly DependencyProperty ViewportHeightProperty = DependencyProperty.Register("ViewportHeight", typeof(double), typeof(ScrollViewer), new PropertyMetadata(0d));
+
+		/// <summary>Scrolls to the given offsets, as a user's scrolling does. No layout: nothing clamps them, and there is no zoom.</summary>
+		public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor)
+		{
+			if (horizontalOffset is double horizontal)
+			{
+				SetValue(HorizontalOffsetProperty, horizontal);
+			}
+			if (verticalOffset is double vertical)
+			{
+				SetValue(VerticalOffsetProperty, vertical);
+			}
+			return true;
+		}
 	}
 
 	public class ScrollContentPresenter : ContentPresenter
@@ -598,6 +613,8 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 	{
 		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register("Maximum", typeof(double), typeof(RangeBase), new PropertyMetadata(1d));
 		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(double), typeof(RangeBase), new PropertyMetadata(0d));
+
+		public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
 	}
 
 	public class ScrollBar : RangeBase

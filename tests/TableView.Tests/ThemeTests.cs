@@ -88,6 +88,8 @@ public class ThemeTests
 		var scrollViewer = Host.Part<ScrollViewer>(table, "ScrollViewer");
 		Assert.Same(Dictionary("TableView")["TableViewScrollViewerTemplate"], scrollViewer.Template);
 		Assert.Equal(24d, scrollViewer.GetValue(WinUI.TableView.Helpers.AttachedPropertiesHelper.FrozenColumnScrollBarSpaceProperty));
+		scrollViewer.ChangeView(120, 30, null);
+		Assert.Equal((120d, 30d), (Host.Part<ScrollBar>(scrollViewer, "HorizontalScrollBar2").Value, Host.Part<ScrollBar>(scrollViewer, "VerticalScrollBar").Value));
 		var itemsPresenter = Assert.IsType<ItemsPresenter>(scrollViewer.Content);
 		Assert.IsType<ItemsStackPanel>(VisualTreeHelper.GetChild(itemsPresenter, 0));
 		table.HeaderRowHeight = 44;

@@ -381,10 +381,11 @@ namespace WinUI.TableView.__Resources
 										__that.__nameScope.RegisterName("HorizontalScrollBar2", __p1);
 										__that.HorizontalScrollBar2 = __p1;
 										global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
-										// Maximum and ViewportSize follow the horizontal scroll
-										// metrics of the templated ScrollViewer, in the same way
-										// as the vertical bar.
+										// Maximum, Value and ViewportSize follow the horizontal
+										// scroll metrics of the templated ScrollViewer, in the
+										// same way as the vertical bar.
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.MaximumProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ScrollableWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HorizontalOffset", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 										__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar.ViewportSizeProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ViewportWidth", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 										Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableView_63d10036141af278d54bd8b376f98d7e);
 										__p1.CreationComplete();
