@@ -48,10 +48,9 @@ namespace WinUI.TableView
 						// CardStrokeColorDefaultBrush, which keeps them following the platform
 						// palette. Keys point to Get_ methods where the value is built in code
 						// rather than aliased. Non-brush values such as glyph strings, opacities,
-						// thicknesses and corner radii are the same in all three themes, except
-						// TableViewGroupHeaderRowExpanderMargin, which is (4,0,4,0) here and
-						// (4,0,0,0) in Dark and HighContrast. Changing a shared value in one theme
-						// without the others makes layout differ by theme.
+						// thicknesses and corner radii are the same in all three themes. Changing
+						// a shared value in one theme without the others makes layout differ by
+						// theme.
 						_Resources_0ded29e8c2198ccf5401afd0ed8ba6d2_ResourceDictionary.ThemeDictionaries[("Light")] = new Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 => new Microsoft.UI.Xaml.ResourceDictionary
 						{
 							["SortIconAscending"] = __PreserveProperties<string>("\uF0AD"),
@@ -127,12 +126,12 @@ namespace WinUI.TableView
 							["TableViewGroupHeaderRowBackground"] = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("CardBackgroundFillColorSecondaryBrush", __ParseContext_),
 							["TableViewGroupHeaderRowForeground"] = Uno.UI.ResourceResolverSingleton.Instance.ResolveStaticResourceAlias("TextFillColorPrimaryBrush", __ParseContext_),
 							["TableViewGroupHeaderRowMinHeight"] = __PreserveProperties<double>(36),
-							["TableViewGroupHeaderRowExpanderMargin"] = __PreserveProperties<Microsoft.UI.Xaml.Thickness>(new Microsoft.UI.Xaml.Thickness(4, 0, 4, 0)),
+							["TableViewGroupHeaderRowExpanderMargin"] = __PreserveProperties<Microsoft.UI.Xaml.Thickness>(new Microsoft.UI.Xaml.Thickness(4, 0, 0, 0)),
 							["TableViewGroupHeaderRowContentMargin"] = __PreserveProperties<Microsoft.UI.Xaml.Thickness>(new Microsoft.UI.Xaml.Thickness(8, 0, 16, 0)),
 							["TableViewGroupHeaderRowFontSize"] = __PreserveProperties<double>(18),
 						});
-						// Dark theme. The keys and non-brush values match Light apart from the
-						// expander margin noted above. TableViewBorderBrush and both grid-line
+						// Dark theme. The keys and non-brush values match Light.
+						// TableViewBorderBrush and both grid-line
 						// strokes alias ControlStrokeColorDefaultBrush here, where Light uses
 						// CardStrokeColorDefaultBrush. The remaining brush aliases, and the Get_
 						// initializers for details background and drag fill, have the same shape
