@@ -318,6 +318,5 @@ namespace WinUI.TableView
 				}
 			}
 		}
-		#pragma warning restore 168, 219
 	}
 }

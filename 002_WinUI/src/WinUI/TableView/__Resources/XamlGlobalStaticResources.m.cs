@@ -1284,4 +1284,3 @@ namespace WinUI.TableView.__Resources
 }
 #pragma warning restore 108
 #pragma warning restore 114
-#pragma warning restore 612, 618
