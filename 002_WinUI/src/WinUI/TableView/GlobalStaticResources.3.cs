@@ -76,8 +76,7 @@ namespace WinUI.TableView
 			{
 				// This cast cannot fail because Instance only ever stores an object of this exact
 				// type.
-				var singleton = ((global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e)global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.Instance);
-				return singleton.__ParseContext_;
+				return ((global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e)global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e.Instance).__ParseContext_;
 			}
 
 			public ResourceDictionarySingleton__TableView_63d10036141af278d54bd8b376f98d7e()
@@ -343,8 +342,7 @@ namespace WinUI.TableView
 			internal static global::Uno.UI.Xaml.XamlParseContext GetParseContext()
 			{
 				// The cast always holds because Instance only stores this exact type.
-				var singleton = ((global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewCell_61bf72f5c166900ae683459b50e69b93)global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewCell_61bf72f5c166900ae683459b50e69b93.Instance);
-				return singleton.__ParseContext_;
+				return ((global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewCell_61bf72f5c166900ae683459b50e69b93)global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewCell_61bf72f5c166900ae683459b50e69b93.Instance).__ParseContext_;
 			}
 
 			public ResourceDictionarySingleton__TableViewCell_61bf72f5c166900ae683459b50e69b93()

@@ -76,7 +76,7 @@ namespace WinUI.TableView
 						// Get_1 runs only when "DefaultTableViewCellStyle" is first looked up.
 						// Storing the built Style here instead would make every cell style get
 						// built as soon as the dictionary is created.
-						_TableViewCell_61bf72f5c166900ae683459b50e69b93_ResourceDictionary[(object)"DefaultTableViewCellStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
+						_TableViewCell_61bf72f5c166900ae683459b50e69b93_ResourceDictionary["DefaultTableViewCellStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
 						_TableViewCell_61bf72f5c166900ae683459b50e69b93_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Themes/TableViewCell.xaml");
 						// This must stay the last step, after Source is set, so that the
 						// dictionary is complete when parsing is marked as finished.
@@ -279,9 +279,9 @@ namespace WinUI.TableView
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(__baseUri_Resources_0ded29e8c2198ccf5401afd0ed8ba6d2, "Themes/TableViewColumnHeader.xaml"));
 						// The header style is built by Get_1 only when
 						// "DefaultTableViewColumnHeaderStyle" is first requested.
-						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary[(object)"DefaultTableViewColumnHeaderStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
+						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary["DefaultTableViewColumnHeaderStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
 						// The filter list shows each value's count through this converter.
-						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary[(object)"BoolToVisibility"] = new global::WinUI.TableView.BoolToVisibilityConverter();
+						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary["BoolToVisibility"] = new global::WinUI.TableView.BoolToVisibilityConverter();
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Themes/TableViewColumnHeader.xaml");
 						_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary.CreationComplete();
 					}
@@ -416,7 +416,7 @@ namespace WinUI.TableView
 						_TableViewHeaderRow_abab94eab571528ede968a52079d643f_ResourceDictionary.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(__baseUri_Resources_0ded29e8c2198ccf5401afd0ed8ba6d2, "Themes/TableViewHeaderRow.xaml"));
 						// The header row style is deferred in the same way and is built on the
 						// first lookup of "DefaultTableViewHeaderRowStyle".
-						_TableViewHeaderRow_abab94eab571528ede968a52079d643f_ResourceDictionary[(object)"DefaultTableViewHeaderRowStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
+						_TableViewHeaderRow_abab94eab571528ede968a52079d643f_ResourceDictionary["DefaultTableViewHeaderRowStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1);
 						_TableViewHeaderRow_abab94eab571528ede968a52079d643f_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Themes/TableViewHeaderRow.xaml");
 						_TableViewHeaderRow_abab94eab571528ede968a52079d643f_ResourceDictionary.CreationComplete();
 					}
