@@ -49,7 +49,6 @@ namespace WinUI.TableView
 			private static global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 		}
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification="Resource dictionary identifiers may start with a digit and are not normalized.")]
 		internal sealed class ResourceDictionarySingleton__TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658d : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 			private static global::Uno.UI.IXamlResourceDictionaryProvider __that;
@@ -86,79 +85,75 @@ namespace WinUI.TableView
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_1(object __ResourceOwner_1)
 			{
-				Setter SetΞ9_Set_Control_CornerRadius;
-				SolidColorBrush solidColorBrushΞ8_Set_PropVal;
-				Setter SetΞ0_Set;
-				Setter SetΞ4_Set;
-				Setter SetΞ5_Set;
-				Setter SetΞ6_Set;
-				Setter SetΞ2_Set;
-				Setter SetΞ1_Set;
-				Setter SetΞ7_Set;
-				Setter SetΞ3_Set;
-				Setter SetΞ8_Set;
-				Setter SetΞ11_Set_Control_Foreground;
-				Setter SetΞ12_Set_Control_Background;
-				Style StyΞ0_Set;
-				Setter SetΞ13_Set_Control_Template;
+				SolidColorBrush backgroundBrush;
+				Setter horizontalAlignmentSetter;
+				Setter focusVisualMarginSetter;
+				Setter cornerRadiusSetter;
+				Setter foregroundSetter;
+				Setter minHeightSetter;
+				Setter verticalAlignmentSetter;
+				Setter backgroundSetter;
+				Setter useSystemFocusVisualsSetter;
+				Setter templateSetter;
+				Style style;
 				// The style applies only to TableViewTimePicker and its subclasses. Every setter
 				// below is added to this one Style, and the finished Style is what the
 				// "DefaultTableViewTimePickerStyle" key resolves to.
-				StyΞ0_Set = new Style()
+				style = new Style()
 				{
 					TargetType = typeof(global::WinUI.TableView.Controls.TableViewTimePicker)
 				};
-				SetΞ0_Set = new Setter()
+				horizontalAlignmentSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, 
 					Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch
 				};
 				// __PreserveProperties returns the object it is given. Its result is assigned back
 				// so the instance that gets added is the one it returned.
-				SetΞ0_Set = GlobalStaticResources.
-					__PreserveProperties(SetΞ0_Set);
-				StyΞ0_Set.Setters.Add(SetΞ0_Set);
-				SetΞ1_Set = new Setter()
+				horizontalAlignmentSetter = GlobalStaticResources.
+					__PreserveProperties(horizontalAlignmentSetter);
+				style.Setters.Add(horizontalAlignmentSetter);
+				verticalAlignmentSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, 
 					Value = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch
 				};
-				SetΞ1_Set = GlobalStaticResources.
-					__PreserveProperties(SetΞ1_Set);
-				StyΞ0_Set.Setters.Add(SetΞ1_Set);
-				SetΞ2_Set = new Setter()
+				verticalAlignmentSetter = GlobalStaticResources.
+					__PreserveProperties(verticalAlignmentSetter);
+				style.Setters.Add(verticalAlignmentSetter);
+				minHeightSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, 
 					Value = 32d
 				};
-				SetΞ2_Set = GlobalStaticResources.
-					__PreserveProperties(SetΞ2_Set);
-				StyΞ0_Set.Setters.Add(SetΞ2_Set);
-				SetΞ3_Set = new Setter()
+				minHeightSetter = GlobalStaticResources.
+					__PreserveProperties(minHeightSetter);
+				style.Setters.Add(minHeightSetter);
+				useSystemFocusVisualsSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty, 
 					Value = false
 				};
-				SetΞ3_Set = GlobalStaticResources.
-					__PreserveProperties(SetΞ3_Set);
-				StyΞ0_Set.Setters.Add(SetΞ3_Set);
-				SetΞ4_Set = new Setter()
+				useSystemFocusVisualsSetter = GlobalStaticResources.
+					__PreserveProperties(useSystemFocusVisualsSetter);
+				style.Setters.Add(useSystemFocusVisualsSetter);
+				focusVisualMarginSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.FocusVisualMarginProperty, 
 					Value = new Thickness(-3d)
 				};
-				SetΞ4_Set = GlobalStaticResources.
-					__PreserveProperties(SetΞ4_Set);
-				StyΞ0_Set.Setters.Add(SetΞ4_Set);
-				SetΞ5_Set = new Setter()
+				focusVisualMarginSetter = GlobalStaticResources.
+					__PreserveProperties(focusVisualMarginSetter);
+				style.Setters.Add(focusVisualMarginSetter);
+				cornerRadiusSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty
 				};
 				// Registering "ControlCornerRadius" as a theme resource lets the setter's value be
 				// refreshed when the theme changes. This call only records the key; the value
 				// itself is filled in by the XamlApply step that follows.
-				SetΞ5_Set = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-					SetΞ5_Set, 
+				cornerRadiusSetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+					cornerRadiusSetter, 
 					"ControlCornerRadius", 
 					__ParseContext_, 
 					true, 
@@ -167,70 +162,63 @@ namespace WinUI.TableView
 				// This resolves the initial corner radius by key right away, so the setter has a
 				// value before any theme change happens. It must come after the registration
 				// above, because that call returns the setter instance this one fills.
-				SetΞ5_Set = TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658dXamlApplyExtensions.TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658d_XamlApply(SetΞ5_Set, SetΞ5_Set => 
+				cornerRadiusSetter = TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658dXamlApplyExtensions.TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658d_XamlApply(cornerRadiusSetter, __p1 => 
 				{
-					SetΞ5_Set.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ControlCornerRadius", typeof(object), __ParseContext_);
+					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ControlCornerRadius", typeof(object), __ParseContext_);
 				});
-				// The setter is reassigned to a name tied to its property, and only that name is
-				// added to the style. Each setter therefore enters Setters exactly once.
-				SetΞ9_Set_Control_CornerRadius = SetΞ5_Set;
-				SetΞ9_Set_Control_CornerRadius = GlobalStaticResources.
-					__PreserveProperties(SetΞ9_Set_Control_CornerRadius);
-				StyΞ0_Set.Setters.Add(SetΞ9_Set_Control_CornerRadius);
-				SetΞ6_Set = new Setter()
+				cornerRadiusSetter = GlobalStaticResources.
+					__PreserveProperties(cornerRadiusSetter);
+				style.Setters.Add(cornerRadiusSetter);
+				foregroundSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty
 				};
 				// The foreground follows the same two-step pattern as the corner radius: first
 				// register "TextFillColorPrimaryBrush" for theme updates, then resolve its current
 				// value.
-				SetΞ6_Set = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-					SetΞ6_Set, 
+				foregroundSetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+					foregroundSetter, 
 					"TextFillColorPrimaryBrush", 
 					__ParseContext_, 
 					true, 
 					false
 				);
-				SetΞ6_Set = TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658dXamlApplyExtensions.TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658d_XamlApply(SetΞ6_Set, SetΞ6_Set => 
+				foregroundSetter = TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658dXamlApplyExtensions.TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658d_XamlApply(foregroundSetter, __p1 => 
 				{
-					SetΞ6_Set.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextFillColorPrimaryBrush", typeof(object), __ParseContext_);
+					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextFillColorPrimaryBrush", typeof(object), __ParseContext_);
 				});
-				SetΞ11_Set_Control_Foreground = SetΞ6_Set;
-				SetΞ11_Set_Control_Foreground = GlobalStaticResources.
-					__PreserveProperties(SetΞ11_Set_Control_Foreground);
-				StyΞ0_Set.Setters.Add(SetΞ11_Set_Control_Foreground);
-				SetΞ7_Set = new Setter()
+				foregroundSetter = GlobalStaticResources.
+					__PreserveProperties(foregroundSetter);
+				style.Setters.Add(foregroundSetter);
+				backgroundSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				};
 				// An Opacity of 0 makes the brush draw nothing whatever its colour is, so the cell
 				// content behind the picker shows through. At the same time, Background stays a
 				// non-null brush.
-				solidColorBrushΞ8_Set_PropVal = new global::Microsoft.UI.Xaml.Media.SolidColorBrush()
+				backgroundBrush = new global::Microsoft.UI.Xaml.Media.SolidColorBrush()
 				{
 					Opacity = 0
 				};
 				// The brush is created fresh each time Get_1 runs, so each built style holds its
 				// own instance.
-				SetΞ7_Set.Value = GlobalStaticResources.
-					__PreserveProperties(solidColorBrushΞ8_Set_PropVal);
-				SetΞ12_Set_Control_Background = SetΞ7_Set;
-				SetΞ12_Set_Control_Background = GlobalStaticResources.
-					__PreserveProperties(SetΞ12_Set_Control_Background);
-				StyΞ0_Set.Setters.Add(SetΞ12_Set_Control_Background);
-				SetΞ8_Set = new Setter()
+				backgroundSetter.Value = GlobalStaticResources.
+					__PreserveProperties(backgroundBrush);
+				backgroundSetter = GlobalStaticResources.
+					__PreserveProperties(backgroundSetter);
+				style.Setters.Add(backgroundSetter);
+				templateSetter = new Setter()
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, 
 					Value = GlobalStaticResources.
 						__PreserveProperties(Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ0_StyΞ8_Set_ValΞ0_ConTem))
 				};
-				SetΞ13_Set_Control_Template = SetΞ8_Set;
-				SetΞ13_Set_Control_Template = GlobalStaticResources.
-					__PreserveProperties(SetΞ13_Set_Control_Template);
-				StyΞ0_Set.Setters.Add(SetΞ13_Set_Control_Template);
-				StyΞ0_Set = GlobalStaticResources.
-					__PreserveProperties(StyΞ0_Set);
-				return StyΞ0_Set;
+				templateSetter = GlobalStaticResources.
+					__PreserveProperties(templateSetter);
+				style.Setters.Add(templateSetter);
+				return GlobalStaticResources.
+					__PreserveProperties(style);
 			}
 			internal global::Microsoft.UI.Xaml.ResourceDictionary TableViewTimePicker_d7f45a39485cd2dccef283fbaaf6658d_ResourceDictionary
 			{
