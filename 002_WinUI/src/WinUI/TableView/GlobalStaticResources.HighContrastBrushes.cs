@@ -5,7 +5,7 @@ namespace WinUI.TableView
 	public sealed partial class GlobalStaticResources
 	{
 		/// <summary>
-		/// The HighContrast brushes of the Resources dictionary that Resources.xaml.cs builds
+		/// The HighContrast brushes of the Resources dictionary that GlobalStaticResources.ThemeResources.cs builds
 		/// through Get_179 to Get_225. Each is a SolidColorBrush whose colour follows a system
 		/// colour as a theme resource, like Get_177 and Get_178: the window and window text
 		/// colours for resting surfaces and text, the highlight pair for pointer, press,
