@@ -38,14 +38,14 @@ Input.Tap(rows[2]);
 Print("Row states after clicking Ada and Linus", rows.Select(r => $"{Cell(r, 0)}: {State(r, "CommonStates")}, {State(r, "MultiSelectStates")}"));
 
 // Sorting and filtering through the column headers' menus.
-Click(Menu(headers[2])[1]);
+Input.Click(Menu(headers[2])[1]);
 Print("Sorted by Age, descending", Describe());
 var cityMenu = Menu(headers[1]);
 headers[1].FilterItems.Single(i => i.ToString() == "London").IsSelected = false;
 Input.Click(Descendants(cityMenu[7]).OfType<Button>().First());
 Print("Filtered on City, without London", Describe());
-Click(Menu(headers[1])[4]);
-Click(Menu(headers[2])[2]);
+Input.Click(Menu(headers[1])[4]);
+Input.Click(Menu(headers[2])[2]);
 Print("Filter and sort cleared", Describe());
 
 // The header row's options menu: Copy (the selected rows) and Export all.
@@ -57,12 +57,10 @@ Print($"Export all wrote {file}", File.ReadAllLines(file));
 
 IList<MenuFlyoutItemBase> Menu(TableViewColumnHeader header)
 {
-	var button = (Button)Descendants(header).OfType<Button>().First(b => b.Name == "OptionsButton");
+	var button = Descendants(header).OfType<Button>().First(b => b.Name == "OptionsButton");
 	Input.Click(button);
 	return ((MenuFlyout)button.Flyout).Items;
 }
-
-void Click(MenuFlyoutItemBase item) => Input.Click(item);
 
 void Run(Func<TableViewHeaderRow, ICommand> command)
 {

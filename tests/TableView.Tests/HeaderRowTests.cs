@@ -17,7 +17,7 @@ public class HeaderRowTests
 		Input.Click(((MenuFlyout)button.Flyout).Items.OfType<MenuFlyoutItem>().Single(i => i.Command == command(people.HeaderRow)));
 	}
 
-	private static string Clipboard() => Windows.ApplicationModel.DataTransfer.Clipboard.GetContent().GetTextAsync().AsTask().Result;
+	private static string ClipboardText() => Clipboard.GetContent().GetTextAsync().AsTask().Result;
 
 	private static string Lines(params string[] lines) => string.Join(Environment.NewLine, lines);
 
@@ -83,9 +83,9 @@ public class HeaderRowTests
 		people.Table.SelectedItems.Add(people.Items[0]);
 
 		Run(people, h => h.CopyCommand);
-		Assert.Equal(Lines("Ada\tLondon\t36", "Linus\tHelsinki\t54"), Clipboard());
+		Assert.Equal(Lines("Ada\tLondon\t36", "Linus\tHelsinki\t54"), ClipboardText());
 		Run(people, h => h.CopyWithHeadersCommand);
-		Assert.Equal(Lines("Name\tCity\tAge", "Ada\tLondon\t36", "Linus\tHelsinki\t54"), Clipboard());
+		Assert.Equal(Lines("Name\tCity\tAge", "Ada\tLondon\t36", "Linus\tHelsinki\t54"), ClipboardText());
 	}
 
 	[Fact]

@@ -1,7 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Uno.StandIn;
-using WinUI.TableView;
 
 namespace TableView.Tests;
 
@@ -64,9 +63,9 @@ public class SortFilterTests
 		Assert.Equal(new[] { "Helsinki (1)", "London (2)", "New York (1)" }, city.FilterItems.Select(i => $"{i} ({i.Count})"));
 		var list = FilterPart<ListView>(menu, "FilterItemsList");
 		TextBlock Count(int index) => Host.Descendants(list.ContainerFromIndex(index)).OfType<TextBlock>().Single(t => t.Text == "2" || t.Text == "1");
-		Assert.Equal(Visibility.Collapsed, ((FrameworkElement)VisualTreeHelperParent(Count(1))).Visibility);
+		Assert.Equal(Visibility.Collapsed, ((FrameworkElement)Parent(Count(1))).Visibility);
 		people.Table.ShowFilterItemsCount = true;
-		Assert.Equal(Visibility.Visible, ((FrameworkElement)VisualTreeHelperParent(Count(1))).Visibility);
+		Assert.Equal(Visibility.Visible, ((FrameworkElement)Parent(Count(1))).Visibility);
 
 		var london = Host.Descendants(list.ContainerFromIndex(1)).OfType<CheckBox>().Single();
 		Input.Click(london);
@@ -136,5 +135,5 @@ public class SortFilterTests
 		Assert.All(name.FilterItems, item => Assert.True(item.IsSelected));
 	}
 
-	private static DependencyObject VisualTreeHelperParent(DependencyObject element) => Microsoft.UI.Xaml.Media.VisualTreeHelper.GetParent(element);
+	private static DependencyObject Parent(DependencyObject element) => Microsoft.UI.Xaml.Media.VisualTreeHelper.GetParent(element);
 }
