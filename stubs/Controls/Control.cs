@@ -2,7 +2,6 @@
 // ContentPresenter. A control takes its default style from DefaultStyleKey, applies its template
 // when it is loaded (or on ApplyTemplate), and finds named parts through the template's name scope.
 using System;
-using System.Linq;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
@@ -120,8 +119,7 @@ namespace Microsoft.UI.Xaml.Controls
 				return false;
 			}
 			SetLayer(FocusStateProperty, value, ValueLayer.Local);
-			var args = new RoutedEventArgs();
-			OnGotFocus(args);
+			OnGotFocus(new RoutedEventArgs());
 			return true;
 		}
 

@@ -452,8 +452,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 			{
 				Selected.Clear();
 				Selected.AddRange(selection);
-				var first = Selected.FirstOrDefault();
-				SetValue(SelectedItemProperty, first);
+				SetValue(SelectedItemProperty, Selected.FirstOrDefault());
 				for (var i = 0; i < Containers.Count; i++)
 				{
 					if (Containers[i] is SelectorItem container)

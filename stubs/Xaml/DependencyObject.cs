@@ -188,15 +188,15 @@ namespace Microsoft.UI.Xaml
 			{
 				return;
 			}
-			var olds = InheritingProperties.Select(GetValue).ToArray();
+			var oldValues = InheritingProperties.Select(GetValue).ToArray();
 			InheritanceParent?._inheritanceChildren.Remove(this);
 			InheritanceParent = parent;
 			parent?._inheritanceChildren.Add(this);
 			OnInheritanceParentChanged();
 			InheritanceParentChanged?.Invoke();
-			for (var i = 0; i < olds.Length; i++)
+			for (var i = 0; i < oldValues.Length; i++)
 			{
-				RefreshInherited(InheritingProperties[i], olds[i]);
+				RefreshInherited(InheritingProperties[i], oldValues[i]);
 			}
 		}
 

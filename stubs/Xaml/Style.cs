@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml
 {
@@ -48,8 +47,7 @@ namespace Microsoft.UI.Xaml
 
 		public bool Remove(T item)
 		{
-			var removed = _items.Remove(item);
-			return removed;
+			return _items.Remove(item);
 		}
 
 		public void RemoveAt(int index)
