@@ -11,23 +11,23 @@ namespace WinUI.TableView
 			{
 				// This builds the default TableViewCell style. Content is centred vertically and
 				// stretched horizontally inside a transparent, hit-testable background.
-				var __style_2 = new global::Microsoft.UI.Xaml.Style();
-				__style_2.TargetType = typeof(global::WinUI.TableView.TableViewCell);
-				__style_2.Setters.Add(__PreserveProperties(
+				var style = new global::Microsoft.UI.Xaml.Style();
+				style.TargetType = typeof(global::WinUI.TableView.TableViewCell);
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 				}
 				));
-				__style_2.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				}
 				));
-				__style_2.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
@@ -42,14 +42,14 @@ namespace WinUI.TableView
 					),
 				}
 				));
-				__style_2.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
 					Value = __PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ0_StyΞ3_Set_ValΞ0_ConTem))),
 				}
 				));
-				return __PreserveProperties(__style_2);
+				return __PreserveProperties(style);
 			}
 
 			internal Microsoft.UI.Xaml.ResourceDictionary TableViewCell_61bf72f5c166900ae683459b50e69b93_ResourceDictionary
@@ -139,16 +139,16 @@ namespace WinUI.TableView
 			{
 				// This builds the default column header style. It uses semibold text, no rounding,
 				// and stretches to fill the column slot while centring its content vertically.
-				var __style_14 = new global::Microsoft.UI.Xaml.Style();
-				__style_14.TargetType = typeof(global::WinUI.TableView.TableViewColumnHeader);
-				__style_14.Setters.Add(__PreserveProperties(
+				var style = new global::Microsoft.UI.Xaml.Style();
+				style.TargetType = typeof(global::WinUI.TableView.TableViewColumnHeader);
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.FontWeightProperty,
 					Value = global::Microsoft.UI.Text.FontWeights.SemiBold,
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					// With InnerBorderEdge, the background stops at the inner edge of the border
@@ -162,12 +162,12 @@ namespace WinUI.TableView
 				// "TableViewHeaderForeground" through the parse context. The handler fills in the
 				// value that the key resolves to now, so the header text colour follows the active
 				// theme instead of a fixed colour.
-				__style_14.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }, "TableViewHeaderForeground", __ParseContext_, true, false), new global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
+				style.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }, "TableViewHeaderForeground", __ParseContext_, true, false), new global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TableViewHeaderForeground", typeof(object), __ParseContext_);
 				}
 				))));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					// Thickness(12, 0) gives 12 on the left and right and 0 on the top and bottom,
@@ -176,7 +176,7 @@ namespace WinUI.TableView
 					Value = new global::Microsoft.UI.Xaml.Thickness(12, 0),
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty }, new global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
+				style.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty }, new global::WinUI.TableView.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					// The value comes from the resource key "UseSystemFocusVisuals" and not from a
 					// literal, so whatever dictionary defines that key controls the header's focus
@@ -184,7 +184,7 @@ namespace WinUI.TableView
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("UseSystemFocusVisuals", typeof(object), __ParseContext_);
 				}
 				))));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					// A negative margin draws the focus rectangle inside the header bounds. For
@@ -194,7 +194,7 @@ namespace WinUI.TableView
 					Value = new global::Microsoft.UI.Xaml.Thickness(-3.0),
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					// A corner radius of 0 keeps adjacent headers square, so their edges meet
@@ -203,35 +203,35 @@ namespace WinUI.TableView
 					Value = new global::Microsoft.UI.Xaml.CornerRadius(0.0),
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty,
 					Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					// Column headers are kept out of keyboard tab order, so Tab moves between
@@ -240,7 +240,7 @@ namespace WinUI.TableView
 					Value = false,
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
@@ -254,14 +254,14 @@ namespace WinUI.TableView
 					),
 				}
 				));
-				__style_14.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
 					Value = __PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ0_StyΞ13_Set_ValΞ0_ConTem))),
 				}
 				));
-				return __PreserveProperties(__style_14);
+				return __PreserveProperties(style);
 			}
 
 			internal Microsoft.UI.Xaml.ResourceDictionary TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_ResourceDictionary
@@ -385,24 +385,24 @@ namespace WinUI.TableView
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_1(object __ResourceOwner_1)
 			{
-				var __style_2 = new global::Microsoft.UI.Xaml.Style();
-				__style_2.TargetType = typeof(global::WinUI.TableView.TableViewHeaderRow);
+				var style = new global::Microsoft.UI.Xaml.Style();
+				style.TargetType = typeof(global::WinUI.TableView.TableViewHeaderRow);
 				// The header row background is bound to the theme resource
 				// "TableViewHeaderRowBackground" through the same pattern as a theme-aware setter.
 				// The handler writes the currently resolved brush into the setter.
-				__style_2.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.TableViewHeaderRow_abab94eab571528ede968a52079d643f_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "TableViewHeaderRowBackground", __ParseContext_, true, false), new global::WinUI.TableView.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
+				style.Setters.Add(__PreserveProperties(global::WinUI.TableView.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.TableViewHeaderRow_abab94eab571528ede968a52079d643f_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "TableViewHeaderRowBackground", __ParseContext_, true, false), new global::WinUI.TableView.TableViewHeaderRow_abab94eab571528ede968a52079d643fXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TableViewHeaderRowBackground", typeof(object), __ParseContext_);
 				}
 				))));
-				__style_2.Setters.Add(__PreserveProperties(
+				style.Setters.Add(__PreserveProperties(
 				new global::Microsoft.UI.Xaml.Setter
 				{
 					Property = global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty,
 					Value = __PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ0_StyΞ1_Set_ValΞ0_ConTem))),
 				}
 				));
-				return __PreserveProperties(__style_2);
+				return __PreserveProperties(style);
 			}
 
 			internal Microsoft.UI.Xaml.ResourceDictionary TableViewHeaderRow_abab94eab571528ede968a52079d643f_ResourceDictionary
