@@ -28,7 +28,7 @@ namespace WinUI.TableView.__Resources
                 // handlers assign to this builder instance.
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
-                var instance_1 =
+                var root =
                     new global::Microsoft.UI.Xaml.Controls.Grid()
                     {
                         IsParsing = true,
@@ -373,7 +373,7 @@ namespace WinUI.TableView.__Resources
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                instance_1.Children.Add(
+                root.Children.Add(
                     contentGrid.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                     {
                         // The content grid, not the root, carries the header's Background,
@@ -423,7 +423,7 @@ namespace WinUI.TableView.__Resources
                 // rootGrid is the template root and owns the visual state groups. State names must
                 // match what the control requests through VisualStateManager, or the request has
                 // no effect.
-                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                __rootInstance = root.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                 {
                     __nameScope.RegisterName("rootGrid", __p1);
                     __that.rootGrid = __p1;
@@ -725,7 +725,7 @@ namespace WinUI.TableView.__Resources
                 // The size is fixed at 250×300 plus an 8,4 margin. Rows 0 and 1 are auto-sized, so
                 // the list in row 2 gets the remaining height and scrolls when the values do not
                 // fit.
-                var instance_1 =
+                var root =
                     new global::Microsoft.UI.Xaml.Controls.Grid()
                     {
                         IsParsing = true,
@@ -733,24 +733,24 @@ namespace WinUI.TableView.__Resources
                         Width = 250,
                         Height = 300
                     };
-                instance_1.RowDefinitions.Add(
+                root.RowDefinitions.Add(
                     new global::Microsoft.UI.Xaml.Controls.RowDefinition()
                     {
                         Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
                     });
-                instance_1.RowDefinitions.Add(
+                root.RowDefinitions.Add(
                     new global::Microsoft.UI.Xaml.Controls.RowDefinition()
                     {
                         Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
                     });
-                instance_1.RowDefinitions.Add(
+                root.RowDefinitions.Add(
                     new global::Microsoft.UI.Xaml.Controls.RowDefinition()
                     {
                         Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
                     });
                 // The search box stays in row 0 by default because it has no Grid.Row. Any
                 // filtering by its text is done outside this template.
-                instance_1.Children.Add(
+                root.Children.Add(
                     new global::Microsoft.UI.Xaml.Controls.TextBox()
                     {
                         IsParsing = true,
@@ -765,7 +765,7 @@ namespace WinUI.TableView.__Resources
                 // The select-all checkbox sits on a border with only a bottom line, which
                 // separates it from the list. The line brush is the MenuFlyoutSeparatorBackground
                 // resource.
-                instance_1.Children.Add(
+                root.Children.Add(
                     new global::Microsoft.UI.Xaml.Controls.Border()
                     {
                         IsParsing = true,
@@ -792,7 +792,7 @@ namespace WinUI.TableView.__Resources
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                instance_1.Children.Add(
+                root.Children.Add(
                     new global::Microsoft.UI.Xaml.Controls.ListView()
                     {
                         // SelectionMode None means rows never become selected. Ticking is done
@@ -872,7 +872,7 @@ namespace WinUI.TableView.__Resources
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                __rootInstance = root.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                 {
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                     __p1.CreationComplete();
@@ -948,7 +948,7 @@ namespace WinUI.TableView.__Resources
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
-                var instance_1 =
+                var root =
                     new global::Microsoft.UI.Xaml.Controls.CheckBox()
                     {
                         // The checkbox and its content stretch, so the count column is pushed to
@@ -1045,13 +1045,13 @@ namespace WinUI.TableView.__Resources
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                instance_1.Content =
+                root.Content =
                     contentGrid.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                     {
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     }));
-                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler16(__p1 =>
+                __rootInstance = root.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler16(__p1 =>
                 {
                     // The tick is bound TwoWay to IsSelected, so ticking a row writes straight
                     // back into the item.
@@ -1123,7 +1123,7 @@ namespace WinUI.TableView.__Resources
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
-                var instance_1 =
+                var root =
                     new global::Microsoft.UI.Xaml.Controls.Grid()
                     {
                         // Two equal star columns with 16 spacing make the buttons the same width.
@@ -1132,17 +1132,17 @@ namespace WinUI.TableView.__Resources
                         Margin = new global::Microsoft.UI.Xaml.Thickness(12, 4),
                         ColumnSpacing = 16
                     };
-                instance_1.ColumnDefinitions.Add(
+                root.ColumnDefinitions.Add(
                     new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
                     {
                         Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
                     });
-                instance_1.ColumnDefinitions.Add(
+                root.ColumnDefinitions.Add(
                     new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
                     {
                         Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
                     });
-                instance_1.Children.Add(
+                root.Children.Add(
                     new global::Microsoft.UI.Xaml.Controls.Button()
                     {
                         IsParsing = true,
@@ -1163,7 +1163,7 @@ namespace WinUI.TableView.__Resources
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                instance_1.Children.Add(
+                root.Children.Add(
                     new global::Microsoft.UI.Xaml.Controls.Button()
                     {
                         IsParsing = true,
@@ -1181,7 +1181,7 @@ namespace WinUI.TableView.__Resources
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                         __p1.CreationComplete();
                     })));
-                __rootInstance = instance_1.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
+                __rootInstance = root.TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6_XamlApply(new TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6XamlApplyExtensions.XamlApplyHandler9(__p1 =>
                 {
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewColumnHeader_1bfa27e2a69b73320250ccf84a3f70c6);
                     __p1.CreationComplete();
