@@ -113,7 +113,7 @@ namespace WinUI.TableView.__Resources
 				// set from outside is kept and its owner is not replaced.
 				if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(root) == null)
 				{
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(root, (global::Microsoft.UI.Xaml.Markup.INameScope)_nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(root, _nameScope);
 					_nameScope.Owner = root;
 				}
 
@@ -157,7 +157,7 @@ namespace WinUI.TableView.__Resources
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(target, new global::Microsoft.UI.Xaml.PropertyPath(propertyName))
 				}, resourceKey, _parseContext, true, false);
 				OnCreated(setter);
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope(setter, (global::Microsoft.UI.Xaml.Markup.INameScope)_nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(setter, _nameScope);
 				// The setter's value is resolved once here as well, so the state has a brush
 				// before the first Loading pass refreshes theme resources.
 				setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(resourceKey, typeof(object), _parseContext);

@@ -140,7 +140,7 @@ namespace WinUI.TableView.__Resources
                         IsTabStop = false,
                         BorderThickness = global::Microsoft.UI.Xaml.ThicknessHelper.FromUniformLength(0),
                         Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-                        Background = ((global::Microsoft.UI.Xaml.Media.Brush) new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent)),
+                        Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent),
                         VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom
                     };
                 // The menu opens below the button. Item order is: sort ascending, sort descending,
