@@ -208,7 +208,6 @@ __p1.CreationComplete();
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="Background",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="BorderBrush",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path="BorderThickness",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode=global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-global::Microsoft.UI.Xaml.Controls.Grid __visualState = __p1;
 // There are two independent groups. DetailsStates shows or hides the details panel, and
 // DetailsButtonStates shows or hides the expand button. The control must set each group
 // separately, so a row can have its details visible while the button is hidden, or the reverse.
@@ -220,7 +219,6 @@ global::Microsoft.UI.Xaml.VisualStateGroup[] __visualStateGroups = new global::M
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 		{
 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsVisible");
-global::Microsoft.UI.Xaml.VisualState visualState = __p1;
 // A single discrete key frame at time 0 makes the visibility change immediate, with no animation.
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{Children={new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames{KeyFrames={new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime=global::System.TimeSpan.FromTicks(0),Value="Visible"}}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s) =>
 				{
@@ -231,7 +229,7 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, __that._Detail
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Visibility");
 				})}
 			};
-				visualState.Storyboard = storyboard;
+				__p1.Storyboard = storyboard;
 			});
 
 				}),new global::Microsoft.UI.Xaml.VisualState().XamlApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "DetailsCollapsed")).TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualState __p1) => {
@@ -240,7 +238,6 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Visib
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 		{
 global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DetailsCollapsed");
-global::Microsoft.UI.Xaml.VisualState visualState = __p1;
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard{Children={new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames{KeyFrames={new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame{KeyTime=global::System.TimeSpan.FromTicks(0),Value="Collapsed"}}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s) =>
 				{
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "DetailsPanel");
@@ -248,7 +245,7 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, __that._Detail
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Visibility");
 				})}
 			};
-				visualState.Storyboard = storyboard;
+				__p1.Storyboard = storyboard;
 			});
 
 				})}}.TableViewRowPresenter_03404c142baf63e828cc222422701929_XamlApply((global::Microsoft.UI.Xaml.VisualStateGroup __p1) => {
@@ -281,7 +278,7 @@ __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter{Target=new global::Microso
 					__that.__nameScope.RegisterName(@"DetailsButtonStates", __p1);
 					__that.DetailsButtonStates = __p1;
 				})};
-global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__visualState, __visualStateGroups);
+global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, __visualStateGroups);
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRowPresenter_03404c142baf63e828cc222422701929);
 __p1.CreationComplete();
 			});
