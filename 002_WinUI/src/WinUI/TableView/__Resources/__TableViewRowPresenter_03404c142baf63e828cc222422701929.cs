@@ -1,5 +1,3 @@
-using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
