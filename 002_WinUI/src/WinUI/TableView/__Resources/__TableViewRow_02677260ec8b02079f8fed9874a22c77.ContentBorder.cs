@@ -20,7 +20,7 @@ namespace WinUI.TableView.__Resources
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 
 		{
-			internal sealed partial class en
+			internal sealed partial class ApplyHandlers
 			{
 				internal void awt(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{

@@ -5,7 +5,7 @@ namespace WinUI.TableView.__Resources
     {
         public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
         {
-            internal sealed partial class en
+            internal sealed partial class ApplyHandlers
             {
                 internal void ApplyMultiSelectDisabled(global::Microsoft.UI.Xaml.VisualState __p1)
                 {

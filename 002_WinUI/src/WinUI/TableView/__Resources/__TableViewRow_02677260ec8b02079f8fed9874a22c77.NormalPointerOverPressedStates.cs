@@ -4,7 +4,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 {
 	public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 	{
-		internal sealed partial class en
+		internal sealed partial class ApplyHandlers
 		{
 			/// <summary>
 			/// Normal carries no storyboard. Moving to it stops the storyboard of the state being

@@ -49,7 +49,7 @@ namespace WinUI.TableView.__Resources
 		[CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class en
+			internal sealed partial class ApplyHandlers
 			{
 				internal void bak(global::Microsoft.UI.Xaml.VisualState __p1)
 				{

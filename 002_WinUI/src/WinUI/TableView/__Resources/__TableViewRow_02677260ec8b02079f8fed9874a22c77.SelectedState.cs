@@ -19,7 +19,7 @@ namespace WinUI.TableView.__Resources
 		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class en
+			internal sealed partial class ApplyHandlers
 			{
 				/// <summary>
 				/// Registers the "Selected" state in the row template's name scope and builds its
