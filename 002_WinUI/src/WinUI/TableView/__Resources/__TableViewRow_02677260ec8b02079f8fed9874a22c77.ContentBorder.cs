@@ -25,7 +25,7 @@ namespace WinUI.TableView.__Resources
 				internal void awt(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					@__that._component_10 = __p1;
-					arq.@__nameScope.RegisterName(
+					_templateScope.@__nameScope.RegisterName(
 							"ContentBorder",
 							__p1
 						);

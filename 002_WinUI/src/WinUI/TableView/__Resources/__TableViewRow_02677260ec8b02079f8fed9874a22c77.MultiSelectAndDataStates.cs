@@ -9,14 +9,14 @@ namespace WinUI.TableView.__Resources
             {
                 internal void ApplyMultiSelectDisabled(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    arq.__nameScope.RegisterName("MultiSelectDisabled", __p1);
+                    _templateScope.__nameScope.RegisterName("MultiSelectDisabled", __p1);
                     __that.MultiSelectDisabled = __p1;
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                      {
                          __p1.Name = "MultiSelectDisabled";
                         __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
                         {
-                            Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(arq._HeaderGridSubject, "MinWidth"),
+                            Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_templateScope._HeaderGridSubject, "MinWidth"),
                             Value = "16"
                         }
                         );
@@ -43,7 +43,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(atr ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"MultiSelectCheckBoxTransform");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckBoxTransformSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckBoxTransformSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "X");
                                  }
                                 ),
@@ -66,7 +66,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(ats ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"MultiSelectClipTransform");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectClipTransformSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectClipTransformSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "X");
                                  }
                                 )
@@ -79,14 +79,14 @@ namespace WinUI.TableView.__Resources
 
                 internal void ApplyMultiSelectEnabled(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    arq.__nameScope.RegisterName("MultiSelectEnabled", __p1);
+                    _templateScope.__nameScope.RegisterName("MultiSelectEnabled", __p1);
                     __that.MultiSelectEnabled = __p1;
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                      {
                          __p1.Name = "MultiSelectEnabled";
                         __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
                         {
-                            Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(arq._HeaderGridSubject, "MinWidth"),
+                            Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_templateScope._HeaderGridSubject, "MinWidth"),
                             Value = "36"
                         }
                         );
@@ -113,7 +113,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(atu ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"MultiSelectCheckBoxTransform");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckBoxTransformSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckBoxTransformSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "X");
                                  }
                                 ),
@@ -136,7 +136,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(atv ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"MultiSelectClipTransform");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectClipTransformSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectClipTransformSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "X");
                                  }
                                 ),
@@ -153,7 +153,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(atw ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"MultiSelectSquare");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
                                  }
                                 ),
@@ -170,7 +170,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(atx ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"MultiSelectCheck");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
                                  }
                                 ),
@@ -187,7 +187,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(aty ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"SelectionIndicator");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionIndicatorSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionIndicatorSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
                                  }
                                 )
@@ -200,19 +200,19 @@ namespace WinUI.TableView.__Resources
 
                 internal void ApplyMultiSelectStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
-                    arq.__nameScope.RegisterName("MultiSelectStates", __p1);
+                    _templateScope.__nameScope.RegisterName("MultiSelectStates", __p1);
                     __that.MultiSelectStates = __p1;
                 }
 
                 internal void ApplyDataAvailable(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    arq.__nameScope.RegisterName("DataAvailable", __p1);
+                    _templateScope.__nameScope.RegisterName("DataAvailable", __p1);
                     __that.DataAvailable = __p1;
                 }
 
                 internal void ApplyDataPlaceholder(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    arq.__nameScope.RegisterName("DataPlaceholder", __p1);
+                    _templateScope.__nameScope.RegisterName("DataPlaceholder", __p1);
                     __that.DataPlaceholder = __p1;
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                      {
@@ -234,7 +234,7 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(auc ??= animation =>
                                  {
                                       global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation,"PlaceholderTextBlock");
-                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._PlaceholderTextBlockSubject);
+                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._PlaceholderTextBlockSubject);
                                      global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
                                  }
                                 )
@@ -247,19 +247,19 @@ namespace WinUI.TableView.__Resources
 
                 internal void ApplyDataVirtualizationStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
-                    arq.__nameScope.RegisterName("DataVirtualizationStates", __p1);
+                    _templateScope.__nameScope.RegisterName("DataVirtualizationStates", __p1);
                     __that.DataVirtualizationStates = __p1;
                 }
 
                 internal void ApplyNoReorderHint(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    arq.__nameScope.RegisterName("NoReorderHint", __p1);
+                    _templateScope.__nameScope.RegisterName("NoReorderHint", __p1);
                     __that.NoReorderHint = __p1;
                 }
 
                 internal void ApplyBottomReorderHint(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
-                    arq.__nameScope.RegisterName("BottomReorderHint", __p1);
+                    _templateScope.__nameScope.RegisterName("BottomReorderHint", __p1);
                     __that.BottomReorderHint = __p1;
                     Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                      {
@@ -275,8 +275,8 @@ namespace WinUI.TableView.__Resources
                                }.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(aug ??= animation =>
                                  {
                                       __that._component_27 = animation;
-                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_27, arq.__nameScope);
-                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, arq.__nameScope);
+                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_27, _templateScope.__nameScope);
+                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
                                      global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "TableViewRowReorderHintThemeOffset", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
                                  }
                                 )

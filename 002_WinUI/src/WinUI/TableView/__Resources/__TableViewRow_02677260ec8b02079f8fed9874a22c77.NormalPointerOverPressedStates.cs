@@ -15,13 +15,13 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 				// The name scope entry is made now, while Name is set only inside the lazy
 				// builder. Lookup by "PointerOver" therefore works before the storyboard has ever
 				// been built.
-				arq.__nameScope.RegisterName("Normal", __p1);
+				_templateScope.__nameScope.RegisterName("Normal", __p1);
 				__that.Normal = __p1;
 			}
 
 			internal void ApplyPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 			{
-				arq.__nameScope.RegisterName("PointerOver", __p1);
+				_templateScope.__nameScope.RegisterName("PointerOver", __p1);
 				__that.PointerOver = __p1;
 
 				// This body runs only when the state is first used, so rows that are never hovered
@@ -41,7 +41,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					// it. Anything it captures is fixed when it is first created.
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16 opacityTarget = ars ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16((s) => {
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "SelectionBackground");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, arq._SelectionBackgroundSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, _templateScope._SelectionBackgroundSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");
 					});
 					timelines.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(opacityAnimation, opacityTarget));
@@ -60,7 +60,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					// targets.
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17 keyFrameValue = art ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17((frame) => {
 						__that._component_11 = frame;
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, arq.__nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, _templateScope.__nameScope);
 						// This is resolved as a theme resource, so the hover brush follows the
 						// current theme rather than being fixed when it is built.
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -68,7 +68,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					keyFrames.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(keyFrame, keyFrameValue));
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18 backgroundTarget = aru ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18((s) => {
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "SelectionBackground");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, arq._SelectionBackgroundSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, _templateScope._SelectionBackgroundSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Background");
 					});
 					backgroundTimelines.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(backgroundAnimation, backgroundTarget));
@@ -85,7 +85,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 			/// </summary>
 			internal void ApplyPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 			{
-				arq.__nameScope.RegisterName("Pressed", __p1);
+				_templateScope.__nameScope.RegisterName("Pressed", __p1);
 				__that.Pressed = __p1;
 
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
@@ -100,7 +100,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					// own handler.
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16 opacityTarget = arw ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16((s) => {
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "SelectionBackground");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, arq._SelectionBackgroundSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, _templateScope._SelectionBackgroundSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");
 					});
 					timelines.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(opacityAnimation, opacityTarget));
@@ -112,13 +112,13 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					keyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17 keyFrameValue = arx ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17((frame) => {
 						__that._component_12 = frame;
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, arq.__nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, _templateScope.__nameScope);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
 					});
 					keyFrames.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(keyFrame, keyFrameValue));
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18 backgroundTarget = ary ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18((s) => {
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "SelectionBackground");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, arq._SelectionBackgroundSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, _templateScope._SelectionBackgroundSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Background");
 					});
 					backgroundTimelines.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(backgroundAnimation, backgroundTarget));
@@ -132,7 +132,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					borderKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17 borderKeyFrameValue = arz ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17((frame) => {
 						__that._component_13 = frame;
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, arq.__nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, _templateScope.__nameScope);
 						// The border brush is also a theme resource and follows theme changes like
 						// the background brushes.
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -140,7 +140,7 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 					borderKeyFrames.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(borderKeyFrame, borderKeyFrameValue));
 					TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18 borderTarget = asa ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18((s) => {
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "MultiSelectSquare");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, arq._MultiSelectSquareSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, _templateScope._MultiSelectSquareSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "BorderBrush");
 					});
 					borderTimelines.Add(TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(borderAnimation, borderTarget));

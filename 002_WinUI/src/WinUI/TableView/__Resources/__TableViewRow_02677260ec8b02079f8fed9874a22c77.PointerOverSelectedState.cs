@@ -13,7 +13,7 @@ namespace WinUI.TableView.__Resources
                     // The state is registered in the template name scope before anything else so
                     // storyboards and visual state lookups by the name PointerOverSelected can
                     // find it.
-                    arq.__nameScope.RegisterName("PointerOverSelected", __p1);
+                    _templateScope.__nameScope.RegisterName("PointerOverSelected", __p1);
                     // Storing the state on __that lets code outside the template reach it directly
                     // without a name lookup.
                     __that.PointerOverSelected = __p1;
@@ -31,7 +31,7 @@ namespace WinUI.TableView.__Resources
                         // The property path names AnimatedIcon.State as an attached property, so
                         // the setter drives the check icon's animation state rather than a plain
                         // property.
-                        checkStateSetter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(arq._MultiSelectCheckSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)");
+                        checkStateSetter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_templateScope._MultiSelectCheckSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)");
                         // NormalOn is the checked visual state of the icon; setting it here shows
                         // the check as on while the pointer is over a selected row.
                         checkStateSetter.Value = "NormalOn";
@@ -55,7 +55,7 @@ namespace WinUI.TableView.__Resources
                             // animation can resolve its element either by name lookup or by
                             // reference.
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
                         });
                         s.Children.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(checkOpacity, aso));
@@ -69,7 +69,7 @@ namespace WinUI.TableView.__Resources
                         asp ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16(animation =>
                         {
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionBackground");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionBackgroundSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
                         });
                         s.Children.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(backgroundOpacity, asp));
@@ -87,7 +87,7 @@ namespace WinUI.TableView.__Resources
                             // later, and it gets the template's name scope so name and resource
                             // lookups resolve against this row's template.
                             __that._component_18 = frame;
-                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, arq.__nameScope);
+                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, _templateScope.__nameScope);
                             // The brush comes from a resource key rather than a literal value, so
                             // theme or app dictionaries that define this key change the selected
                             // pointer-over background.
@@ -97,7 +97,7 @@ namespace WinUI.TableView.__Resources
                         asr ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionBackground");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionBackgroundSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
                         });
                         s.Children.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(backgroundBrush, asr));
@@ -109,7 +109,7 @@ namespace WinUI.TableView.__Resources
                         ass ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17(frame =>
                         {
                             __that._component_19 = frame;
-                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, arq.__nameScope);
+                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, _templateScope.__nameScope);
                             // The border and the background of the check box use the same resource
                             // key, so the box appears as one solid filled square in this state.
                             global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedPointerOverBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -118,7 +118,7 @@ namespace WinUI.TableView.__Resources
                         ast ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
                         });
                         s.Children.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(squareBorder, ast));
@@ -130,7 +130,7 @@ namespace WinUI.TableView.__Resources
                         asu ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17(frame =>
                         {
                             __that._component_20 = frame;
-                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, arq.__nameScope);
+                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, _templateScope.__nameScope);
                             // The same key as the border brush keeps border and fill identical;
                             // changing one key without the other would show a visible outline.
                             global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedPointerOverBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -139,7 +139,7 @@ namespace WinUI.TableView.__Resources
                         asv ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
                         });
                         s.Children.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(squareBackground, asv));
@@ -151,7 +151,7 @@ namespace WinUI.TableView.__Resources
                         asw ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17(frame =>
                         {
                             __that._component_21 = frame;
-                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, arq.__nameScope);
+                            global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, _templateScope.__nameScope);
                             // The check mark takes its own brush so it stays readable against the
                             // check box fill set above.
                             global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -160,7 +160,7 @@ namespace WinUI.TableView.__Resources
                         asx ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
                         });
                         s.Children.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(checkForeground, asx));
@@ -184,7 +184,7 @@ namespace WinUI.TableView.__Resources
                         asy ??= new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler20(animation =>
                         {
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionIndicatorScale");
-                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionIndicatorScaleSubject);
+                            global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionIndicatorScaleSubject);
                             // Only ScaleY is animated, so the indicator grows vertically while its
                             // width stays fixed.
                             global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "ScaleY");

@@ -11,7 +11,7 @@ namespace WinUI.TableView.__Resources
 					// The name is registered and the field is set before the lazy body runs, so
 					// the state can be found by name before its storyboard exists. The registered
 					// name must match the Name set inside the lazy body.
-					arq.__nameScope.RegisterName("PressedSelected", __p1);
+					_templateScope.__nameScope.RegisterName("PressedSelected", __p1);
 					__that.PressedSelected = __p1;
 					// The setter and storyboard are built only when the state is first
 					// materialized, so rows that never reach this state skip that cost.
@@ -19,7 +19,7 @@ namespace WinUI.TableView.__Resources
 						__p1.Name = "PressedSelected";
 						// Puts the check icon in its on pose while pressed, so a selected row
 						// keeps its check visible.
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(arq._MultiSelectCheckSubject, "(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"), Value = "NormalOn" });
+						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_templateScope._MultiSelectCheckSubject, "(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"), Value = "NormalOn" });
 						var fe = __p1;
 
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
@@ -30,7 +30,7 @@ namespace WinUI.TableView.__Resources
 							// the check and the selection background at full opacity at once.
 							Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),							To = 1d
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 });
 						storyboard.Children.Add(timeline);
@@ -39,7 +39,7 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 						{
 							Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),							To = 1d
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionBackground");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionBackgroundSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 });
 						storyboard.Children.Add(timeline0);
@@ -54,12 +54,12 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 									// template's name scope. Its value is a theme resource, so it
 									// follows theme changes.
 									KeyTime = global::System.TimeSpan.FromTicks(0L)									,								}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(keyFrame => {__that._component_22 = keyFrame;
-global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, arq.__nameScope);
+global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, _templateScope.__nameScope);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowBackgroundSelectedPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
 })
 							}
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionBackground");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionBackgroundSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 });
 						storyboard.Children.Add(timeline1);
@@ -73,12 +73,12 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 								new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 								{
 									KeyTime = global::System.TimeSpan.FromTicks(0L)									,								}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(keyFrame => {__that._component_23 = keyFrame;
-global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_23, arq.__nameScope);
+global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_23, _templateScope.__nameScope);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedPressedBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
 })
 							}
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
 });
 						storyboard.Children.Add(timeline2);
@@ -90,12 +90,12 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 								new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 								{
 									KeyTime = global::System.TimeSpan.FromTicks(0L)									,								}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(keyFrame => {__that._component_24 = keyFrame;
-global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_24, arq.__nameScope);
+global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_24, _templateScope.__nameScope);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedPressedBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
 })
 							}
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 });
 						storyboard.Children.Add(timeline3);
@@ -107,12 +107,12 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 								new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 								{
 									KeyTime = global::System.TimeSpan.FromTicks(0L)									,								}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(keyFrame => {__that._component_25 = keyFrame;
-global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_25, arq.__nameScope);
+global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_25, _templateScope.__nameScope);
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
 })
 							}
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 });
 						storyboard.Children.Add(timeline4);
@@ -130,7 +130,7 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 									KeyTime = global::System.TimeSpan.FromTicks(1000000L)									,									KeySpline = "0.1,0.9 0.2,1.0"									,									Value = 0.5d								}
 							}
 						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionIndicatorScale");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionIndicatorScaleSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionIndicatorScaleSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "ScaleY");
 });
 						storyboard.Children.Add(timeline5);
@@ -147,19 +147,19 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 				/// </summary>
 				internal void SetupCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					arq.__nameScope.RegisterName("CommonStates", __p1);
+					_templateScope.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 				}
 
 				internal void SetupEnabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					arq.__nameScope.RegisterName("Enabled", __p1);
+					_templateScope.__nameScope.RegisterName("Enabled", __p1);
 					__that.Enabled = __p1;
 				}
 
 				internal void SetupDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					arq.__nameScope.RegisterName("Disabled", __p1);
+					_templateScope.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					// As with PressedSelected, the name is registered eagerly and the storyboard
 					// is built lazily. The Name set inside must match the registered one.
@@ -175,9 +175,9 @@ global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation
 							// TableViewRowDisabledThemeOpacity resource applied below, so the
 							// theme sets how far the content dims.
 							Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L))						}.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(animation => {__that._component_26 = animation;
-global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_26, arq.__nameScope);
+global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_26, _templateScope.__nameScope);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
-global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._ContentBorderSubject);
+global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._ContentBorderSubject);
 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "TableViewRowDisabledThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
 });
@@ -189,7 +189,7 @@ global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, globa
 
 				internal void SetupDisabledStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					arq.__nameScope.RegisterName("DisabledStates", __p1);
+					_templateScope.__nameScope.RegisterName("DisabledStates", __p1);
 					__that.DisabledStates = __p1;
 				}
 			}

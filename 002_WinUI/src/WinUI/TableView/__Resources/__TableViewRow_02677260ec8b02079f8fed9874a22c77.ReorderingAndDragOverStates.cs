@@ -55,7 +55,7 @@ namespace WinUI.TableView.__Resources
 				{
 					// The name registered here must match the Name set inside the callback and the
 					// field assigned next. Visual state changes look the state up by this string.
-					arq.__nameScope.RegisterName("ReorderingTarget", __p1);
+					_templateScope.__nameScope.RegisterName("ReorderingTarget", __p1);
 					__that.ReorderingTarget = __p1;
 					// The storyboard is built inside a callback rather than here. The name
 					// registration and field assignment above happen at once, so the state can be
@@ -90,12 +90,12 @@ namespace WinUI.TableView.__Resources
 									// The name scope attached to the stored animation allows its
 									// TargetName to be looked up in the row's scope, not in some
 									// other one.
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_34, arq.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_34, _templateScope.__nameScope);
 									// The target is set both by name and by direct reference to
 									// the ContentBorder object, so the animation can resolve it
 									// either way.
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._ContentBorderSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._ContentBorderSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "Opacity");
 									// No To value is set in code, so the target opacity comes from
 									// the ListViewItemReorderTargetThemeOpacity resource. The
@@ -126,9 +126,9 @@ namespace WinUI.TableView.__Resources
 									// The applied animation is kept in a field with the row's name
 									// scope attached, as with the opacity animation above.
 									__that._component_35 = applied;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_35, arq.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_35, _templateScope.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "ContentBorderScale");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._ContentBorderScaleSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._ContentBorderScaleSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "ScaleX");
 									// ScaleX and ScaleY both read
 									// ListViewItemReorderTargetThemeScale, so the drop target
@@ -155,9 +155,9 @@ namespace WinUI.TableView.__Resources
 								avj = scaleYHandler = (applied) =>
 								{
 									__that._component_36 = applied;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_36, arq.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_36, _templateScope.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "ContentBorderScale");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._ContentBorderScaleSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._ContentBorderScaleSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "ScaleY");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 										applied,
@@ -179,7 +179,7 @@ namespace WinUI.TableView.__Resources
 				}
 				internal void bao(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					arq.__nameScope.RegisterName("MultipleReorderingPrimary", __p1);
+					_templateScope.__nameScope.RegisterName("MultipleReorderingPrimary", __p1);
 					// The state is stored in a field as well as registered by name, so it can be
 					// reached either way.
 					__that.MultipleReorderingPrimary = __p1;
@@ -213,7 +213,7 @@ namespace WinUI.TableView.__Resources
 									// component. Its To value is fixed in code, so only the target
 									// and property need wiring.
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "MultiArrangeOverlayText");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._MultiArrangeOverlayTextSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._MultiArrangeOverlayTextSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "Opacity");
 								};
 							}
@@ -231,7 +231,7 @@ namespace WinUI.TableView.__Resources
 								avm = overlayTextBorderHandler = (applied) =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "MultiArrangeOverlayTextBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._MultiArrangeOverlayTextBorderSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._MultiArrangeOverlayTextBorderSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "Opacity");
 								};
 							}
@@ -249,7 +249,7 @@ namespace WinUI.TableView.__Resources
 								avn = selectSquareHandler = (applied) =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._MultiSelectSquareSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._MultiSelectSquareSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "Opacity");
 								};
 							}
@@ -269,7 +269,7 @@ namespace WinUI.TableView.__Resources
 								avo = selectCheckHandler = (applied) =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "MultiSelectCheck");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._MultiSelectCheckSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._MultiSelectCheckSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "Opacity");
 								};
 							}
@@ -288,9 +288,9 @@ namespace WinUI.TableView.__Resources
 								avp = dragOpacityHandler = (applied) =>
 								{
 									__that._component_37 = applied;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_37, arq.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_37, _templateScope.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(applied, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, arq._ContentBorderSubject); // (Target)
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(applied, _templateScope._ContentBorderSubject); // (Target)
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(applied, "Opacity");
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 										applied,
@@ -316,7 +316,7 @@ namespace WinUI.TableView.__Resources
 							global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler26 overlayTextFadeHandler = avq;
 							if(overlayTextFadeHandler == null)
 							{
-								avq = overlayTextFadeHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, arq.__nameScope);
+								avq = overlayTextFadeHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, _templateScope.__nameScope);
 							}
 							Children5.Add(global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(__eventHander_51, overlayTextFadeHandler));
 							var Children6 =
@@ -330,7 +330,7 @@ namespace WinUI.TableView.__Resources
 							global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler26 overlayTextBorderFadeHandler = avr;
 							if(overlayTextBorderFadeHandler == null)
 							{
-								avr = overlayTextBorderFadeHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, arq.__nameScope);
+								avr = overlayTextBorderFadeHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, _templateScope.__nameScope);
 							}
 							Children6.Add(global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(__eventHander_52, overlayTextBorderFadeHandler));
 							__parentMultipleReorderingPrimary.Storyboard =
@@ -341,7 +341,7 @@ namespace WinUI.TableView.__Resources
 				}
 				internal void baw(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					arq.__nameScope.RegisterName("ReorderedPlaceholder", __p1);
+					_templateScope.__nameScope.RegisterName("ReorderedPlaceholder", __p1);
 					// Registered and stored before its storyboard exists, like the other drag
 					// states.
 					__that.ReorderedPlaceholder = __p1;
@@ -365,7 +365,7 @@ namespace WinUI.TableView.__Resources
 							global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler27 fadeOutHandler = avt;
 							if(fadeOutHandler == null)
 							{
-								avt = fadeOutHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, arq.__nameScope);
+								avt = fadeOutHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, _templateScope.__nameScope);
 							}
 							Children.Add(global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(__eventHander_53, fadeOutHandler));
 							__parentReorderedPlaceholder.Storyboard =
@@ -376,7 +376,7 @@ namespace WinUI.TableView.__Resources
 				}
 				internal void bay(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					arq.__nameScope.RegisterName("DragOver", __p1);
+					_templateScope.__nameScope.RegisterName("DragOver", __p1);
 					__that.DragOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 						__p1,
@@ -399,7 +399,7 @@ namespace WinUI.TableView.__Resources
 							global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler28 dropTargetHandler = avv;
 							if(dropTargetHandler == null)
 							{
-								avv = dropTargetHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, arq.__nameScope);
+								avv = dropTargetHandler = (applied) => global::Microsoft.UI.Xaml.NameScope.SetNameScope(applied, _templateScope.__nameScope);
 							}
 							Children.Add(global::WinUI.TableView.TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.TableViewRow_02677260ec8b02079f8fed9874a22c77_XamlApply(__eventHander_54, dropTargetHandler));
 							__parentDragOver.Storyboard =
@@ -412,7 +412,7 @@ namespace WinUI.TableView.__Resources
 				{
 					// The group is only registered and stored; its states are wired up by the
 					// methods above, each of which registers its own name.
-					arq.__nameScope.RegisterName("DragStates", __p1);
+					_templateScope.__nameScope.RegisterName("DragStates", __p1);
 					__that.DragStates = __p1;
 				}
 			}

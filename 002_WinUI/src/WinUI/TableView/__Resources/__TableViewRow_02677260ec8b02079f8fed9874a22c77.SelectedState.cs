@@ -30,7 +30,7 @@ namespace WinUI.TableView.__Resources
 				{
 					// Registering the state under "Selected" lets it be looked up by name; the
 					// name must match the one assigned below.
-					arq.__nameScope.RegisterName("Selected", state);
+					_templateScope.__nameScope.RegisterName("Selected", state);
 					__that.Selected = state;
 					// The setter and storyboard are built only when the state is first needed, so
 					// every object below is created inside this deferred callback, not when the
@@ -44,7 +44,7 @@ namespace WinUI.TableView.__Resources
 							// The string "NormalOn" is converted to the icon's state when the
 							// setter is applied, which switches the animated check icon to its
 							// checked frame.
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(arq._MultiSelectCheckSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_templateScope._MultiSelectCheckSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"),
 							Value = "NormalOn"
 						});
 
@@ -64,9 +64,9 @@ namespace WinUI.TableView.__Resources
 							asc = checkOpacityHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16(animation =>
 							{
 								// Both the target name and the direct target object are set, and
-								// the direct object is the subject held by arq.
+								// the direct object is the subject held by _templateScope.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 							});
 						}
@@ -82,7 +82,7 @@ namespace WinUI.TableView.__Resources
 							asd = backgroundOpacityHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler16(animation =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionBackground");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionBackgroundSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 							});
 						}
@@ -103,7 +103,7 @@ namespace WinUI.TableView.__Resources
 								// before its value is resolved, so the brush lookup has the
 								// template's context.
 								__that._component_14 = frame;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, arq.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, _templateScope.__nameScope);
 								// The frame's value is bound to the
 								// "TableViewRowBackgroundSelected" resource by key, so a theme or
 								// app override of that key changes the selected background.
@@ -117,7 +117,7 @@ namespace WinUI.TableView.__Resources
 							asf = backgroundAnimationHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionBackground");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionBackgroundSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 							});
 						}
@@ -133,7 +133,7 @@ namespace WinUI.TableView.__Resources
 							asg = squareBorderFrameHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17(frame =>
 							{
 								__that._component_15 = frame;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, arq.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, _templateScope.__nameScope);
 								// The check box border uses the same brush key as the box fill
 								// below, so a selected box shows no separate outline color.
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -146,7 +146,7 @@ namespace WinUI.TableView.__Resources
 							ash = squareBorderAnimationHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
 							});
 						}
@@ -162,7 +162,7 @@ namespace WinUI.TableView.__Resources
 							asi = squareBackgroundFrameHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17(frame =>
 							{
 								__that._component_16 = frame;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, arq.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, _templateScope.__nameScope);
 								// Uses the same key as the border brush above; changing one
 								// without the other gives the box a visible edge.
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -175,7 +175,7 @@ namespace WinUI.TableView.__Resources
 							asj = squareBackgroundAnimationHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectSquareSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 							});
 						}
@@ -191,7 +191,7 @@ namespace WinUI.TableView.__Resources
 							ask = checkForegroundFrameHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler17(frame =>
 							{
 								__that._component_17 = frame;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_17, arq.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_17, _templateScope.__nameScope);
 								// The check glyph takes its own brush, separate from the box fill,
 								// so it stays readable against it.
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_02677260ec8b02079f8fed9874a22c77.GetParseContext());
@@ -204,7 +204,7 @@ namespace WinUI.TableView.__Resources
 							asl = checkForegroundAnimationHandler = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler18(animation =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._MultiSelectCheckSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 							});
 						}
@@ -232,7 +232,7 @@ namespace WinUI.TableView.__Resources
 							indicatorAnimationHandler = asm = new TableViewRow_02677260ec8b02079f8fed9874a22c77XamlApplyExtensions.XamlApplyHandler20(animation =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "SelectionIndicatorScale");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, arq._SelectionIndicatorScaleSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionIndicatorScaleSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "ScaleY");
 							});
 						}
