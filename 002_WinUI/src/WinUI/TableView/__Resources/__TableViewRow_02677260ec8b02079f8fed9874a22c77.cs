@@ -48,118 +48,118 @@ namespace WinUI.TableView.__Resources
             private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_22_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_22_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_23_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_23_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_24_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_24_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_25_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_25_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_26_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_26_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_27_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_27_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_28_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_28_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_29_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_29_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_30_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_30_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_31_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_31_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_32_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_32_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_33_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_33_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_34_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_34_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_35_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_35_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_36_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_36_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_37_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_37_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder
-                _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(__IsTopLevel: true);
+                _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
             private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
             private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomReorderHintSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
