@@ -25,7 +25,7 @@ namespace WinUI.TableView.__Resources
 			
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				this.__rootInstance =
