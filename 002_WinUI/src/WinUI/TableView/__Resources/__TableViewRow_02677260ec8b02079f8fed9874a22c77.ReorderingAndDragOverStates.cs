@@ -4,7 +4,6 @@ using WinUI.TableView;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media.Animation;
-using RenameOnCollectionSchemaUpdateAttribute = Uno.UI.CompilerServices.RenameOnCollectionSchemaUpdateAttribute;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Media;
 using System.Runtime.CompilerServices;
