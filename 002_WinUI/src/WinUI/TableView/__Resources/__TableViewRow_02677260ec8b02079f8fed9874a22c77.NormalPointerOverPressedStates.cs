@@ -12,9 +12,8 @@ internal partial class __TableViewRow_02677260ec8b02079f8fed9874a22c77
 			/// </summary>
 			internal void ApplyNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
 			{
-				// The name scope entry is made now, while Name is set only inside the lazy
-				// builder. Lookup by "PointerOver" therefore works before the storyboard has ever
-				// been built.
+				// The name scope entry is made now, when the template is applied, so lookup by
+				// "Normal" works at once. This state has no storyboard and no lazy builder.
 				_templateScope.__nameScope.RegisterName("Normal", __p1);
 				__that.Normal = __p1;
 			}
