@@ -48,7 +48,7 @@ namespace WinUI.TableView
 					internal global::Uno.UI.TemplateMaterializationSettings __settings;
 					internal global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem __that;
 					internal global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem _templateScope;
-					internal ee settings;
+					internal ApplyHandlers handlers;
 					internal void BuildContentBorder(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
@@ -132,9 +132,9 @@ namespace WinUI.TableView
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								States = {
-									State(settings.azo),
-									State(settings.azp),
-									State(settings.azt),
+									State(handlers.azo),
+									State(handlers.azp),
+									State(handlers.azt),
 									State(s => __that.BuildSelectedState(s, __settings)),
 									State(__that.Instance17),
 									State(__that.OnPressedSelectedCreated),
@@ -158,41 +158,41 @@ namespace WinUI.TableView
 							{
 								States = {
 									State(__that.InitializeVisualState_DataAvailable),
-									State(settings.bcs),
+									State(handlers.bcs),
 								},
-							}, settings.bcv),
+							}, handlers.bcv),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								Transitions = {
-									Transition("NoReorderHint", settings.bcw),
+									Transition("NoReorderHint", handlers.bcw),
 								},
 								States = {
-									State(settings.bcx),
-									State(settings.bcy),
-									State(settings.bda),
-									State(settings.bdc),
-									State(settings.bde),
+									State(handlers.bcx),
+									State(handlers.bcy),
+									State(handlers.bda),
+									State(handlers.bdc),
+									State(handlers.bde),
 								},
-							}, settings.bdg),
+							}, handlers.bdg),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								Transitions = {
-									Transition("NotDragging", settings.bdh),
+									Transition("NotDragging", handlers.bdh),
 								},
 								States = {
-									State(settings.bdi),
-									State(settings.bdj),
-									State(settings.bdm),
+									State(handlers.bdi),
+									State(handlers.bdj),
+									State(handlers.bdm),
 									State(__that.__Load149),
 									State(__that.__Load151),
 									State(__that.__Load153),
 									State(__that.__Load159),
 									State(__that.__Load161),
-									State(settings.bee),
-									State(settings.bem),
-									State(settings.beo),
+									State(handlers.bee),
+									State(handlers.bem),
+									State(handlers.beo),
 								},
-							}, settings.beq),
+							}, handlers.beq),
 						};
 						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, visualStateGroups);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);

@@ -17,7 +17,7 @@ namespace WinUI.TableView.__Resources
 	{
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ee
+			internal sealed partial class ApplyHandlers
 			{
 					/// <summary>
 					/// Builds the MultipleReorderingPrimary state: registers it by name in the

@@ -21,12 +21,12 @@ namespace WinUI.TableView.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				// Bundles the materialization settings with this template instance so the setters
-				// that ee holds (Set_ContentBorderScale, ...) can reach back to this owner while the
+				// that ApplyHandlers holds (Set_ContentBorderScale, ...) can reach back to this owner while the
 				// tree is built. The ______…_Inner callbacks are this builder's own methods.
-				var settings = new ee();
-				settings.__settings = __settings;
-				settings.ati = this;
-				settings.__that = this;
+				var handlers = new ApplyHandlers();
+				handlers.__settings = __settings;
+				handlers.ati = this;
+				handlers.__that = this;
 				this.__settings = __settings;
 				this.__that = this;
 
@@ -42,22 +42,22 @@ namespace WinUI.TableView.__Resources
 					IsParsing = true,
 					Name = "ContentBorder",
 					RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),
-					RenderTransform = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.ScaleTransform(), settings.Set_ContentBorderScale)),
+					RenderTransform = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.ScaleTransform(), handlers.Set_ContentBorderScale)),
 				};
 				
 				// Row 0 is star-sized and holds the row content; rows 1 and 2 are Auto-sized so
 				// each takes only the height its content needs and none when that content is
 				// collapsed.
-				__rootInstance_dup1.RowDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() /* Height=* */ {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}, settings.Set_RowDefinitionΞ1)));
-				__rootInstance_dup1.RowDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() /* Height=Auto */ {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, settings.Set_RowDefinitionΞ2)));
-				__rootInstance_dup1.RowDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() /* Height=Auto */ {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, settings.Set_RowDefinitionΞ3)));
+				__rootInstance_dup1.RowDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() /* Height=* */ {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}, handlers.Set_RowDefinitionΞ1)));
+				__rootInstance_dup1.RowDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() /* Height=Auto */ {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, handlers.Set_RowDefinitionΞ2)));
+				__rootInstance_dup1.RowDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() /* Height=Auto */ {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, handlers.Set_RowDefinitionΞ3)));
 				// BackgroundBorder is added first so it draws beneath every later sibling;
 				// children of a Grid paint in the order they are added.
-				__rootInstance_dup1.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="BackgroundBorder"}, settings.Set_BackgroundBorder)));
+				__rootInstance_dup1.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="BackgroundBorder"}, handlers.Set_BackgroundBorder)));
 				// SelectionBackground starts at Opacity 0 and ignores hit testing, so it can fade
 				// in over the background without stealing pointer input. The margin of 2 keeps it
 				// inset from the row edges.
-				__rootInstance_dup1.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="SelectionBackground",IsHitTestVisible=false,Margin=new global::Microsoft.UI.Xaml.Thickness(2),Opacity=0}, settings.Set_SelectionBackground)));
+				__rootInstance_dup1.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="SelectionBackground",IsHitTestVisible=false,Margin=new global::Microsoft.UI.Xaml.Thickness(2),Opacity=0}, handlers.Set_SelectionBackground)));
 				
 		// Holds the root's child collection so HeaderGrid can be appended after its own subtree is
 		// built; appending it then still lands it after SelectionBackground in paint order.
@@ -73,12 +73,12 @@ namespace WinUI.TableView.__Resources
 				
 				// Two Auto columns: the first for the selection indicator, the second for the
 				// multi-select square.
-				__rootInstance_dup2.ColumnDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() /* Width=Auto */ {Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, settings.Set_SelectionIndicatorColumn)));
-				__rootInstance_dup2.ColumnDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() /* Width=Auto */ {Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, settings.Set_MultiSelectSquareColumn)));
+				__rootInstance_dup2.ColumnDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() /* Width=Auto */ {Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, handlers.Set_SelectionIndicatorColumn)));
+				__rootInstance_dup2.ColumnDefinitions.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition() /* Width=Auto */ {Width=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}, handlers.Set_MultiSelectSquareColumn)));
 				// The indicator starts with ScaleY 0, so it occupies its 3 by 16 footprint but
 				// shows nothing until its vertical scale is raised. The centre origin makes it
 				// grow outward from its middle.
-				__rootInstance_dup2.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="SelectionIndicator",Width=3,Height=16,VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center,HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Left,Margin=new global::Microsoft.UI.Xaml.Thickness(2, 0, 0, 0),RenderTransformOrigin=new global::Windows.Foundation.Point(0.5, 0.5),RenderTransform=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.ScaleTransform() /* ScaleX=1; ScaleY=0; */ {ScaleX=1,ScaleY=0}, settings.Set_SelectionIndicatorScale))}, settings.Set_SelectionIndicator)));
+				__rootInstance_dup2.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="SelectionIndicator",Width=3,Height=16,VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center,HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Left,Margin=new global::Microsoft.UI.Xaml.Thickness(2, 0, 0, 0),RenderTransformOrigin=new global::Windows.Foundation.Point(0.5, 0.5),RenderTransform=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.ScaleTransform() /* ScaleX=1; ScaleY=0; */ {ScaleX=1,ScaleY=0}, handlers.Set_SelectionIndicatorScale))}, handlers.Set_SelectionIndicator)));
 			global::Microsoft.UI.Xaml.Controls.UIElementCollection knownResources_iterator1 = __rootInstance_dup2.Children;
 			// MultiSelectSquare starts Collapsed, so it takes no space in HeaderGrid until
 			// multi-select shows it.
@@ -87,20 +87,20 @@ namespace WinUI.TableView.__Resources
 					IsParsing = true,
 					Name = "MultiSelectSquare",
 					BorderThickness=new global::Microsoft.UI.Xaml.Thickness(1),
-					Clip=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.RectangleGeometry() /* Rect=0,0,20,20 */ {Rect=new global::Windows.Foundation.Rect(0,0,20,20),Transform=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(), settings.Set_MultiSelectClipTransform))}, settings.Set_ClipGeometryΞ4)),
+					Clip=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.RectangleGeometry() /* Rect=0,0,20,20 */ {Rect=new global::Windows.Foundation.Rect(0,0,20,20),Transform=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(), handlers.Set_MultiSelectClipTransform))}, handlers.Set_ClipGeometryΞ4)),
 					Width=20,
 					Height=20,
 					Margin=new global::Microsoft.UI.Xaml.Thickness(10, 0, 0, 0),
 					VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 					HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 					Visibility=global::Microsoft.UI.Xaml.Visibility.Collapsed,
-					RenderTransform=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(), settings.Set_MultiSelectCheckBoxTransform)),
+					RenderTransform=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(), handlers.Set_MultiSelectCheckBoxTransform)),
 				};
 				
 				// The AnimatedIcon's margin of 1 at the top and -1 at the bottom nudges the check
 				// mark down by one pixel without changing the square's height. FallbackIconSource
 				// supplies a font glyph wherever the animated visual cannot be shown.
-				__rootInstance_dup3.Child = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.AnimatedIcon() {IsParsing=true,Name="MultiSelectCheck",Margin=new global::Microsoft.UI.Xaml.Thickness(0, 1, 0, -1),Source=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.AnimatedVisuals.AnimatedAcceptVisualSource()),FallbackIconSource=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIconSource(), settings.Set_DownLevelCheckGlyph))}, settings.Set_MultiSelectCheck));
+				__rootInstance_dup3.Child = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.AnimatedIcon() {IsParsing=true,Name="MultiSelectCheck",Margin=new global::Microsoft.UI.Xaml.Thickness(0, 1, 0, -1),Source=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.AnimatedVisuals.AnimatedAcceptVisualSource()),FallbackIconSource=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIconSource(), handlers.Set_DownLevelCheckGlyph))}, handlers.Set_MultiSelectCheck));
 				// The square is attached only after its child and properties are fully set, so it
 				// joins HeaderGrid already complete.
 				knownResources_iterator1.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__rootInstance_dup3, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_171_12_Inner1)) /* Name=MultiSelectSquare */);
@@ -147,7 +147,7 @@ namespace WinUI.TableView.__Resources
 				__rootInstance_dup1.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle() {IsParsing=true,Name="HorizontalGridLine",HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,IsHitTestVisible=false}, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_334_13_Inner12)));
                 // The assembled tree is stored on the owner, not as a local, so the lifecycle
                 // handlers and accessors below can reach the same root.
-                owner.__rootInstance = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__rootInstance_dup1, new ContentBorderBuilder { __settings = __settings, __that = this, _templateScope = this, settings = settings }.BuildContentBorder));
+                owner.__rootInstance = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__rootInstance_dup1, new ContentBorderBuilder { __settings = __settings, __that = this, _templateScope = this, handlers = handlers }.BuildContentBorder));
 
 				// The root is hooked into the element lifecycle. Bindings and resources are
 				// refreshed when it starts loading, and tracking stops when it unloads.

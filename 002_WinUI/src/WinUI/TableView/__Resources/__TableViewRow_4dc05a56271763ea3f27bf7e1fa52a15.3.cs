@@ -46,7 +46,7 @@ namespace WinUI.TableView.__Resources
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem			{
 
-		internal sealed partial class ee
+		internal sealed partial class ApplyHandlers
 		{
 			/// <summary>
 			/// Passed to the creation hook at the start of every setter. It must be assigned before

@@ -39,7 +39,7 @@ namespace WinUI.TableView.__Resources
 	{
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ee
+			internal sealed partial class ApplyHandlers
 			{
 				/// <summary>
 				/// Registers the Normal state. It sets no storyboard, so entering it undoes the

@@ -24,7 +24,7 @@ namespace WinUI.TableView.__Resources
 	{
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ee
+			internal sealed partial class ApplyHandlers
 			{
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
