@@ -27,7 +27,7 @@ namespace WinUI.TableView.__Resources
 					internal void bee(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						ati.__nameScope.RegisterName("MultipleReorderingPrimary", __p1);
+						_templateScope.__nameScope.RegisterName("MultipleReorderingPrimary", __p1);
 						__that.MultipleReorderingPrimary = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultipleReorderingPrimary");
 						// The storyboard is built lazily, so nothing below runs until the state is
@@ -52,7 +52,7 @@ namespace WinUI.TableView.__Resources
 									// name must match the part registered as
 									// MultiArrangeOverlayText or the animation has nothing to
 									// resolve.
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._MultiArrangeOverlayTextSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiArrangeOverlayTextSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								}))));
 							var overlayBorderChildren = storyboard.Children;
@@ -64,7 +64,7 @@ namespace WinUI.TableView.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiArrangeOverlayTextBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._MultiArrangeOverlayTextBorderSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiArrangeOverlayTextBorderSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								}))));
 							var squareChildren = storyboard.Children;
@@ -78,7 +78,7 @@ namespace WinUI.TableView.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._MultiSelectSquareSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								}))));
 							var checkChildren = storyboard.Children;
@@ -90,7 +90,7 @@ namespace WinUI.TableView.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._MultiSelectCheckSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectCheckSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								}))));
 							var contentChildren = storyboard.Children;
@@ -108,9 +108,9 @@ namespace WinUI.TableView.__Resources
 									// template name scope so the resource lookup and target name
 									// resolve against this row's template.
 									__that._component_37 = animation;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_37, ati.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_37, _templateScope.__nameScope);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._ContentBorderSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._ContentBorderSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 									// The To value is applied as a theme resource, so changing
 									// TableViewRowDragThemeOpacity changes how far the row content
@@ -130,7 +130,7 @@ namespace WinUI.TableView.__Resources
 									// Theme animations target by name only, so without this name
 									// scope the name MultiArrangeOverlayText could not be
 									// resolved.
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								}))));
 							var overlayBorderFadeChildren = storyboard.Children;
 							var overlayBorderFadeIn = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
@@ -139,7 +139,7 @@ namespace WinUI.TableView.__Resources
 								ayf ?? (ayf = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								}))));
 							// The storyboard is assigned only after every child has been added, so
 							// the state never holds a half-built storyboard.
@@ -153,7 +153,7 @@ namespace WinUI.TableView.__Resources
 					internal void bem(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						ati.__nameScope.RegisterName("ReorderedPlaceholder", __p1);
+						_templateScope.__nameScope.RegisterName("ReorderedPlaceholder", __p1);
 						__that.ReorderedPlaceholder = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ReorderedPlaceholder");
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -171,7 +171,7 @@ namespace WinUI.TableView.__Resources
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									// The fade-out targets by name, so it needs the template name
 									// scope to find ContentBorder.
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								}))));
 							state.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(storyboard);
 						});
@@ -183,7 +183,7 @@ namespace WinUI.TableView.__Resources
 					internal void beo(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						ati.__nameScope.RegisterName("DragOver", __p1);
+						_templateScope.__nameScope.RegisterName("DragOver", __p1);
 						__that.DragOver = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DragOver");
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -199,7 +199,7 @@ namespace WinUI.TableView.__Resources
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									// Like the other theme animations here, this one resolves
 									// ContentBorder through the template name scope set on it.
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								}))));
 							state.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(storyboard);
 						});
@@ -211,7 +211,7 @@ namespace WinUI.TableView.__Resources
 					internal void beq(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						ati.__nameScope.RegisterName("DragStates", __p1);
+						_templateScope.__nameScope.RegisterName("DragStates", __p1);
 						__that.DragStates = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DragStates");
 					}

@@ -25,7 +25,7 @@ namespace WinUI.TableView.__Resources
 				// tree is built. The ______…_Inner callbacks are this builder's own methods.
 				var handlers = new ApplyHandlers();
 				handlers.__settings = __settings;
-				handlers.ati = this;
+				handlers._templateScope = this;
 				handlers.__that = this;
 				this.__settings = __settings;
 				this.__that = this;

@@ -53,7 +53,7 @@ namespace WinUI.TableView.__Resources
 			/// any setter runs.
 			/// </summary>
 			public global::Uno.UI.TemplateMaterializationSettings __settings;
-			public global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem ati;
+			public global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem _templateScope;
 			public global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem __that;
 			public global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler15 atj;
 			public global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler16 atk;
@@ -196,11 +196,11 @@ namespace WinUI.TableView.__Resources
 				// or configures the object. Keep it first in any new setter so the hook sees the
 				// object before it is registered or changed.
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-				// The name is registered in ati's name scope and the same object is then stored on
+				// The name is registered in _templateScope's name scope and the same object is then stored on
 				// a matching field of __that. The string must match the field name and the name
 				// used in the template. Visual states and animations that target
 				// "ContentBorderScale" find it only through this registration.
-				ati.__nameScope.RegisterName("ContentBorderScale", __p1);
+				_templateScope.__nameScope.RegisterName("ContentBorderScale", __p1);
 				__that.ContentBorderScale = __p1;
 			}
 			#endregion
@@ -238,7 +238,7 @@ namespace WinUI.TableView.__Resources
 				// each setter that uses a slot, the slot number follows the order in which those
 				// parts are created: 0, 1, 2, 3, 4.
 				__that._component_0 = __p1;
-				ati.__nameScope.RegisterName("BackgroundBorder", __p1);
+				_templateScope.__nameScope.RegisterName("BackgroundBorder", __p1);
 				__that.BackgroundBorder = __p1;
 				// A span of 3 makes the border cover three grid columns starting at its
 				// Grid.Column, which defaults to 0. For example, from column 0 it covers columns
@@ -269,7 +269,7 @@ namespace WinUI.TableView.__Resources
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				__that._component_1 = __p1;
-				ati.__nameScope.RegisterName("SelectionBackground", __p1);
+				_templateScope.__nameScope.RegisterName("SelectionBackground", __p1);
 				__that.SelectionBackground = __p1;
 				// Uses the same span of 3 as the background border, so the selection highlight
 				// covers exactly the same area as the row background.
@@ -296,7 +296,7 @@ namespace WinUI.TableView.__Resources
 				// The column definitions are named so that code or visual states can change their
 				// widths, for example collapsing the indicator or check-box column. Renaming a
 				// column here without renaming it everywhere it is used breaks that lookup.
-				ati.__nameScope.RegisterName("SelectionIndicatorColumn", __p1);
+				_templateScope.__nameScope.RegisterName("SelectionIndicatorColumn", __p1);
 				__that.SelectionIndicatorColumn = __p1;
 			}
 			#endregion
@@ -305,7 +305,7 @@ namespace WinUI.TableView.__Resources
 			internal void Set_MultiSelectSquareColumn(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-				ati.__nameScope.RegisterName("MultiSelectSquareColumn", __p1);
+				_templateScope.__nameScope.RegisterName("MultiSelectSquareColumn", __p1);
 				__that.MultiSelectSquareColumn = __p1;
 			}
 			#endregion
@@ -318,7 +318,7 @@ namespace WinUI.TableView.__Resources
 			internal void Set_SelectionIndicatorScale(global::Microsoft.UI.Xaml.Media.ScaleTransform __p1)
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-				ati.__nameScope.RegisterName("SelectionIndicatorScale", __p1);
+				_templateScope.__nameScope.RegisterName("SelectionIndicatorScale", __p1);
 				__that.SelectionIndicatorScale = __p1;
 			}
 			#endregion
@@ -328,7 +328,7 @@ namespace WinUI.TableView.__Resources
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				__that._component_2 = __p1;
-				ati.__nameScope.RegisterName("SelectionIndicator", __p1);
+				_templateScope.__nameScope.RegisterName("SelectionIndicator", __p1);
 				__that.SelectionIndicator = __p1;
 				// The indicator's brush and corner radius come from their own keys, not the row's,
 				// so they can be restyled separately from the row background and highlight.
@@ -348,7 +348,7 @@ namespace WinUI.TableView.__Resources
 			internal void Set_MultiSelectClipTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-				ati.__nameScope.RegisterName("MultiSelectClipTransform", __p1);
+				_templateScope.__nameScope.RegisterName("MultiSelectClipTransform", __p1);
 				__that.MultiSelectClipTransform = __p1;
 			}
 			#endregion
@@ -368,7 +368,7 @@ namespace WinUI.TableView.__Resources
 			internal void Set_MultiSelectCheckBoxTransform(global::Microsoft.UI.Xaml.Media.TranslateTransform __p1)
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-				ati.__nameScope.RegisterName("MultiSelectCheckBoxTransform", __p1);
+				_templateScope.__nameScope.RegisterName("MultiSelectCheckBoxTransform", __p1);
 				__that.MultiSelectCheckBoxTransform = __p1;
 			}
 			#endregion
@@ -388,8 +388,8 @@ namespace WinUI.TableView.__Resources
 				// a parent. The scope is attached to it directly, before its own name is
 				// registered, so that names looked up from this object resolve against the same
 				// scope as the rest of the template.
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, ati.__nameScope);
-				ati.__nameScope.RegisterName("DownLevelCheckGlyph", __p1);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, _templateScope.__nameScope);
+				_templateScope.__nameScope.RegisterName("DownLevelCheckGlyph", __p1);
 				__that.DownLevelCheckGlyph = __p1;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIconSource.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 				// isThemeResourceExtension is false here and on the next line, so the glyph and
@@ -406,7 +406,7 @@ namespace WinUI.TableView.__Resources
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				__that._component_4 = __p1;
-				ati.__nameScope.RegisterName("MultiSelectCheck", __p1);
+				_templateScope.__nameScope.RegisterName("MultiSelectCheck", __p1);
 				__that.MultiSelectCheck = __p1;
 				// The check mark's foreground is a theme resource, so its color changes with the
 				// theme independently of the selection indicator brush.

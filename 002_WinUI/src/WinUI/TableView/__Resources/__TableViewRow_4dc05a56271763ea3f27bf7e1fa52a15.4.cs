@@ -49,9 +49,9 @@ namespace WinUI.TableView.__Resources
 				internal void azo(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					// Registering the name in ati's scope lets the visual state manager and
+					// Registering the name in _templateScope's scope lets the visual state manager and
 					// storyboards find this state by name.
-					ati.__nameScope.RegisterName(
+					_templateScope.__nameScope.RegisterName(
 						"Normal",
 						__p1
 					);
@@ -66,7 +66,7 @@ namespace WinUI.TableView.__Resources
 				internal void azp(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(
+					_templateScope.__nameScope.RegisterName(
 						"PointerOver",
 						__p1
 					);
@@ -91,8 +91,8 @@ namespace WinUI.TableView.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, @"SelectionBackground");
 							// Both the target name and the direct subject are set, so the
 							// animation can resolve SelectionBackground through the subject or by
-							// name lookup in ati's name scope.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, ati._SelectionBackgroundSubject);
+							// name lookup in _templateScope's name scope.
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, _templateScope._SelectionBackgroundSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, @"Opacity");
 						}))));
 						var __child_2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -109,7 +109,7 @@ namespace WinUI.TableView.__Resources
 							// The key frame is put into the template's name scope before its value
 							// is resolved, so the theme resource lookup runs with the template's
 							// name scope in place.
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, ati.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, _templateScope.__nameScope);
 							// Applied as a theme resource, so the brush follows theme changes
 							// instead of being fixed when the key frame is built.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
@@ -118,7 +118,7 @@ namespace WinUI.TableView.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cc, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(cc, @"SelectionBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(cc, ati._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(cc, _templateScope._SelectionBackgroundSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(cc, @"Background");
 						}))));
 						// The storyboard is attached only after all children are added, so the
@@ -135,7 +135,7 @@ namespace WinUI.TableView.__Resources
 				internal void azt(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(
+					_templateScope.__nameScope.RegisterName(
 						"Pressed",
 						__p1
 					);
@@ -154,7 +154,7 @@ namespace WinUI.TableView.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, @"SelectionBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, ati._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, _templateScope._SelectionBackgroundSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, @"Opacity");
 						}))));
 						var __child_2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -164,14 +164,14 @@ namespace WinUI.TableView.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 							__that._component_12 = r;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, ati.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, _templateScope.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
 						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atq ?? (atq = (cc) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cc, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(cc, @"SelectionBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(cc, ati._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(cc, _templateScope._SelectionBackgroundSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(cc, @"Background");
 						}))));
 						var __child_3 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -183,17 +183,17 @@ namespace WinUI.TableView.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 							__that._component_13 = r;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, ati.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, _templateScope.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowCheckBoxBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
 						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_3, ats ?? (ats = (fd) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(fd, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(fd, @"MultiSelectSquare");
-							// This targets MultiSelectSquare through ati's subject, not
+							// This targets MultiSelectSquare through _templateScope's subject, not
 							// SelectionBackground, so it works alongside the two background
 							// animations without conflict.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(fd, ati._MultiSelectSquareSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(fd, _templateScope._MultiSelectSquareSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(fd, @"BorderBrush");
 						}))));
 						__owner.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(__localStoryboard);

@@ -36,7 +36,7 @@ namespace WinUI.TableView.__Resources
 					// The registered name must match the string used by code that switches to this
 					// state; renaming it here without renaming the caller leaves the state
 					// unreachable.
-					ati.__nameScope.RegisterName(@"DataPlaceholder", __p1);
+					_templateScope.__nameScope.RegisterName(@"DataPlaceholder", __p1);
 					__that.DataPlaceholder = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"DataPlaceholder");
 					// The storyboard is not built now but inside this callback, so rows that never
@@ -77,9 +77,9 @@ namespace WinUI.TableView.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								// Both a target name and a direct target object are set, so the
 								// animation can resolve PlaceholderTextBlock by name and also by
-								// the reference held on ati.
+								// the reference held on _templateScope.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderTextBlock");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._PlaceholderTextBlockSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._PlaceholderTextBlockSubject);
 								// Only Visibility is animated, so the placeholder text block stays
 								// hidden until this state is active.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
@@ -100,7 +100,7 @@ namespace WinUI.TableView.__Resources
 				internal void bcv(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"DataVirtualizationStates", __p1);
+					_templateScope.__nameScope.RegisterName(@"DataVirtualizationStates", __p1);
 					__that.DataVirtualizationStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"DataVirtualizationStates");
 				}
@@ -117,7 +117,7 @@ namespace WinUI.TableView.__Resources
 				internal void bcx(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"NoReorderHint", __p1);
+					_templateScope.__nameScope.RegisterName(@"NoReorderHint", __p1);
 					__that.NoReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"NoReorderHint");
 				}
@@ -126,7 +126,7 @@ namespace WinUI.TableView.__Resources
 				internal void bcy(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"BottomReorderHint", __p1);
+					_templateScope.__nameScope.RegisterName(@"BottomReorderHint", __p1);
 					__that.BottomReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"BottomReorderHint");
 					// As with the placeholder, the storyboard is built only the first time the
@@ -151,11 +151,11 @@ namespace WinUI.TableView.__Resources
 								// The animation is kept on __that as well, so the object given the
 								// name scope and resource is the one the template holds.
 								__that._component_27 = animation;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_27, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_27, _templateScope.__nameScope);
 								// SetNameScope is called on both the stored field and the
 								// parameter, and the two are the same object; the TargetName
 								// lookup resolves in the row's name scope.
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								// The offset comes from the TableViewRowReorderHintThemeOffset
 								// resource rather than a literal, so a theme can change how far
 								// the row moves; the same key is used in all four directions.
@@ -175,7 +175,7 @@ namespace WinUI.TableView.__Resources
 				internal void bda(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"TopReorderHint", __p1);
+					_templateScope.__nameScope.RegisterName(@"TopReorderHint", __p1);
 					__that.TopReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"TopReorderHint");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -195,8 +195,8 @@ namespace WinUI.TableView.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_28 = animation;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_28, ati.__nameScope);
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_28, _templateScope.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "TableViewRowReorderHintThemeOffset", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 							}
 							);
@@ -211,7 +211,7 @@ namespace WinUI.TableView.__Resources
 				internal void bdc(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"RightReorderHint", __p1);
+					_templateScope.__nameScope.RegisterName(@"RightReorderHint", __p1);
 					__that.RightReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"RightReorderHint");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -229,8 +229,8 @@ namespace WinUI.TableView.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_29 = animation;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_29, ati.__nameScope);
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_29, _templateScope.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "TableViewRowReorderHintThemeOffset", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 							}
 							);
@@ -245,7 +245,7 @@ namespace WinUI.TableView.__Resources
 				internal void bde(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"LeftReorderHint", __p1);
+					_templateScope.__nameScope.RegisterName(@"LeftReorderHint", __p1);
 					__that.LeftReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"LeftReorderHint");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -263,8 +263,8 @@ namespace WinUI.TableView.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_30 = animation;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_30, ati.__nameScope);
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_30, _templateScope.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation.ToOffsetProperty, "TableViewRowReorderHintThemeOffset", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 							}
 							);
@@ -281,7 +281,7 @@ namespace WinUI.TableView.__Resources
 				internal void bdg(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"ReorderHintStates", __p1);
+					_templateScope.__nameScope.RegisterName(@"ReorderHintStates", __p1);
 					__that.ReorderHintStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"ReorderHintStates");
 				}
@@ -294,7 +294,7 @@ namespace WinUI.TableView.__Resources
 				internal void bdi(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"NotDragging", __p1);
+					_templateScope.__nameScope.RegisterName(@"NotDragging", __p1);
 					__that.NotDragging = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"NotDragging");
 				}
@@ -303,7 +303,7 @@ namespace WinUI.TableView.__Resources
 				internal void bdj(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"Dragging", __p1);
+					_templateScope.__nameScope.RegisterName(@"Dragging", __p1);
 					__that.Dragging = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Dragging");
 					// The Dragging storyboard holds two animations that run together: an opacity
@@ -326,9 +326,9 @@ namespace WinUI.TableView.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_31 = animation;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_31, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_31, _templateScope.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ati._ContentBorderSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._ContentBorderSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								// The target opacity comes from the TableViewRowDragThemeOpacity
 								// resource, so how faint a dragged row looks can be changed
@@ -352,7 +352,7 @@ namespace WinUI.TableView.__Resources
 								// The drag theme animation is given the name scope so that its
 								// TargetName ContentBorder resolves to the same border the opacity
 								// animation targets.
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, ati.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, _templateScope.__nameScope);
 							}
 							);
 						}
@@ -366,7 +366,7 @@ namespace WinUI.TableView.__Resources
 				internal void bdm(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ati.__nameScope.RegisterName(@"DraggingTarget", __p1);
+					_templateScope.__nameScope.RegisterName(@"DraggingTarget", __p1);
 					__that.DraggingTarget = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"DraggingTarget");
 				}
