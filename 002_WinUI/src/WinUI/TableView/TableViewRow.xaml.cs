@@ -132,11 +132,11 @@ namespace WinUI.TableView
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								States = {
-									State(handlers.azo),
-									State(handlers.azp),
-									State(handlers.azt),
+									State(handlers.ApplyNormalState),
+									State(handlers.ApplyPointerOverState),
+									State(handlers.ApplyPressedState),
 									State(s => __that.BuildSelectedState(s, __settings)),
-									State(__that.Instance17),
+									State(__that.ApplyPointerOverSelectedState),
 									State(__that.OnPressedSelectedCreated),
 								},
 							}, __that.OnCommonStatesCreated),
@@ -158,41 +158,41 @@ namespace WinUI.TableView
 							{
 								States = {
 									State(__that.InitializeVisualState_DataAvailable),
-									State(handlers.bcs),
+									State(handlers.ApplyDataPlaceholderState),
 								},
-							}, handlers.bcv),
+							}, handlers.ApplyDataVirtualizationStatesGroup),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								Transitions = {
-									Transition("NoReorderHint", handlers.bcw),
+									Transition("NoReorderHint", handlers.ApplyReorderHintStatesTransition),
 								},
 								States = {
-									State(handlers.bcx),
-									State(handlers.bcy),
-									State(handlers.bda),
-									State(handlers.bdc),
-									State(handlers.bde),
+									State(handlers.ApplyNoReorderHintState),
+									State(handlers.ApplyBottomReorderHintState),
+									State(handlers.ApplyTopReorderHintState),
+									State(handlers.ApplyRightReorderHintState),
+									State(handlers.ApplyLeftReorderHintState),
 								},
-							}, handlers.bdg),
+							}, handlers.ApplyReorderHintStatesGroup),
 							Group(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
 								Transitions = {
-									Transition("NotDragging", handlers.bdh),
+									Transition("NotDragging", handlers.ApplyDragStatesTransition),
 								},
 								States = {
-									State(handlers.bdi),
-									State(handlers.bdj),
-									State(handlers.bdm),
-									State(__that.__Load149),
-									State(__that.__Load151),
-									State(__that.__Load153),
-									State(__that.__Load159),
-									State(__that.__Load161),
-									State(handlers.bee),
-									State(handlers.bem),
-									State(handlers.beo),
+									State(handlers.ApplyNotDraggingState),
+									State(handlers.ApplyDraggingState),
+									State(handlers.ApplyDraggingTargetState),
+									State(__that.ApplyMultipleDraggingPrimaryState),
+									State(__that.ApplyMultipleDraggingSecondaryState),
+									State(__that.ApplyDraggedPlaceholderState),
+									State(__that.ApplyReorderingState),
+									State(__that.ApplyReorderingTargetState),
+									State(handlers.ApplyMultipleReorderingPrimaryState),
+									State(handlers.ApplyReorderedPlaceholderState),
+									State(handlers.ApplyDragOverState),
 								},
-							}, handlers.beq),
+							}, handlers.ApplyDragStatesGroup),
 						};
 						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, visualStateGroups);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);

@@ -24,7 +24,7 @@ namespace WinUI.TableView.__Resources
 					/// template name scope, then defers building its storyboard until the state is
 					/// first needed.
 					/// </summary>
-					internal void bee(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyMultipleReorderingPrimaryState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						_templateScope.__nameScope.RegisterName("MultipleReorderingPrimary", __p1);
@@ -150,7 +150,7 @@ namespace WinUI.TableView.__Resources
 					/// Builds the ReorderedPlaceholder state, which fades the row content out while
 					/// its placeholder is shown.
 					/// </summary>
-					internal void bem(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyReorderedPlaceholderState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						_templateScope.__nameScope.RegisterName("ReorderedPlaceholder", __p1);
@@ -180,7 +180,7 @@ namespace WinUI.TableView.__Resources
 					/// Builds the DragOver state, which marks the row as a drop target with the
 					/// theme drop-target animation on ContentBorder.
 					/// </summary>
-					internal void beo(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyDragOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						_templateScope.__nameScope.RegisterName("DragOver", __p1);
@@ -208,7 +208,7 @@ namespace WinUI.TableView.__Resources
 					/// Registers the DragStates group by name and stores it on the row; its states
 					/// are built by the methods above.
 					/// </summary>
-					internal void beq(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+					internal void ApplyDragStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						_templateScope.__nameScope.RegisterName("DragStates", __p1);

@@ -10,7 +10,7 @@ namespace WinUI.TableView.__Resources
             /// hides the selection square and check, dims the content and applies the theme drag
             /// animation.
             /// </summary>
-            private void __Load149(global::Microsoft.UI.Xaml.VisualState __p1)
+            private void ApplyMultipleDraggingPrimaryState(global::Microsoft.UI.Xaml.VisualState __p1)
             {
                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 // The state is registered by name so that GoToState can find it; it is also kept
@@ -137,7 +137,7 @@ namespace WinUI.TableView.__Resources
             /// the other drag states to the template defaults. It is still registered by name so
             /// that GoToState calls for it succeed.
             /// </summary>
-            private void __Load151(global::Microsoft.UI.Xaml.VisualState __p1)
+            private void ApplyMultipleDraggingSecondaryState(global::Microsoft.UI.Xaml.VisualState __p1)
             {
                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 __nameScope.RegisterName(@"MultipleDraggingSecondary", __p1);
@@ -149,7 +149,7 @@ namespace WinUI.TableView.__Resources
             /// DraggedPlaceholder likewise carries no storyboard; it exists so the state can be
             /// named and entered without changing any visuals.
             /// </summary>
-            private void __Load153(global::Microsoft.UI.Xaml.VisualState __p1)
+            private void ApplyDraggedPlaceholderState(global::Microsoft.UI.Xaml.VisualState __p1)
             {
                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 __nameScope.RegisterName(@"DraggedPlaceholder", __p1);
@@ -161,7 +161,7 @@ namespace WinUI.TableView.__Resources
             /// Builds the Reordering state, which dims the row's content while rows move during a
             /// reorder.
             /// </summary>
-            private void __Load159(global::Microsoft.UI.Xaml.VisualState __p1)
+            private void ApplyReorderingState(global::Microsoft.UI.Xaml.VisualState __p1)
             {
                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 __nameScope.RegisterName(@"Reordering", __p1);
@@ -203,7 +203,7 @@ namespace WinUI.TableView.__Resources
             /// Builds the ReorderingTarget state for the row at the drop position: its content is
             /// faded and scaled over 240 ms, using theme resources for the values.
             /// </summary>
-            private void __Load161(global::Microsoft.UI.Xaml.VisualState __p1)
+            private void ApplyReorderingTargetState(global::Microsoft.UI.Xaml.VisualState __p1)
             {
                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 __nameScope.RegisterName(@"ReorderingTarget", __p1);

@@ -46,7 +46,7 @@ namespace WinUI.TableView.__Resources
 				/// PointerOver or Pressed animations and the selection background returns to its
 				/// base values.
 				/// </summary>
-				internal void azo(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registering the name in _templateScope's scope lets the visual state manager and
@@ -63,7 +63,7 @@ namespace WinUI.TableView.__Resources
 				/// Registers PointerOver. Its storyboard makes SelectionBackground fully visible
 				/// and gives it the TableViewRowBackgroundPointerOver brush.
 				/// </summary>
-				internal void azp(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(
@@ -132,7 +132,7 @@ namespace WinUI.TableView.__Resources
 				/// TableViewRowBackgroundPressed, and it also sets the MultiSelectSquare border
 				/// brush.
 				/// </summary>
-				internal void azt(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(

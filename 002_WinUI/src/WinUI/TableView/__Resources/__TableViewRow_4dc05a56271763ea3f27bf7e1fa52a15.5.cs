@@ -25,7 +25,7 @@ namespace WinUI.TableView.__Resources
 		public partial class __ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			private void Instance17(Microsoft.UI.Xaml.VisualState __p1)
+			private void ApplyPointerOverSelectedState(Microsoft.UI.Xaml.VisualState __p1)
 			{
 				// Every object created for this state passes through this hook with the shared
 				// settings, including each setter, animation and key frame further down.

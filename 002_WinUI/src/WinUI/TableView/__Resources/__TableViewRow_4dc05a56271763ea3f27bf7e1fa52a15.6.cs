@@ -28,7 +28,7 @@ namespace WinUI.TableView.__Resources
 			{
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bcs(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDataPlaceholderState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Runs before the state is registered under its name, so any template-member
 					// hook sees the object before it can be looked up by name.
@@ -97,7 +97,7 @@ namespace WinUI.TableView.__Resources
 				/// Registers the group that holds the data-placeholder state; code looking up
 				/// DataVirtualizationStates by name depends on this string.
 				/// </summary>
-				internal void bcv(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyDataVirtualizationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"DataVirtualizationStates", __p1);
@@ -108,13 +108,13 @@ namespace WinUI.TableView.__Resources
 				/// Transitions get only the template-member hook here; they have no name and no
 				/// storyboard set in this method.
 				/// </summary>
-				internal void bcw(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void ApplyReorderHintStatesTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bcx(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyNoReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"NoReorderHint", __p1);
@@ -123,7 +123,7 @@ namespace WinUI.TableView.__Resources
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bcy(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyBottomReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"BottomReorderHint", __p1);
@@ -172,7 +172,7 @@ namespace WinUI.TableView.__Resources
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bda(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyTopReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"TopReorderHint", __p1);
@@ -208,7 +208,7 @@ namespace WinUI.TableView.__Resources
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bdc(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyRightReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"RightReorderHint", __p1);
@@ -242,7 +242,7 @@ namespace WinUI.TableView.__Resources
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bde(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"LeftReorderHint", __p1);
@@ -278,20 +278,20 @@ namespace WinUI.TableView.__Resources
 				/// Groups the five reorder-hint states; because they share one group, only one
 				/// direction can be active at a time.
 				/// </summary>
-				internal void bdg(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyReorderHintStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"ReorderHintStates", __p1);
 					__that.ReorderHintStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"ReorderHintStates");
 				}
-				internal void bdh(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void ApplyDragStatesTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bdi(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyNotDraggingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"NotDragging", __p1);
@@ -300,7 +300,7 @@ namespace WinUI.TableView.__Resources
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bdj(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDraggingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"Dragging", __p1);
@@ -363,7 +363,7 @@ namespace WinUI.TableView.__Resources
 				}
 				/// <see cref="VisualState.Storyboard"/><br/>
 				/// <see cref="VisualStateGroup.States"/>
-				internal void bdm(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDraggingTargetState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					_templateScope.__nameScope.RegisterName(@"DraggingTarget", __p1);
