@@ -33,7 +33,6 @@ namespace WinUI.TableView.__Resources
 				// Stored before any element is created, because the apply callbacks invoked during
 				// construction may resolve resources against this owner.
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				global::WinUI.TableView.__Resources.__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.__ResDicΞ0_StyΞ15_Set_ValΞ0_ConTem owner = this;
 				// Root of the row template. Every element is created with IsParsing set to true,
 				// which marks it as still under construction while its properties and children are
 				// assigned.
@@ -117,9 +116,6 @@ namespace WinUI.TableView.__Resources
 				// widen for longer text while keeping a square minimum.
 				contentBorder.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true,Name="MultiArrangeOverlayTextBorder",Opacity=0,IsHitTestVisible=false,Margin=new global::Microsoft.UI.Xaml.Thickness(12, 0, 0, 0),MinWidth=20,Height=20,VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center,HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Left,BorderThickness=new global::Microsoft.UI.Xaml.Thickness(2),Child=global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing=true,Name="MultiArrangeOverlayText",Opacity=0,IsHitTestVisible=false,VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Center,HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Center}, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_218_13_Inner5))}, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_248_13_Inner6)));
 				
-		// Holds the root's child collection so DetailsBorder can be appended once its own rows and
-		// children exist.
-		global::Microsoft.UI.Xaml.Controls.UIElementCollection knownResources_iterator = contentBorder.Children;
 		// DetailsBorder starts Collapsed. Its Auto top row fits the separator rectangle, and its
 		// star row gives the details presenter the remaining height.
 		global::Microsoft.UI.Xaml.Controls.Grid detailsBorder = new global::Microsoft.UI.Xaml.Controls.Grid()
@@ -140,14 +136,14 @@ namespace WinUI.TableView.__Resources
 				detailsBorder.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {IsParsing=true,Name="RowDetailsPresenter",Visibility=global::Microsoft.UI.Xaml.Visibility.Visible}, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_297_12_Inner10)));
 				// DetailsBorder is added after the overlay, so when expanded it draws above the
 				// earlier siblings.
-				knownResources_iterator.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(detailsBorder, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_304_9_Inner11)) /* Name=DetailsBorder */);
+				contentBorderChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(detailsBorder, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_304_9_Inner11)) /* Name=DetailsBorder */);
 				// HorizontalGridLine is the last child added, so it paints on top of every other
 				// element in the row. It ignores hit testing, so the line never blocks clicks on
 				// cells.
 				contentBorder.Children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle() {IsParsing=true,Name="HorizontalGridLine",HorizontalAlignment=global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,IsHitTestVisible=false}, ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_334_13_Inner12)));
                 // The assembled tree is stored on the owner, not as a local, so the lifecycle
                 // handlers and accessors below can reach the same root.
-                owner.__rootInstance = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(contentBorder, new ContentBorderBuilder { __settings = __settings, __that = this, _templateScope = this, handlers = handlers }.BuildContentBorder));
+                __rootInstance = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(contentBorder, new ContentBorderBuilder { __settings = __settings, __that = this, _templateScope = this, handlers = handlers }.BuildContentBorder));
 
 				// The root is hooked into the element lifecycle. Bindings and resources are
 				// refreshed when it starts loading, and tracking stops when it unloads.
