@@ -85,41 +85,41 @@ namespace WinUI.TableView.__Resources
 						__child_1.To = 1;
 						// The handler is created on first use and cached in atk, so later builds
 						// reuse the same delegate rather than allocating a new one.
-						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, atk ?? (atk = (p) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, atk ?? (atk = (animation) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, @"SelectionBackground");
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"SelectionBackground");
 							// Both the target name and the direct subject are set, so the
 							// animation can resolve SelectionBackground through the subject or by
 							// name lookup in _templateScope's name scope.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, _templateScope._SelectionBackgroundSubject);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, @"Opacity");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"Opacity");
 						}))));
 						var __child_2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var __keyFrame_3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						// KeyTime zero swaps the brush at the same instant the opacity reaches 1,
 						// so the old brush never shows at full opacity.
 						__keyFrame_3.KeyTime = global::System.TimeSpan.FromTicks(0);
-						__child_2.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atl ?? (atl = (r) =>
+						__child_2.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atl ?? (atl = (keyFrame) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							// Keeping the key frame on __that holds a reference to it after the
 							// storyboard is built.
-							__that._component_11 = r;
+							__that._component_11 = keyFrame;
 							// The key frame is put into the template's name scope before its value
 							// is resolved, so the theme resource lookup runs with the template's
 							// name scope in place.
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, _templateScope.__nameScope);
 							// Applied as a theme resource, so the brush follows theme changes
 							// instead of being fixed when the key frame is built.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
-						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atm ?? (atm = (cc) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atm ?? (atm = (animation) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cc, __settings);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(cc, @"SelectionBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(cc, _templateScope._SelectionBackgroundSubject);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(cc, @"Background");
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"SelectionBackground");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"Background");
 						}))));
 						// The storyboard is attached only after all children are added, so the
 						// state never holds a partly built storyboard.
@@ -150,51 +150,51 @@ namespace WinUI.TableView.__Resources
 						__child_1.To = 1;
 						// Pressed caches its handlers in its own fields (ato through ats), apart
 						// from those of PointerOver, although some targets are the same.
-						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, ato ?? (ato = (p) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_1, ato ?? (ato = (animation) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, @"SelectionBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, _templateScope._SelectionBackgroundSubject);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, @"Opacity");
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"SelectionBackground");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"Opacity");
 						}))));
 						var __child_2 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var __keyFrame_3 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						__keyFrame_3.KeyTime = global::System.TimeSpan.FromTicks(0);
-						__child_2.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atp ?? (atp = (r) =>
+						__child_2.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_3, atp ?? (atp = (keyFrame) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
-							__that._component_12 = r;
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
+							__that._component_12 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, _templateScope.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
-						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atq ?? (atq = (cc) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_2, atq ?? (atq = (animation) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cc, __settings);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(cc, @"SelectionBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(cc, _templateScope._SelectionBackgroundSubject);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(cc, @"Background");
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"SelectionBackground");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._SelectionBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"Background");
 						}))));
 						var __child_3 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var __keyFrame_4 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						__keyFrame_4.KeyTime = global::System.TimeSpan.FromTicks(0);
 						// This third child is only in Pressed, so the checkbox border keeps its
 						// own brush while the row is hovered and changes only when it is pressed.
-						__child_3.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_4, atr ?? (atr = (r) =>
+						__child_3.KeyFrames.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__keyFrame_4, atr ?? (atr = (keyFrame) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
-							__that._component_13 = r;
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
+							__that._component_13 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, _templateScope.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowCheckBoxBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, @"TableViewRowCheckBoxBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::WinUI.TableView.GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 						}))));
-						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_3, ats ?? (ats = (fd) =>
+						__children.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(__child_3, ats ?? (ats = (animation) =>
 						{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(fd, __settings);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(fd, @"MultiSelectSquare");
+							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, @"MultiSelectSquare");
 							// This targets MultiSelectSquare through _templateScope's subject, not
 							// SelectionBackground, so it works alongside the two background
 							// animations without conflict.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(fd, _templateScope._MultiSelectSquareSubject);
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(fd, @"BorderBrush");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _templateScope._MultiSelectSquareSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, @"BorderBrush");
 						}))));
 						__owner.Storyboard = global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(__localStoryboard);
 					});

@@ -142,10 +142,10 @@ namespace WinUI.TableView.__Resources
 						dragOverThemeAnimation.TargetName = "ContentBorder";
 						// Bottom moves the row downward, giving room for a drop above it.
 						dragOverThemeAnimation.Direction = Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Bottom;
-						var dragOverThemeAnimation_0aef_apply_wrapper = awt;
-						if (dragOverThemeAnimation_0aef_apply_wrapper == null)
+						var dragOverThemeAnimation_apply_wrapper = awt;
+						if (dragOverThemeAnimation_apply_wrapper == null)
 						{
-							dragOverThemeAnimation_0aef_apply_wrapper = awt = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
+							dragOverThemeAnimation_apply_wrapper = awt = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								// The animation is kept on __that as well, so the object given the
@@ -165,7 +165,7 @@ namespace WinUI.TableView.__Resources
 						}
 						// The handler fills in the target and offset when the animation is added,
 						// so the storyboard never holds an animation without its offset.
-						children_3.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_0aef_apply_wrapper)));
+						children_3.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
 						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
@@ -186,12 +186,12 @@ namespace WinUI.TableView.__Resources
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
 						dragOverThemeAnimation.TargetName = "ContentBorder";
 						dragOverThemeAnimation.Direction = Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Top;
-						var dragOverThemeAnimation_b1ec_apply_wrapper = awv;
-						if (dragOverThemeAnimation_b1ec_apply_wrapper == null)
+						var dragOverThemeAnimation_apply_wrapper = awv;
+						if (dragOverThemeAnimation_apply_wrapper == null)
 						{
 							// Uses the same handler type as the bottom hint but a separate cached
 							// field, so each direction stores its own component.
-							dragOverThemeAnimation_b1ec_apply_wrapper = awv = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
+							dragOverThemeAnimation_apply_wrapper = awv = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_28 = animation;
@@ -201,7 +201,7 @@ namespace WinUI.TableView.__Resources
 							}
 							);
 						}
-						children_2.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_b1ec_apply_wrapper)));
+						children_2.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
 						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
@@ -222,10 +222,10 @@ namespace WinUI.TableView.__Resources
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
 						dragOverThemeAnimation.TargetName = "ContentBorder";
 						dragOverThemeAnimation.Direction = Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Right;
-						var dragOverThemeAnimation_52a0_apply_wrapper = awx;
-						if (dragOverThemeAnimation_52a0_apply_wrapper == null)
+						var dragOverThemeAnimation_apply_wrapper = awx;
+						if (dragOverThemeAnimation_apply_wrapper == null)
 						{
-							dragOverThemeAnimation_52a0_apply_wrapper = awx = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
+							dragOverThemeAnimation_apply_wrapper = awx = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_29 = animation;
@@ -235,7 +235,7 @@ namespace WinUI.TableView.__Resources
 							}
 							);
 						}
-						children_4.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_52a0_apply_wrapper)));
+						children_4.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
 						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
@@ -256,10 +256,10 @@ namespace WinUI.TableView.__Resources
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
 						dragOverThemeAnimation.TargetName = "ContentBorder";
 						dragOverThemeAnimation.Direction = Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Left;
-						var dragOverThemeAnimation_82cc_apply_wrapper = awz;
-						if (dragOverThemeAnimation_82cc_apply_wrapper == null)
+						var dragOverThemeAnimation_apply_wrapper = awz;
+						if (dragOverThemeAnimation_apply_wrapper == null)
 						{
-							dragOverThemeAnimation_82cc_apply_wrapper = awz = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
+							dragOverThemeAnimation_apply_wrapper = awz = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler24(animation =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_30 = animation;
@@ -269,7 +269,7 @@ namespace WinUI.TableView.__Resources
 							}
 							);
 						}
-						children_5.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_82cc_apply_wrapper)));
+						children_5.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
 						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
@@ -343,10 +343,10 @@ namespace WinUI.TableView.__Resources
 						var children_7 = storyboard.Children;
 						var dragItemThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation();
 						dragItemThemeAnimation.TargetName = "ContentBorder";
-						var dragItemThemeAnimation_f45c_apply_wrapper = axf;
-						if (dragItemThemeAnimation_f45c_apply_wrapper == null)
+						var dragItemThemeAnimation_apply_wrapper = axf;
+						if (dragItemThemeAnimation_apply_wrapper == null)
 						{
-							dragItemThemeAnimation_f45c_apply_wrapper = axf = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler25(animation =>
+							dragItemThemeAnimation_apply_wrapper = axf = new global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.XamlApplyHandler25(animation =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								// The drag theme animation is given the name scope so that its
@@ -356,7 +356,7 @@ namespace WinUI.TableView.__Resources
 							}
 							);
 						}
-						children_7.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragItemThemeAnimation, dragItemThemeAnimation_f45c_apply_wrapper)));
+						children_7.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragItemThemeAnimation, dragItemThemeAnimation_apply_wrapper)));
 						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
