@@ -1,12 +1,9 @@
-#pragma warning disable 105
-
 #pragma warning disable 108
 #pragma warning disable 114
 #pragma warning disable 472
 #pragma warning disable 414
 #pragma warning disable 649
 #pragma warning disable 1591
-#pragma warning restore 105
 namespace WinUI.TableView.__Resources{
 	using global::System;
 	using global::System.Collections.Generic;

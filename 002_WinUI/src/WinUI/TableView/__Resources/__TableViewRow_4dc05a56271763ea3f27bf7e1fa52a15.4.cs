@@ -29,10 +29,6 @@ using Color = Windows.UI.Color;
 using DateTimeOffset = System.DateTimeOffset;
 using Expression = System.Linq.Expressions.Expression;
 using WinUI.TableView.__Resources;
-using Microsoft.UI.Xaml.Controls.Primitives;
-using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml;
-using Windows.Foundation;
 namespace WinUI.TableView.__Resources
 {
 	partial class __TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15
