@@ -52,20 +52,20 @@ __p1.CreationComplete();
 			/// from a single place on the table.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_186_9_Inner2(global::Microsoft.UI.Xaml.Controls.Grid __p2)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_186_9_Inner2(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
-__nameScope.RegisterName("HeaderGrid", __p2);
-HeaderGrid = __p2;
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+__nameScope.RegisterName("HeaderGrid", __p1);
+HeaderGrid = __p1;
 // The path starts at the row's TableView property. While that property is null, these bindings
 // resolve nothing and the grid keeps its default sizing.
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p2, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "TableView.RowHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p2, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "TableView.RowMinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p2, global::Microsoft.UI.Xaml.FrameworkElement.MaxHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "TableView.RowMaxHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p2, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p2.CreationComplete();
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "TableView.RowHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "TableView.RowMinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MaxHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "TableView.RowMaxHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -73,24 +73,24 @@ __p2.CreationComplete();
 			/// header width regardless of which column holds content.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_200_13_Inner3(global::Microsoft.UI.Xaml.Controls.TextBlock __p3)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_200_13_Inner3(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
-__nameScope.RegisterName("PlaceholderTextBlock", __p3);
-PlaceholderTextBlock = __p3;
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+__nameScope.RegisterName("PlaceholderTextBlock", __p1);
+PlaceholderTextBlock = __p1;
 // A span of 3 assumes the header grid has three columns. Fewer columns clamp the span to what
 // exists.
-global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p3, (int)(3));
+global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, (int)(3));
 // The margin is bound to the row's Padding, the same value the cell presenter uses, so placeholder
 // text and cells stay aligned.
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p3, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 // A Raw accessibility view keeps the placeholder out of the control and content views, so screen
 // readers do not read it as row data.
-global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p3, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p3, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p3.CreationComplete();
+global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p1, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -98,18 +98,18 @@ __p3.CreationComplete();
 			/// alignment and Padding, so setting those on the row moves the cells.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_214_9_Inner4(WinUI.TableView.TableViewRowPresenter __p4)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_214_9_Inner4(WinUI.TableView.TableViewRowPresenter __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p4, __settings);
-__nameScope.RegisterName("RowPresenter", __p4);
-RowPresenter = __p4;
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p4, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p4, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "VerticalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p4, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p4, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p4.CreationComplete();
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+__nameScope.RegisterName("RowPresenter", __p1);
+RowPresenter = __p1;
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "HorizontalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "VerticalContentAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -117,22 +117,22 @@ __p4.CreationComplete();
 			/// shows the number of items being dragged when several rows move together.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_218_13_Inner5(global::Microsoft.UI.Xaml.Controls.TextBlock __p5)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_218_13_Inner5(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p5, __settings);
-_component_6 = __p5;
-__nameScope.RegisterName("MultiArrangeOverlayText", __p5);
-MultiArrangeOverlayText = __p5;
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p5, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.DragItemsCount"});
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+_component_6 = __p1;
+__nameScope.RegisterName("MultiArrangeOverlayText", __p1);
+MultiArrangeOverlayText = __p1;
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = "TemplateSettings.DragItemsCount"});
 // CaptionTextBlockStyle is looked up as a theme resource, so the overlay text follows theme
 // changes.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p5, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 // Raw view keeps the transient count out of the accessibility tree.
-global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p5, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p5, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p5.CreationComplete();
+global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p1, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -141,19 +141,19 @@ __p5.CreationComplete();
 			/// looks like a dragged list item.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_248_13_Inner6(global::Microsoft.UI.Xaml.Controls.Border __p6)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_248_13_Inner6(global::Microsoft.UI.Xaml.Controls.Border __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p6, __settings);
-_component_7 = __p6;
-__nameScope.RegisterName("MultiArrangeOverlayTextBorder", __p6);
-MultiArrangeOverlayTextBorder = __p6;
-global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p6, (int)(3));
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p6, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ListViewItemMultiArrangeOverlayTextBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p6, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "ListViewItemMultiArrangeOverlayTextBorder", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p6, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p6.CreationComplete();
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+_component_7 = __p1;
+__nameScope.RegisterName("MultiArrangeOverlayTextBorder", __p1);
+MultiArrangeOverlayTextBorder = __p1;
+global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, (int)(3));
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ListViewItemMultiArrangeOverlayTextBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "ListViewItemMultiArrangeOverlayTextBorder", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -161,40 +161,40 @@ __p6.CreationComplete();
 			/// the outer grid is built.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_280_9_Inner7(global::Microsoft.UI.Xaml.Controls.RowDefinition __p7)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_280_9_Inner7(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p7, __settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 }
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_283_9_Inner8(global::Microsoft.UI.Xaml.Controls.RowDefinition __p8)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_283_9_Inner8(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p8, __settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 }
 			/// <summary>
 			/// Initializes the line under the details area. Fill and Height are bound by element
 			/// name to HorizontalGridLine, so this line always matches the row's main grid line.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_285_11_Inner9(global::Microsoft.UI.Xaml.Shapes.Rectangle __p9)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_285_11_Inner9(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p9, __settings);
-_component_8 = __p9;
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+_component_8 = __p1;
 // The element-name subject lets the binding resolve even if HorizontalGridLine is registered after
 // this rectangle is created. Renaming that element breaks both bindings without any error.
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p9, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Fill"
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Fill"
 #line hidden
  , ElementName = "HorizontalGridLine", ElementNameSubject = _HorizontalGridLineSubject });
-global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p9, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Height"
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Height"
 #line hidden
  , ElementName = "HorizontalGridLine", ElementNameSubject = _HorizontalGridLineSubject });
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p9, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p9.CreationComplete();
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -202,18 +202,18 @@ __p9.CreationComplete();
 			/// uses a themed chrome background to set the details apart from the cells.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_297_12_Inner10(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p10)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_297_12_Inner10(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p10, __settings);
-_component_9 = __p10;
-__nameScope.RegisterName("RowDetailsPresenter", __p10);
-RowDetailsPresenter = __p10;
-global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p10, (int)(1));
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p10, global::Microsoft.UI.Xaml.Controls.ContentPresenter.BackgroundProperty, "SystemControlBackgroundChromeMediumLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p10, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p10.CreationComplete();
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+_component_9 = __p1;
+__nameScope.RegisterName("RowDetailsPresenter", __p1);
+RowDetailsPresenter = __p1;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, (int)(1));
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.BackgroundProperty, "SystemControlBackgroundChromeMediumLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -221,17 +221,17 @@ __p10.CreationComplete();
 			/// the cell column rather than with the selection-box column.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_304_9_Inner11(global::Microsoft.UI.Xaml.Controls.Grid __p11)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_304_9_Inner11(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p11, __settings);
-__nameScope.RegisterName("DetailsBorder", __p11);
-DetailsBorder = __p11;
-global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p11, (int)(1));
-global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p11, (int)(2));
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p11, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p11.CreationComplete();
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+__nameScope.RegisterName("DetailsBorder", __p1);
+DetailsBorder = __p1;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, (int)(1));
+global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, (int)(2));
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 			/// <summary>
@@ -239,19 +239,19 @@ __p11.CreationComplete();
 			/// and details rows, and spans all three columns.
 			/// </summary>
 			private
-				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_334_13_Inner12(global::Microsoft.UI.Xaml.Shapes.Rectangle __p12)
+				void ______ResDicΞ0_StyΞ15_Set_ValΞ0_ConTemΞ1_334_13_Inner12(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 {
 #line default
 #line hidden
-Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p12, __settings);
+Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 // Registering this name is what the element-name bindings of the details line resolve against. The
 // name must stay unique in this name scope.
-__nameScope.RegisterName("HorizontalGridLine", __p12);
-HorizontalGridLine = __p12;
-global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p12, (int)(2));
-global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p12, (int)(3));
-Uno.UI.FrameworkElementHelper.SetBaseUri(__p12, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
-__p12.CreationComplete();
+__nameScope.RegisterName("HorizontalGridLine", __p1);
+HorizontalGridLine = __p1;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, (int)(2));
+global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, (int)(3));
+Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15);
+__p1.CreationComplete();
 
 			}
 		}
