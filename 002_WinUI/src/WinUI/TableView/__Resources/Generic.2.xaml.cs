@@ -41,7 +41,7 @@ namespace WinUI.TableView.__Resources
 							var overlayTextAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							// A zero-tick duration makes the overlay text show at full opacity at
 							// once instead of fading in.
-							overlayTextAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
+							overlayTextAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							overlayTextAnimation.To = 1d;
 							overlayTextChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayTextAnimation,
 								axz ?? (axz = animation =>
@@ -57,7 +57,7 @@ namespace WinUI.TableView.__Resources
 								}))));
 							var overlayBorderChildren = storyboard.Children;
 							var overlayBorderAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-							overlayBorderAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
+							overlayBorderAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							overlayBorderAnimation.To = 1d;
 							overlayBorderChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(overlayBorderAnimation,
 								aya ?? (aya = animation =>
@@ -69,7 +69,7 @@ namespace WinUI.TableView.__Resources
 								}))));
 							var squareChildren = storyboard.Children;
 							var squareAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-							squareAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
+							squareAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							// The multi-select square and check are hidden at once, with zero
 							// duration, while several items are being reordered.
 							squareAnimation.To = 0d;
@@ -83,7 +83,7 @@ namespace WinUI.TableView.__Resources
 								}))));
 							var checkChildren = storyboard.Children;
 							var checkAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-							checkAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)0));
+							checkAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							checkAnimation.To = 0d;
 							checkChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(checkAnimation,
 								ayc ?? (ayc = animation =>
@@ -97,7 +97,7 @@ namespace WinUI.TableView.__Resources
 							var contentAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							// 2,400,000 ticks at 100 ns per tick gives 0.24 seconds for the
 							// content fade.
-							contentAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks((long)2400000));
+							contentAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2400000));
 							// This animation has no literal To; its target opacity comes from the
 							// TableViewRowDragThemeOpacity resource applied in the callback below.
 							contentChildren.Add(global::WinUI.TableView.GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(contentAnimation,

@@ -46,7 +46,7 @@ namespace WinUI.TableView.__Resources
 						__p1.Setters.Add(
 							GlobalStaticResources.__PreserveProperties(TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
 								new global::Microsoft.UI.Xaml.Setter 
-								{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_MultiSelectCheckSubject, "(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"), Value = (object)(@"NormalOn")}, 
+								{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_MultiSelectCheckSubject, "(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"), Value = @"NormalOn"}, 
 								r =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);

@@ -34,7 +34,7 @@ namespace WinUI.TableView.__Resources
                                     // DoubleAnimation here acts as a property setter rather than a
                                     // visible transition.
                                     Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
-                                    To = (double)1d,
+                                    To = 1d,
                                 }, animation =>
                                 {
                                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -48,7 +48,7 @@ namespace WinUI.TableView.__Resources
                                 GlobalStaticResources.__PreserveProperties(TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
                                 {
                                     Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
-                                    To = (double)1d,
+                                    To = 1d,
                                 }, animation =>
                                 {
                                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -62,7 +62,7 @@ namespace WinUI.TableView.__Resources
                                     // dragged, so only the overlay text and its border show the
                                     // selection.
                                     Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
-                                    To = (double)0d,
+                                    To = 0d,
                                 }, animation =>
                                 {
                                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
@@ -73,7 +73,7 @@ namespace WinUI.TableView.__Resources
                                 GlobalStaticResources.__PreserveProperties(TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
                                 {
                                     Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
-                                    To = (double)0d,
+                                    To = 0d,
                                 }, animation =>
                                 {
                                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);

@@ -146,7 +146,7 @@ namespace WinUI.TableView.__Resources
 				endFrame.Value = offset;
 				// Control points (0.1,0.9) and (0.2,1) make the curve rise steeply at first and
 				// flatten near the end.
-				endFrame.KeySpline = (KeySpline)"0.1,0.9,0.2,1";
+				endFrame.KeySpline = "0.1,0.9,0.2,1";
 				animation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(
 					TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
 						endFrame,

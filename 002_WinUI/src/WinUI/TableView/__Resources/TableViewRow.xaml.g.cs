@@ -47,7 +47,7 @@ namespace WinUI.TableView.__Resources
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
 						Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_HeaderGridSubject, "MinWidth")
-						,Value = (object)("36")
+						,Value = "36"
 					}.XamlApply((setter) =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings);
@@ -68,7 +68,7 @@ namespace WinUI.TableView.__Resources
 							{
 								x.KeyTime = global::System.TimeSpan.FromTicks(3330000);
 								x.Value = 0.0f;
-								x.KeySpline = (global::Microsoft.UI.Xaml.Media.Animation.KeySpline)"0.1,0.9,0.2,1";
+								x.KeySpline = "0.1,0.9,0.2,1";
 							}).XamlApply((keyFrame) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
@@ -92,7 +92,7 @@ namespace WinUI.TableView.__Resources
 							{
 								x.KeyTime = global::System.TimeSpan.FromTicks(3330000);
 								x.Value = 0.0f;
-								x.KeySpline = (global::Microsoft.UI.Xaml.Media.Animation.KeySpline)"0.1,0.9,0.2,1";
+								x.KeySpline = "0.1,0.9,0.2,1";
 							}).XamlApply((keyFrame) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);

@@ -29,7 +29,7 @@ namespace WinUI.TableView.__Resources
 			{
 				// Every object created for this state passes through this hook with the shared
 				// settings, including each setter, animation and key frame further down.
-				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)__p1, __settings);
+				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				// The state is registered under this name so the visual state manager can find it.
 				// The name must match the string the row control passes when it switches states.
 				__nameScope.RegisterName(@"PointerOverSelected", __p1);
@@ -53,11 +53,11 @@ namespace WinUI.TableView.__Resources
 									// property by its qualified type. AnimatedIcon picks its
 									// visual from this string, so "NormalOn" must be a state the
 									// icon's source defines, or the checked look will not appear.
-									Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._MultiSelectCheckSubject,(global::Microsoft.UI.Xaml.PropertyPath) ("(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)")),
+									Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(this._MultiSelectCheckSubject,"(Microsoft.UI.Xaml.Controls:AnimatedIcon.State)"),
 									Value = "NormalOn"
 								},
 								r => {
-									Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)r, __settings);
+									Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 								}
 							)
 						)
@@ -81,7 +81,7 @@ namespace WinUI.TableView.__Resources
 											To = 1
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											// The target name and the direct target must point at
 											// the same element. SetTarget binds the subject object
 											// itself, while the name is kept to match the named
@@ -110,7 +110,7 @@ namespace WinUI.TableView.__Resources
 											To = 1
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											// SelectionBackground is animated twice in this
 											// storyboard, once for Opacity and once for
 											// Background. Showing the layer without giving it a
@@ -143,15 +143,15 @@ namespace WinUI.TableView.__Resources
 															// A key time of zero applies the brush at once. The
 															// discrete frame has no interpolation, so there is
 															// no in-between colour.
-															KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime) (global::System.TimeSpan.FromTicks(0L))
+															KeyTime = global::System.TimeSpan.FromTicks(0L)
 														},
 														r => {
-															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)r, __settings);
+															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 															// The key frame is stored on the owner so it stays
 															// reachable. It gets the template's name scope,
 															// which lets the theme resource below resolve in the
 															// same scope as the rest of the row template.
-															__that._component_18 = (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)r;
+															__that._component_18 = r;
 															global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, __nameScope);
 															// The brush is looked up by resource key rather than
 															// given as a fixed value. A renamed or missing key
@@ -164,7 +164,7 @@ namespace WinUI.TableView.__Resources
 											}
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
 												s,
 												"SelectionBackground"
@@ -190,11 +190,11 @@ namespace WinUI.TableView.__Resources
 													TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
 														new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 														{
-															KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime) (global::System.TimeSpan.FromTicks(0L))
+															KeyTime = global::System.TimeSpan.FromTicks(0L)
 														},
 														r => {
-															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)r, __settings);
-															__that._component_19 = (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)r;
+															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
+															__that._component_19 = r;
 															global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, __nameScope);
 															// Both the border and the fill of the check square
 															// use the same hover-selected brush, so the box
@@ -207,7 +207,7 @@ namespace WinUI.TableView.__Resources
 											}
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											// This animation and the next one target the same
 											// MultiSelectSquare subject but different properties,
 											// BorderBrush here and Background there. Keep each
@@ -237,11 +237,11 @@ namespace WinUI.TableView.__Resources
 													TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
 														new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 														{
-															KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime) (global::System.TimeSpan.FromTicks(0L))
+															KeyTime = global::System.TimeSpan.FromTicks(0L)
 														},
 														r => {
-															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)r, __settings);
-															__that._component_20 = (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)r;
+															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
+															__that._component_20 = r;
 															global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, __nameScope);
 															Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TableViewRowCheckBoxSelectedPointerOverBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15.GetParseContext());
 														}
@@ -250,7 +250,7 @@ namespace WinUI.TableView.__Resources
 											}
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
 												s,
 												"MultiSelectSquare"
@@ -276,11 +276,11 @@ namespace WinUI.TableView.__Resources
 													TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
 														new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 														{
-															KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime) (global::System.TimeSpan.FromTicks(0L))
+															KeyTime = global::System.TimeSpan.FromTicks(0L)
 														},
 														r => {
-															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)r, __settings);
-															__that._component_21 = (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)r;
+															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
+															__that._component_21 = r;
 															global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, __nameScope);
 															// The check glyph gets its own brush, separate from
 															// the square's, so the mark stays in contrast
@@ -292,7 +292,7 @@ namespace WinUI.TableView.__Resources
 											}
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
 												s,
 												"MultiSelectCheck"
@@ -323,19 +323,19 @@ namespace WinUI.TableView.__Resources
 															// (0.1,0.9) and (0.2,1.0) make ScaleY climb steeply
 															// at the start and ease into 1, so the indicator
 															// grows quickly and then settles.
-															KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime) (global::System.TimeSpan.FromTicks(3500000L)),
-															KeySpline = (global::Microsoft.UI.Xaml.Media.Animation.KeySpline)("0.1,0.9 0.2,1.0"),
+															KeyTime = global::System.TimeSpan.FromTicks(3500000L),
+															KeySpline = "0.1,0.9 0.2,1.0",
 															Value = 1
 														},
 														r => {
-															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)r, __settings);
+															Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(r, __settings);
 														}
 													)
 												)
 											}
 										},
 										s => {
-											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)s, __settings);
+											Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(
 												s,
 												"SelectionIndicatorScale"
