@@ -41,11 +41,9 @@ namespace WinUI.TableView.__Resources
 				// when the template is created. Anything the lambda reads, such as the subjects
 				// and name scope, must still hold the same objects by then.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-					global::Microsoft.UI.Xaml.SetterBaseCollection __a16;
-					__a16 = __p1.Setters;
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__a16)
+					__p1.Setters
 					.Add(
-						(global::Microsoft.UI.Xaml.SetterBase) GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+						GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(
 								new global::Microsoft.UI.Xaml.Setter()
 								{
