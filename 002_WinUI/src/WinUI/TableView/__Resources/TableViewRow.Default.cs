@@ -126,7 +126,7 @@ namespace WinUI.TableView.__Resources
 			/// 0.333 s (3,330,000 ticks of 100 ns each). The spline front-loads the motion, so most
 			/// of the travel happens early and then eases into the final position.
 			/// </summary>
-			private DoubleAnimationUsingKeyFrames CreateSlideAnimation(double offset, string targetName, object target, global::Uno.UI.TemplateMaterializationSettings settings)
+			private DoubleAnimationUsingKeyFrames CreateSlideAnimation(double offset, string targetName, global::Microsoft.UI.Xaml.Data.ElementNameSubject target, global::Uno.UI.TemplateMaterializationSettings settings)
 			{
 				var animation = new DoubleAnimationUsingKeyFrames();
 
@@ -161,9 +161,7 @@ namespace WinUI.TableView.__Resources
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(created, settings);
 						Storyboard.SetTargetName(created, targetName);
-						// The target arrives as object, so the dynamic cast picks the SetTarget
-						// overload at run time from the subject's actual type.
-						Storyboard.SetTarget(created, (dynamic)target);
+						Storyboard.SetTarget(created, target);
 						Storyboard.SetTargetProperty(created, "X");
 					}));
 			}
