@@ -43,7 +43,6 @@ namespace WinUI.TableView.__Resources
 					// show the placeholder never allocate its animation objects.
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualState = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						var children_1 = storyboard.Children;
 						var objectAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -89,7 +88,7 @@ namespace WinUI.TableView.__Resources
 						children_1.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(objectAnimationUsingKeyFrames, objectAnimationUsingKeyFrames_apply_wrapper)));
 						// The storyboard is assigned only after its children have been added, so
 						// the state never holds a storyboard that is only partly built.
-						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
 				}
@@ -133,7 +132,6 @@ namespace WinUI.TableView.__Resources
 					// state is used.
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualState = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						var children_3 = storyboard.Children;
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
@@ -166,7 +164,7 @@ namespace WinUI.TableView.__Resources
 						// The handler fills in the target and offset when the animation is added,
 						// so the storyboard never holds an animation without its offset.
 						children_3.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
-						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
 				}
@@ -180,7 +178,6 @@ namespace WinUI.TableView.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"TopReorderHint");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualState = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						var children_2 = storyboard.Children;
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
@@ -202,7 +199,7 @@ namespace WinUI.TableView.__Resources
 							);
 						}
 						children_2.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
-						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
 				}
@@ -216,7 +213,6 @@ namespace WinUI.TableView.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"RightReorderHint");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualState = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						var children_4 = storyboard.Children;
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
@@ -236,7 +232,7 @@ namespace WinUI.TableView.__Resources
 							);
 						}
 						children_4.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
-						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
 				}
@@ -250,7 +246,6 @@ namespace WinUI.TableView.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"LeftReorderHint");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualState = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						var children_5 = storyboard.Children;
 						var dragOverThemeAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation();
@@ -270,7 +265,7 @@ namespace WinUI.TableView.__Resources
 							);
 						}
 						children_5.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragOverThemeAnimation, dragOverThemeAnimation_apply_wrapper)));
-						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
 				}
@@ -310,7 +305,6 @@ namespace WinUI.TableView.__Resources
 					// change and the theme drag effect.
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualState = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						var children_6 = storyboard.Children;
 						var doubleAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -357,7 +351,7 @@ namespace WinUI.TableView.__Resources
 							);
 						}
 						children_7.Add(GlobalStaticResources.__PreserveProperties(global::WinUI.TableView.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15XamlApplyExtensions.TableViewRow_4dc05a56271763ea3f27bf7e1fa52a15_XamlApply(dragItemThemeAnimation, dragItemThemeAnimation_apply_wrapper)));
-						visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 				);
 				}
